@@ -1,0 +1,25 @@
+using System.Collections.Generic;
+using Raldator.DataCore.Core.Protocol;
+using Raldator.DataCore.Core;
+
+namespace Raldator.DataCore.Client
+{
+    /// <summary>
+    /// Client to be notified on updates in a galsato flow
+    /// </summary>
+    public interface IRetransmitClient : IRunnable
+    {
+        /// <summary>
+        /// Adds new data to the list of data that is not already obtained and
+        /// processed.
+        /// </summary>
+        /// <param name="newUpdates"></param>
+        void AddNewData(List<UpdateMessage> newUpdates);
+
+        /// <summary>
+        /// 	Used to set/update the list of data a push client can process.
+        /// </summary>
+        /// <param name = "updates">List of data that can be processed by the client.</param>
+        void ProcessUpdates(List<UpdateMessage> updates);
+    }
+}
