@@ -7,8 +7,6 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     using System.ComponentModel.DataAnnotations;
     using System.Xml.Serialization;
     using Newtonsoft.Json;
-    using STATIC = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.StaticRequestMapperHelper;
-    using EN = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.StaticRequestMapperHelper.StaticRequestEnumMapping;
 
     /// <summary>
     /// CDS Finder Element Data.

@@ -2,7 +2,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using System.Collections.Generic;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-    using ProtoBuf;
+    using global::ProtoBuf;
     using System.Xml.Serialization;
     using Newtonsoft.Json;
 

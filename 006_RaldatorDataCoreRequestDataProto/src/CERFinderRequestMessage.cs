@@ -1,7 +1,7 @@
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-    using ProtoBuf;
+    using global::ProtoBuf;
     using System.Xml.Serialization;
     using Newtonsoft.Json;
 

@@ -710,14 +710,15 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 
     /// <summary>
     /// The numbers start at 1, so default(InputFormat), which is 0, names no format. Keep the
-    /// numbers equal to those in OutputFormat, since both enums list the same four formats with the
+    /// numbers equal to those in OutputFormat, since both enums list the same five formats with the
     /// same values.
     /// </summary>
     public enum InputFormat{
     PROTO = 1,
     XML = 2,
     JSON = 3,
-    NETBF = 4
+    NETBF = 4,
+    Base64 = 5
     } // enum InputFormat
 
     /// <summary>
@@ -728,7 +729,8 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     PROTO = 1,
     XML = 2,
     JSON = 3,
-    NETBF = 4
+    NETBF = 4,
+    Base64 = 5
     } // enum OutputFormat
 
     #endregion

@@ -215,6 +215,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[ProtoEnum(Value = 1), Document(Comment = "Ok.")]
 		Ok = 1,
 		/// <summary>
+		/// The data was answered from a cache; a warning, treated like Ok.
+		/// </summary>
+		[ProtoEnum(Value = 2), Document(Comment = "The data was answered from a cache; a warning, treated like Ok.")]
+		WARNING_CACHE = 2,
+		/// <summary>
 		/// The input message contains one or more errors.
 		/// Contact the admin for investigation.
 		/// </summary>

@@ -12,14 +12,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	[Document(Since = 2, Id = "D39A6692-79F5-4C2F-98A1-78B560C806C4", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data for FND finder Meta Data.")]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class FNDFinderMetadataMessage : BlockTypeMessage, IResponseMessage
 	{
 		/// <summary>
 		/// Message header.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = false)]
 		[Document( Comment = "Message header.")]
@@ -36,7 +36,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of fund type.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2001, IsRequired=false, Name="fundtypeList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2001, IsRequired=false, Name="fundtypeList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of fund type.")]
@@ -53,7 +53,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of investmentFocus.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2002, IsRequired=false, Name="investmentFocusList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2002, IsRequired=false, Name="investmentFocusList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of investmentFocus.")]
@@ -69,7 +69,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of sector.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2003, IsRequired=false, Name="sectorList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2003, IsRequired=false, Name="sectorList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of sector.")]
@@ -85,7 +85,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of issuername.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2004, IsRequired=false, Name="issuernameList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2004, IsRequired=false, Name="issuernameList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of issuername.")]
@@ -102,7 +102,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of currency.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2005, IsRequired=false, Name="currencyList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2005, IsRequired=false, Name="currencyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of currency.")]
@@ -118,7 +118,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of countries.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2006, IsRequired=false, Name="countryList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2006, IsRequired=false, Name="countryList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of countries.")]
@@ -134,7 +134,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of distributionStrategy.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2007, IsRequired=false, Name="distributionStrategyList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2007, IsRequired=false, Name="distributionStrategyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of distributionStrategy.")]
@@ -150,7 +150,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of ratingFeri.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2008, IsRequired=false, Name="ratingFeriList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2008, IsRequired=false, Name="ratingFeriList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of ratingFeri.")]
@@ -166,7 +166,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of ratingMorningstar.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2009, IsRequired=false, Name="ratingMorningstarList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2009, IsRequired=false, Name="ratingMorningstarList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of ratingMorningstar.")]
@@ -182,7 +182,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of marketAdmission.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMemberAttribute(2010, IsRequired=false, Name="marketAdmissionList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMemberAttribute(2010, IsRequired=false, Name="marketAdmissionList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of marketAdmission.")]

@@ -12,14 +12,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	[Document(Since = 2, Id = "3D74596A-C20A-46C7-BD7D-98FB1A2503F0", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data for FUT finder Meta Data.")]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class FUTFinderMetadataMessage : BlockTypeMessage, IResponseMessage
 	{
 		/// <summary>
 		/// Message header.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = false)]
 		[Document( Comment = "Message header.")]
@@ -35,7 +35,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// List of underlyingVwdcode.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2001, IsRequired=false, Name="underlyingVwdcodeList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2001, IsRequired=false, Name="underlyingVwdcodeList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "List of underlyingVwdcode.")]

@@ -1,8 +1,5 @@
 using ProtoBuf;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.Miscellaneous;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.Realtime;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.FlatData;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 

@@ -4,7 +4,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     using Newtonsoft.Json;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.Search;
-    using ProtoBuf;
+    using global::ProtoBuf;
 
     /// <summary>
     /// Data for Future finder

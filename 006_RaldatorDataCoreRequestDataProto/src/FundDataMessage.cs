@@ -5,8 +5,6 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	using System.Xml;
 	using System.Xml.Serialization;
 	using global::ProtoBuf;
-	using Raldator.Common;
-	using Raldator.Common.Utils;
 	using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 	using Newtonsoft.Json;
 

@@ -1,7 +1,7 @@
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using System.ComponentModel;
-    using ProtoBuf;
+    using global::ProtoBuf;
 
     [global::ProtoBuf.ProtoContractAttribute()]
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]

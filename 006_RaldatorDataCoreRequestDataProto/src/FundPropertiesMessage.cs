@@ -1,7 +1,7 @@
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using System.ComponentModel;
-    using ProtoBuf;
+    using global::ProtoBuf;
 
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment="Additional properties for funds.", Since=1, Id="BA2043D5-C2AA-4F77-A845-05EA397E4912", LastChange="22.10.2011", Category=Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.CategoryType.Instrument)]
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]

@@ -1,7 +1,7 @@
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using System.ComponentModel;
-    using ProtoBuf;
+    using global::ProtoBuf;
 
     /// <summary>
     /// Latest quote for a fund, carried in FundMessage as tag 16 and categorised as Price. All

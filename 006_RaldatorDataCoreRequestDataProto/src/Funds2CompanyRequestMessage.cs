@@ -2,7 +2,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
     using Newtonsoft.Json;
-    using ProtoBuf;
+    using global::ProtoBuf;
     using System.ComponentModel;
     using System.Xml.Serialization;
 

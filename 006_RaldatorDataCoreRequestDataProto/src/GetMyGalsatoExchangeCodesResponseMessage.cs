@@ -5,7 +5,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
-using BreakingChangeAttributeLibrary;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 using ProtoBuf;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.Search;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.InstrumentData;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
 
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2

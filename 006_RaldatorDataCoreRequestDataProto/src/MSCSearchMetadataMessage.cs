@@ -13,14 +13,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	[Document(Since = 2, Id = "839023CD-E473-4D8C-B805-16AAFCC4B13B", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data for MSCSearch finder Meta Data.")]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class MSCSearchMetadataMessage : BlockTypeMessage, IResponseMessage
 	{
 		/// <summary>
 		/// Message header.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = false)]
 		[Document( Comment = "Message header.")]
@@ -36,7 +36,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Country list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2001, IsRequired=false, Name="searchMetadataCountryList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2001, IsRequired=false, Name="searchMetadataCountryList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Country list.")]
@@ -52,7 +52,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Currency list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2002, IsRequired=false, Name="searchMetadataCurrencyList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2002, IsRequired=false, Name="searchMetadataCurrencyList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Currency list.")]
@@ -68,7 +68,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Type list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2003, IsRequired=false, Name="searchMetadataTypeList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2003, IsRequired=false, Name="searchMetadataTypeList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Type list.")]
@@ -83,7 +83,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Market list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2004, IsRequired=false, Name="searchMetadataMarketList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2004, IsRequired=false, Name="searchMetadataMarketList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Market list.")]

@@ -2,21 +2,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     using System.Collections.Generic;
     using global::ProtoBuf;
-    using Raldator.DataCore.ReferenceData.ProtoBuf.V2;
-    using Raldator.Framework.Common.Security;
-    using Raldator.DataCore.ReferenceData.ProtoBuf.V2.Securities;
-    using Raldator.DataCore.ReferenceData.ProtoBuf.V2.TimeFrames.Calendar;
-    using Raldator.DataCore.ReferenceData.ProtoBuf.V2.TimeFrames.Sessions;
     using Raldator.DataCore.RequestData.ProtoBuf.V2;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-    using Raldator.Framework.Specifications;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.Search;
     using Newtonsoft.Json;
     using System.ComponentModel;
-    using System.Web.Http.ModelBinding;
-    using Raldator.Framework.Common.Extensions;
     using System.Xml.Serialization;
-    using Resource = Raldator.Framework.Common.LocalLanguage.Resource;
 
 	/// <summary>
 	/// Request for top and flop lists. Its ProtoMember tags start at 2001 so they stay clear of

@@ -77,8 +77,8 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
   }
 
   /// <summary>
-  /// Converts messages to and from PROTO, JSON and XML. An unknown format falls through the switch
-  /// and returns default(T) or null instead of throwing.
+  /// Converts messages to and from PROTO, Base64 PROTO, JSON and XML. An unknown format falls
+  /// through the switch and returns default(T) or null instead of throwing.
   /// </summary>
   public class MessageSerializer
   {
@@ -119,6 +119,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             output = (T)serializer.Deserialize(memoryStream);
           }
           break;
+
+        case InputFormat.Base64:
+          // The bytes are the Base64 text of a PROTO message.
+          using (MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(System.Text.Encoding.ASCII.GetString(input, 0, input.Length))))
+          {
+            output = Serializer.Deserialize<T>(memoryStream);
+          }
+          break;
       }
       return output;
     }
@@ -152,6 +160,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             memoryStream.Seek(0, SeekOrigin.Begin);
             XmlSerializer serializer = new XmlSerializer(type);
             output = serializer.Deserialize(memoryStream);
+          }
+          break;
+
+        case InputFormat.Base64:
+          using (MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(System.Text.Encoding.ASCII.GetString(input, 0, input.Length))))
+          {
+            output = Serializer.NonGeneric.Deserialize(type, memoryStream);
           }
           break;
       }
@@ -188,6 +203,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             // depends on when it decodes the bytes.
             serializer.Serialize(memoryStream, input);
             output = memoryStream.ToArray();
+            break;
+
+          case OutputFormat.Base64:
+            Serializer.Serialize<T>(memoryStream, input);
+            output = System.Text.Encoding.ASCII.GetBytes(Convert.ToBase64String(memoryStream.ToArray()));
             break;
         }
       }

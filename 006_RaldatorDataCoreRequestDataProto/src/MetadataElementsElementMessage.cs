@@ -10,14 +10,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	/// </summary>
 	[Document(Since = 2, Id = "4B0F091D-9781-46DF-8D55-6AC363A387DB", LastChange = "2014", Category = CategoryType.MetaData, Comment = "News Metadata element")]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class MetadataElementsElementMessage
 	{
 		/// <summary>
 		/// Key.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(1, IsRequired=false, Name="key", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="key", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Key.")]
@@ -33,7 +33,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Name.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2, IsRequired=false, Name="name", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Name.")]

@@ -11,14 +11,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	[Document(Since = 2, Id = "47CB56AE-C484-4BDA-8F52-88B409BE3F1D", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data for OPT finder Meta Data.")]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class OPTFinderOpraMetadataMessage : BlockTypeMessage, IResponseMessage
 	{
 		/// <summary>
 		/// Message header.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2000, IsRequired=true, Name="header", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = false)]
 		[Document( Comment = "Message header.")]
@@ -33,7 +33,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Symbol list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2001, IsRequired=false, Name="symbolList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2001, IsRequired=false, Name="symbolList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Symbol list.")]
@@ -49,7 +49,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Underlying Symbol list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2002, IsRequired=false, Name="underlyingSymbolList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2002, IsRequired=false, Name="underlyingSymbolList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Underlying Symbol list.")]
@@ -65,7 +65,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Market list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2003, IsRequired=false, Name="marketList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2003, IsRequired=false, Name="marketList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Market list.")]
@@ -81,7 +81,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// OptionType list.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2004, IsRequired=false, Name="optionTypeList", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2004, IsRequired=false, Name="optionTypeList", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "OptionType list.")]

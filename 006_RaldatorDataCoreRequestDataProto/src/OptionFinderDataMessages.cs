@@ -6,9 +6,7 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using ProtoBuf;
-using Platform = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAttribute;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-using OutputMessage = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessageAttribute;
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     [Generator]

@@ -5,10 +5,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     using System.ComponentModel;
     using System.Collections.Concurrent;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-    using Raldator.DataCore.RequestData.ProtoBuf.V2.NullValues;
     using ProtoBuf;
-    using Raldator.DataCore.RequestData.V2;
-    using Raldator.DataCore.RequestData.V2.NullValues;
     using Newtonsoft.Json;
 
     /// <summary>

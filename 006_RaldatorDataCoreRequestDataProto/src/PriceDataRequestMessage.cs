@@ -5,10 +5,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     using System.ComponentModel;
     using System.Collections.Concurrent;
     using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-    using Raldator.DataCore.RequestData.ProtoBuf.V2.NullValues;
     using ProtoBuf;
-    using Raldator.DataCore.RequestData.V2;
-    using Raldator.DataCore.RequestData.V2.NullValues;
     using Newtonsoft.Json;
 
     // Base request for price data. Each ProtoInclude tag from 101 to 122 identifies a derived

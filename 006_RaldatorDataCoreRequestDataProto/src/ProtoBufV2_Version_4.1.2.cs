@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using System.Xml.Serialization.Advanced;
 using Newtonsoft.Json;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 

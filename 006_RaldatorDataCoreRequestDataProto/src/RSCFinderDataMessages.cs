@@ -7,8 +7,6 @@ using System.ComponentModel.DataAnnotations;
 using System.Xml.Serialization;
 using ProtoBuf;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-using Platform = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAttribute;
-using OutputMessage = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessageAttribute;
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
     [global::ProtoBuf.ProtoContractAttribute()]

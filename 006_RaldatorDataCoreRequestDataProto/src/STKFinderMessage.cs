@@ -13,7 +13,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
 		#region STKFinderMessage
 
-		[Document(Id = "70D8AE2C-C55D-4B85-B383-5DAE9C57CF99", Category = Search, Comment = "Stocks Finder result data", Since = 2, LastChange = "2014")]
+		[Document(Id = "70D8AE2C-C55D-4B85-B383-5DAE9C57CF99", Category = CategoryType.Search, Comment = "Stocks Finder result data", Since = 2, LastChange = "2014")]
 		[ProtoContract()]
 		[Platform(Availability = MobileMiddleware)]
 		[Platform(Availability = DataManagerConnect)]

@@ -16,7 +16,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	/// Adds no fields of its own, so the wire format is whatever the finder base request defines.
 	/// OutputMessage names this same type, and the platform tags list where the request is offered.
 	/// </summary>
-	[Document(Id = "FFBE7F5D-F437-4E07-BAA6-6FBF6D83378A", Category = Search, Comment = "Request message for Stocks Finder", Since = 2, LastChange = "2014", UrlSuffix = "/StaticData/STK_FINDER.STATIC")]
+	[Document(Id = "FFBE7F5D-F437-4E07-BAA6-6FBF6D83378A", Category = CategoryType.Search, Comment = "Request message for Stocks Finder", Since = 2, LastChange = "2014", UrlSuffix = "/StaticData/STK_FINDER.STATIC")]
     [OutputMessage(OutputMessageType = typeof(STKFinderRequestMessage))]
     [ProtoContract()]
     [Platform(Availability = DataManagerConnect)]

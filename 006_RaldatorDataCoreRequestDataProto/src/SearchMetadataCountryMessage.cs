@@ -11,14 +11,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	/// </summary>
 	[Document(Since = 2, Id = "3140923F-0BC3-40E5-9999-F88FBC142E44", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data Finder Meta List.")]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class SearchMetadataCountryMessage
 	{
 		/// <summary>
 		/// Name.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(1, IsRequired=false, Name="name", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Name.")]
@@ -34,7 +34,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// iso symbol.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2, IsRequired=false, Name="isosymbol", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="isosymbol", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "iso symbol.")]

@@ -11,14 +11,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	/// </summary>
 	[Document(Since = 2, Id = "D9983C1C-F28C-4114-A7FF-790A540D5EE3", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data Finder Meta List ")]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class SearchMetadataMarketMessage
 	{
 		/// <summary>
 		/// Name.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(1, IsRequired=false, Name="name", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Name.")]
@@ -33,7 +33,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// iso symbol.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2, IsRequired=false, Name="isosymbol", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="isosymbol", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "iso symbol.")]
@@ -48,7 +48,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// galsato symbol.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(3, IsRequired=false, Name="vwdsymbol", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(3, IsRequired=false, Name="vwdsymbol", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "galsato symbol.")]

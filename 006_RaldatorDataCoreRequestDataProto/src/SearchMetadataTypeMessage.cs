@@ -11,14 +11,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	/// </summary>
 	[Document(Since = 2, Id = "A5E17053-0B79-4679-BCD1-A53ABBF37215", LastChange = "2014", Category = CategoryType.MetaData, Comment = "Data Finder Meta List ")]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
-	[ProtoBuf.ProtoContract]
+	[global::ProtoBuf.ProtoContract]
 	public class SearchMetadataTypeMessage
 	{
 		/// <summary>
 		/// Name.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(1, IsRequired=false, Name="name", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(1, IsRequired=false, Name="name", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "Name.")]
@@ -33,7 +33,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// type symbol.
 		/// </summary>
 		[Generator]	
-		[ProtoBuf.ProtoMember(2, IsRequired=false, Name="typesymbol", DataFormat = ProtoBuf.DataFormat.Default)]
+		[global::ProtoBuf.ProtoMember(2, IsRequired=false, Name="typesymbol", DataFormat = global::ProtoBuf.DataFormat.Default)]
 		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document( Comment = "type symbol.")]

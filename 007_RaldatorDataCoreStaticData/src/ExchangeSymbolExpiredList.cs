@@ -27,9 +27,9 @@ namespace Raldator.DataCore.StaticData
 
             // The request and the response are both Protocol Buffers, so the serialise format and
             // the OutputFormat passed to executeRequest must stay the same.
-            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTOBUF2, requestMessage);
+            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTO, requestMessage);
 
-            StaticDataResponse responseResult = executeRequest(Functions.EXCHANGE_SYMBOL_EXPIRED_LIST, requestAsBytes, OutputFormat.PROTOBUF2);
+            StaticDataResponse responseResult = executeRequest(Functions.EXCHANGE_SYMBOL_EXPIRED_LIST, requestAsBytes, OutputFormat.PROTO);
             if (responseResult.GetErrorCode() < 0)
             {
                 Logger.Log.Warn(responseResult.GetErrorMessage());
@@ -42,12 +42,12 @@ namespace Raldator.DataCore.StaticData
                     // An empty or missing payload is skipped silently and yields the empty list.
                     if (dataResult != null && dataResult.Length > 0)
                     {
-                        ExchangeSymbolListMessage responseMessage = Serializer.Deserialize<ExchangeSymbolListMessage>(InputFormat.PROTOBUF2, dataResult);
+                        ExchangeSymbolListMessage responseMessage = Serializer.Deserialize<ExchangeSymbolListMessage>(InputFormat.PROTO, dataResult);
                         // Symbols are taken only when a header is present and reports STATUS_OK;
                         // any other status only logs and keeps the list empty.
                         if (responseMessage.header != null)
                         {
-                            if (responseMessage.header.error_code != ErrorCodes.STATUS_OK)
+                            if (responseMessage.header.error_code != ErrorCodes.Ok)
                             {
                                 Logger.Log.Warn("Error: " + responseMessage.header.error_message);
                             }

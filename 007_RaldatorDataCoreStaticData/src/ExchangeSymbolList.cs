@@ -25,9 +25,9 @@ namespace Raldator.DataCore.StaticData
             requestMessage.header = requestHeader;
             requestMessage.exchange = exchange;
 
-            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTOBUF2, requestMessage);
+            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTO, requestMessage);
 
-            StaticDataResponse responseResult = executeRequest(Functions.EXCHANGE_SYMBOL_LIST, requestAsBytes, OutputFormat.PROTOBUF2);
+            StaticDataResponse responseResult = executeRequest(Functions.EXCHANGE_SYMBOL_LIST, requestAsBytes, OutputFormat.PROTO);
             if (responseResult.GetErrorCode() < 0)
             {
                 Logger.Log.Warn(responseResult.GetErrorMessage());
@@ -40,12 +40,12 @@ namespace Raldator.DataCore.StaticData
                     // An empty or missing payload is skipped silently and yields the empty list.
                     if (dataResult != null && dataResult.Length > 0)
                     {
-                        ExchangeSymbolListMessage responseMessage = Serializer.Deserialize<ExchangeSymbolListMessage>(InputFormat.PROTOBUF2, dataResult);
+                        ExchangeSymbolListMessage responseMessage = Serializer.Deserialize<ExchangeSymbolListMessage>(InputFormat.PROTO, dataResult);
                         // Symbols are added only for a present header with STATUS_OK; every other
                         // outcome only logs.
                         if (responseMessage.header != null)
                         {
-                            if (responseMessage.header.error_code != ErrorCodes.STATUS_OK)
+                            if (responseMessage.header.error_code != ErrorCodes.Ok)
                             {
                                 Logger.Log.Warn("Error: " + responseMessage.header.error_message);
                             }

@@ -43,9 +43,9 @@ namespace Raldator.DataCore.StaticData
             headerMessage.password = Authentication.GetPassword();
             requestMessage.header = headerMessage;
 
-            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTOBUF2, requestMessage);
+            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTO, requestMessage);
 
-            StaticDataResponse responseResult = executeRequest(Functions.HISTORIC_DATA_V2, requestAsBytes, OutputFormat.PROTOBUF2);
+            StaticDataResponse responseResult = executeRequest(Functions.HISTORIC_DATA_V2, requestAsBytes, OutputFormat.PROTO);
             if (responseResult.GetErrorCode() < 0)
             {
                 Logger.Log.Warn(responseResult.GetErrorMessage());
@@ -57,12 +57,12 @@ namespace Raldator.DataCore.StaticData
                     byte[] dataResult = responseResult.GetData();
                     if (dataResult != null && dataResult.Length > 0)
                     {
-                        responseMessage = Serializer.Deserialize<HistoricalTimeSeriesMessage>(InputFormat.PROTOBUF2, dataResult);
+                        responseMessage = Serializer.Deserialize<HistoricalTimeSeriesMessage>(InputFormat.PROTO, dataResult);
                         // A header with a non-OK status is only logged; the message is still
                         // handed back to the caller.
                         if (responseMessage.header != null)
                         {
-                            if (responseMessage.header.error_code != ErrorCodes.STATUS_OK)
+                            if (responseMessage.header.error_code != ErrorCodes.Ok)
                             {
                                 Logger.Log.Warn("Error: " + responseMessage.header.error_message);
                             }

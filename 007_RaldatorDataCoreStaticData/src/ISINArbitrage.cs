@@ -38,9 +38,9 @@ namespace Raldator.DataCore.StaticData
             isinArbitrageRequestArgs.instrumentList = new PrintableList<string>();
             // AddRange throws if isinList is null; an empty list is sent as is.
             isinArbitrageRequestArgs.instrumentList.AddRange(isinList);
-            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTOBUF2, isinArbitrageRequestArgs);
+            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTO, isinArbitrageRequestArgs);
 
-            StaticDataResponse responseResult = executeRequest(Functions.ISIN_ARBITRAGE_V2, requestAsBytes, OutputFormat.PROTOBUF2);
+            StaticDataResponse responseResult = executeRequest(Functions.ISIN_ARBITRAGE_V3, requestAsBytes, OutputFormat.PROTO);
             if (responseResult.GetErrorCode() < 0)
             {
                 Logger.Log.Warn(responseResult.GetErrorMessage());
@@ -52,10 +52,10 @@ namespace Raldator.DataCore.StaticData
                     byte[] dataResult = responseResult.GetData();
                     if (dataResult != null && dataResult.Length > 0)
                     {
-                        ArbitrageListsMessage isinArbitrageResult = Serializer.Deserialize<ArbitrageListsMessage>(InputFormat.PROTOBUF2, dataResult);
+                        ArbitrageListsMessage isinArbitrageResult = Serializer.Deserialize<ArbitrageListsMessage>(InputFormat.PROTO, dataResult);
                         if (isinArbitrageResult.header != null)
                         {
-                            if (isinArbitrageResult.header.error_code != ErrorCodes.STATUS_OK)
+                            if (isinArbitrageResult.header.error_code != ErrorCodes.Ok)
                             {
                                 Logger.Log.Warn("Error: " + isinArbitrageResult.header.error_message);
                             }

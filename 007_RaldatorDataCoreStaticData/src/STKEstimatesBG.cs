@@ -30,8 +30,8 @@ namespace Raldator.DataCore.StaticData
 
             requestMessage.galsatoCode = galsatoCode;
             
-            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTOBUF2, requestMessage);
-            StaticDataResponse responseResult = executeRequest(Functions.STK_ESTIMATES_V3_BG, requestAsBytes, OutputFormat.PROTOBUF2);
+            byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTO, requestMessage);
+            StaticDataResponse responseResult = executeRequest(Functions.STK_ESTIMATES_V3_BG, requestAsBytes, OutputFormat.PROTO);
             if (responseResult.GetErrorCode() < 0)
             {
                 Logger.Log.Warn(responseResult.GetErrorMessage());
@@ -43,12 +43,12 @@ namespace Raldator.DataCore.StaticData
                     byte[] dataResult = responseResult.GetData();
                     if (dataResult != null && dataResult.Length > 0)
                     {
-                        hresult = Serializer.Deserialize<STK_EstimatesMessage>(InputFormat.PROTOBUF2, dataResult);
+                        hresult = Serializer.Deserialize<STK_EstimatesMessage>(InputFormat.PROTO, dataResult);
                         // An error status in the header is only logged; the message is still
                         // returned to the caller.
                         if (hresult.header != null)
                         {
-                            if (hresult.header.error_code != ErrorCodes.STATUS_OK)
+                            if (hresult.header.error_code != ErrorCodes.Ok)
                             {
                                 Logger.Log.Warn("Error: " + hresult.header.error_message);
                             }

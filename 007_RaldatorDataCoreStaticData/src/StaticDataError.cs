@@ -42,7 +42,7 @@ namespace Raldator.DataCore.StaticData
 
             // WARNING_CACHE is treated like OK, but any non-blank message still marks the result
             // as an error.
-            if ((errorCode != ErrorCodes.STATUS_OK && errorCode != ErrorCodes.WARNING_CACHE) || !String.IsNullOrWhiteSpace(errorMessage))
+            if ((errorCode != ErrorCodes.Ok && errorCode != ErrorCodes.WARNING_CACHE) || !String.IsNullOrWhiteSpace(errorMessage))
             {
                 hasError = true;
             }

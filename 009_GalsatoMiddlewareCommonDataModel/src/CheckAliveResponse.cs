@@ -1,8 +1,5 @@
 using System.Xml.Serialization;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
-using Galsato.Middleware.Common.DataModel.Base.Static;
-using static Galsato.Middleware.Common.DataModel.Base.Constants.Common;
-using Galsato.Middleware.Common.DataModel.Base.Constants;
 using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
 using Newtonsoft.Json;
 using ProtoBuf;

@@ -4,9 +4,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
-using Galsato.Middleware.Common.DataModel.Base.DataTypes;
 using Galsato.Middleware.Common.DataModel.Base.Interfaces;
-using Galsato.Middleware.Common.DataModel.Base.Static;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 

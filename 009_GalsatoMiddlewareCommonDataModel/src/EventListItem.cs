@@ -6,7 +6,6 @@ using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
 using Galsato.Middleware.Common.DataModel.Base.ComplexTypes;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
 using Galsato.Middleware.Common.DataModel.Base.Interfaces;
-using Galsato.Middleware.Common.DataModel.Base.Static;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 

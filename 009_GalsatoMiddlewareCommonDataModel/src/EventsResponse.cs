@@ -52,7 +52,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
             get
             {
                 // An Error object whose code is NONE counts as success, not as an error.
-                return (Error != null && Error.ErrorCode != MarketServerRRError.ErrorCodes.NONE);
+                return (Error != null && Error.ErrorCode != Enums.ErrorCodes.NoError);
             }
         }
 

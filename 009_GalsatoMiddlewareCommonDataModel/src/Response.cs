@@ -4,7 +4,6 @@ using ProtoBuf;
 using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
 using Galsato.Middleware.Common.DataModel.Base.Interfaces;
-using Galsato.Middleware.Common.DataModel.Base.Schema;
 using Required = Newtonsoft.Json.Required;
 
 namespace Galsato.Middleware.Common.DataModel.Base
@@ -75,6 +74,6 @@ namespace Galsato.Middleware.Common.DataModel.Base
         [JsonIgnore]
         [XmlIgnore]
         [ProtoIgnore]
-        public bool HasError => (Error != null) && (Error.ErrorCode != ErrorCode.none);
+        public bool HasError => (Error != null) && (Error.ErrorCode != Enums.ErrorCodes.NoError);
     }
 }

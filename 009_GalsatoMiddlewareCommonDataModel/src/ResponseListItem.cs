@@ -54,6 +54,6 @@ namespace Galsato.Middleware.Common.DataModel.Base
         [JsonProperty(NullValueHandling = NullValueHandling.Include,
             Required = Required.Default)]
         [XmlElement(IsNullable = true)]
-        public bool HasError => (Error != null) && (Error.ErrorCode != ErrorCode.none);
+        public bool HasError => (Error != null) && (Error.ErrorCode != Enums.ErrorCodes.NoError);
     }
 }

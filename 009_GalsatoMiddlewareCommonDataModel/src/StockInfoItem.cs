@@ -1,7 +1,6 @@
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
-using Galsato.Middleware.Common.DataModel.Base.Schema;
 using Galsato.Middleware.Common.DataModel.Base.Stock;
 
 namespace Galsato.Middleware.Common.DataModel.Base

@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 using Newtonsoft.Json;
 using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
-using Galsato.Middleware.Common.DataModel.Base.Schema;
 using System.Collections.Generic;
 using ProtoBuf;
 

@@ -9,6 +9,7 @@ using Raldator.DataCore.Core;
 using Raldator.DataCore.Core.TLS;
 using Raldator.DataCore.Core.Logging;
 using Raldator.DataCore.StaticData.Http;
+using Raldator.DataCore.Upstream.Tcp;
 using Raldator.DataCore.Webservice;
 
 namespace Raldator.DataCore.Configuration
@@ -359,6 +360,7 @@ namespace Raldator.DataCore.Configuration
                     Logger.Log.Error("CreateConsumer(): Failed to initialize. See logfiles for details.");
                     return null;
                 }
+                store.EndInit();
 
                 store.Start();
                 return store;
@@ -376,7 +378,7 @@ namespace Raldator.DataCore.Configuration
         /// </summary>
         /// <param name="client">A client with a callback function for retransmit responses.</param>
         /// <returns>A retransmit store object, otherwise null if a fault occours (see log for further information).</returns>
-        public static RetransmitStore CreateRetransmitStore(RetransmitClient client)
+        public static RetransmitStore CreateRetransmitStore(IRetransmitClient client)
         {
             try
             {
@@ -398,6 +400,19 @@ namespace Raldator.DataCore.Configuration
                 Logger.Log.Error("Failed to initialize RetransmitStore: " + ex.Message, ex);
                 return null;
             }
+        }
+
+        /// <summary>
+        /// Creates an upstream client that publishes through the primary server, or through the
+        /// secondary server while the primary is down.
+        /// </summary>
+        /// <returns>The client that encodes and sends the messages.</returns>
+        public static IBinaryUpstreamClient CreateUpstreamClient()
+        {
+            TcpUpstreamStore store = new TcpUpstreamStore("Upstream");
+            store.ConfigurePrimary(Configuration.PrimaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl");
+            store.ConfigureBackup(Configuration.SecondaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl");
+            return new BinaryUpstreamClient(store);
         }
 
         /// <summary>

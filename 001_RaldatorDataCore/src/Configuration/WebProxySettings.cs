@@ -91,7 +91,7 @@ namespace Raldator.DataCore.Configuration
                     ClientCredentials conn = new ClientCredentials();
                     conn.UserName.UserName = username;
                     conn.UserName.Password = password;
-                    var behaviors = service.ChannelFactory.Endpoint.Behaviors;
+                    var behaviors = service.ChannelFactory.Endpoint.EndpointBehaviors;
 
                     var innerProxyCredentialsIndex = -1;
 
@@ -99,7 +99,7 @@ namespace Raldator.DataCore.Configuration
                     {
                         if (item is ClientCredentials)
                         {
-                            innerProxyCredentialsIndex = service.ChannelFactory.Endpoint.Behaviors.IndexOf(item);
+                            innerProxyCredentialsIndex = service.ChannelFactory.Endpoint.EndpointBehaviors.IndexOf(item);
                             break;
                         }
                     }
@@ -109,11 +109,11 @@ namespace Raldator.DataCore.Configuration
                     if (innerProxyCredentialsIndex >= 0)
                     {
                         //remove inner proxy credentials
-                        service.ChannelFactory.Endpoint.Behaviors.RemoveAt(innerProxyCredentialsIndex);
+                        service.ChannelFactory.Endpoint.EndpointBehaviors.RemoveAt(innerProxyCredentialsIndex);
                     }
 
                     //set custom proxy credentials
-                    service.ChannelFactory.Endpoint.Behaviors.Add(conn);
+                    service.ChannelFactory.Endpoint.EndpointBehaviors.Add(conn);
                 }
             }
         }
@@ -156,7 +156,7 @@ namespace Raldator.DataCore.Configuration
         /// Reads webproxy configuration settings from configuration file
         /// </summary>
         /// <param name="proxy"></param>
-        internal static void ReadProxySettingsFromConfiguration(ProxyConfiguration proxy)
+        internal static void ReadProxySettingsFromConfiguration(Configuration.ProxyConfiguration proxy)
         {
             if (proxy != null)
             {
@@ -179,13 +179,13 @@ namespace Raldator.DataCore.Configuration
                         enabled = false; //disable webproxy
                     }
                     port = proxy.Port;
-                    if (proxy.Authentication == ProxyConfiguration.AuthType.None)
+                    if (proxy.Authentication == Configuration.ProxyConfiguration.AuthType.None)
                     {
                         AuthType = AUTHTYPE_NONE;
                         // Returns early, so username and password keep their previous values.
                         return;
                     }
-                    if (proxy.Authentication == ProxyConfiguration.AuthType.Basic)
+                    if (proxy.Authentication == Configuration.ProxyConfiguration.AuthType.Basic)
                     {
                         AuthType = AUTH_TYPE_BASIC;
                         if (string.IsNullOrEmpty(proxy.Username) || string.IsNullOrEmpty(proxy.Password))

@@ -147,7 +147,7 @@ namespace Raldator.DataCore.Statistics
                         buffer.Append(clone[name].GetUpdateCount());
                         buffer.Append(System.Environment.NewLine);
                     }
-                    Core.Logging.Logger.Log.Info(buffer.ToString());
+                    Core.Utils.StatisticsLogger.Log(buffer.ToString());
                 }
             }
         }

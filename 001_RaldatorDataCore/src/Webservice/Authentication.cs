@@ -1,3 +1,4 @@
+using Raldator.DataCore.Common;
 using Raldator.DataCore.Core;
 using Raldator.DataCore.Core.Logging;
 using Raldator.DataCore.Webservice.Generated;

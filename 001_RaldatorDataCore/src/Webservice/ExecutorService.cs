@@ -57,18 +57,21 @@ namespace Raldator.DataCore.Webservice
         {
             while (!m_stop)
             {
+                QueuedItem q = null;
                 lock (lockObject)
                 {
                     if (m_methodQueue.Count > 0)
                     {
 
-                        QueuedItem q = m_methodQueue.Dequeue();
-                        Thread t = new Thread(q.callback.Invoke);
-                        t.Start(q.state);
-                        // Joining while holding the lock blocks Enqueue and Stop until the
-                        // callback returns.
-                        t.Join();
+                        q = m_methodQueue.Dequeue();
                     }
+                }
+                // Joined outside the lock, so a callback that calls Stop does not wait on itself.
+                if (q != null)
+                {
+                    Thread t = new Thread(q.callback.Invoke);
+                    t.Start(q.state);
+                    t.Join();
                 }
                 Thread.Sleep(100);
             }

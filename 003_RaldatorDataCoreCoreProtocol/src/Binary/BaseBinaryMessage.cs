@@ -531,6 +531,12 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 						else
 							DecodeString();
 						break;
+					case DataType.ByteArray:
+						if (found)
+							result = DecodeByteArray();
+						else
+							DecodeByteArray();
+						break;
 				}
 
 				// Only the first field with a matching id is returned.

@@ -37,13 +37,13 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 			{
 				byte plattform = data[m_position];
 
-				// Header byte 1 selects the Java layout and 2 the .NET layout; any other value
+				// Header byte 0 selects the Java layout and 1 the .NET layout; any other value
 				// keeps the decoder picked for the previous message.
-				if (plattform == 1)
+				if (plattform == (byte)BaseBinaryMessage.MessagePlattform.Java)
 				{
 					m_actualMessage = m_javaMessage;
 				}
-				else if (plattform == 2)
+				else if (plattform == (byte)BaseBinaryMessage.MessagePlattform.NET)
 				{
 					m_actualMessage = m_netMessage; 
 				}
@@ -51,6 +51,9 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 				m_position ++;
 
 				byte messageType = data[m_position];
+				m_position ++;
+
+				// Version byte; the body length follows it.
 				m_position ++;
 
 				int bufferLength = DecodeInt(data);

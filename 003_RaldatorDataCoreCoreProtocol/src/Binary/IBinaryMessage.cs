@@ -48,8 +48,7 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 		byte[] DecodeByteArray();
 
 		/// <summary>
-		/// Returns only the first field with a matching id; byte-array fields cannot be searched
-		/// through.
+		/// Returns only the first field with a matching id.
 		/// </summary>
 		void FindField(ref byte[] data, short fieldIdToSearchFor, out object result, out BaseBinaryMessage.DataType resultDataType);
 

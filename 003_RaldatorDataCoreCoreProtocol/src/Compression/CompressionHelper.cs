@@ -17,12 +17,13 @@ namespace Raldator.DataCore.Core.Protocol.Compression
 			try
 			{
 				byte[] dataBytes = System.Text.Encoding.UTF8.GetBytes(data);
-				// The output buffer is four times the input size, so an empty string gives a
-				// zero-length buffer.
-				byte[] destination = new byte[dataBytes.Length * 4];
+				// Four times the input plus room for zlib's header and trailer, which a short input
+				// would not leave.
+				byte[] destination = new byte[dataBytes.Length * 4 + 64];
 				int length = 0;
 
-				ZLib.Compress_Zlib(dataBytes, (uint)dataBytes.Length, destination, out length);
+				if (ZLib.Compress_Zlib(dataBytes, (uint)dataBytes.Length, destination, out length) < 0)
+					throw new InvalidOperationException("zlib could not compress " + dataBytes.Length + " bytes.");
 
 				encoded = Convert.ToBase64String(destination, 0, length);
 			}
@@ -40,11 +41,16 @@ namespace Raldator.DataCore.Core.Protocol.Compression
 		{
 			byte[] data = System.Convert.FromBase64String(base64EncodedData);
 
-			// Decompressed output is capped at this fixed 1,638,400-byte buffer (1024 * 100 * 16).
+			// Starts with a 1,638,400-byte buffer (1024 * 100 * 16) and doubles it while zlib fills it.
 			byte[] tempDest = new byte[1024 * 100 * 16];
 			int actualLength = 0;
 
-			int ret = ZLib.Decompress_Zlib(tempDest, tempDest.Length, data, data.Length, out actualLength);
+			int ret;
+			while ((ret = ZLib.Decompress_Zlib(tempDest, tempDest.Length, data, data.Length, out actualLength)) < 0 && actualLength == tempDest.Length)
+				tempDest = new byte[tempDest.Length * 2];
+			// zlib gives no output for an empty text too, which is no error.
+			if (ret < 0 && (actualLength > 0 || base64EncodedData != Compress(string.Empty)))
+				throw new System.IO.InvalidDataException("Data is not zlib compressed or is cut short.");
 
 			string decodedData = "";
 			try

@@ -23,6 +23,7 @@ namespace Raldator.DataCore.Core.Protocol.FieldMap
                 // Clearing first keeps a repeated read from leaving entries behind from the
                 // previous attempt.
                 _fieldMapDict.Clear();
+                _fieldMap.Clear();
 
                 _fieldMap.ReadXml(fileName);
                 foreach (galsatoFieldmap.FieldRow fieldRow in _fieldMap.Field.Rows)

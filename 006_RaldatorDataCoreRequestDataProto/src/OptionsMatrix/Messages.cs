@@ -2,11 +2,8 @@
 using ProtoBuf;
 using System;
 using System.Collections.Generic;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.ValueTypes;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.BaseEntity;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.ResponseData;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2.OptionsMatrix
 {

@@ -2,8 +2,6 @@
 using ProtoBuf;
 using Newtonsoft.Json;
 using System.Xml.Serialization;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.BaseEntity;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.ResponseData;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Permission
 {

@@ -4,9 +4,7 @@
 using System;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.Serialization;
 using ProtoDataBase = ProtoBuf;
-using Raldator.DataCore.RequestData.ProtoBuf.V2.Encoder;
 using ProtoBuf;
 using System.Xml.Serialization;
 using Newtonsoft.Json;

@@ -2,7 +2,7 @@ using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit
 {
-    using ProtoBuf;
+    using global::ProtoBuf;
     using System.Xml.Serialization;
     using Newtonsoft.Json;
 

@@ -1,6 +1,6 @@
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
 {
-    using ProtoBuf;
+    using global::ProtoBuf;
     using System.Xml.Serialization;
     using Newtonsoft.Json;
     using CustomAttributes;

@@ -2,7 +2,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
 {
     using System.Xml.Serialization;
     using Newtonsoft.Json;
-    using ProtoBuf;
+    using global::ProtoBuf;
     using CustomAttributes;
 
     /// <summary>

@@ -28,8 +28,8 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
         internal static MessageSerializer MessageSerializer;
 
         /// <summary>
-        /// The header is built once, with the credentials available the first time this class is
-        /// used, and shared by all requests.
+        /// The header is built once and shared by all requests; SetRdc brings its credentials up
+        /// to date.
         /// </summary>
         static MyGalsatoCodesContext()
         {
@@ -38,7 +38,7 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
             {
                 user = Authentication.GetUser(),
                 password = Authentication.GetPassword(),
-                sourceTarget = SourceTargetType.DMUtil,
+                sourceTarget = SourceTargetType.SOURCE_TARGET_DMC,
                 deviceId = "Windows Workstation",
                 appId = "DMC CLIENT"
             };
@@ -51,6 +51,8 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
         internal static void SetRdc(RoutingDataStore rds)
         {
             RDS = rds;
+            RequestHeaderMesage.user = Authentication.GetUser();
+            RequestHeaderMesage.password = Authentication.GetPassword();
             RequestHeaderMesage.authToken = rds.GetAuthToken();
         }
     }

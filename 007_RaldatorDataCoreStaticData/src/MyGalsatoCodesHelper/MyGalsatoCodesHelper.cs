@@ -88,9 +88,9 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
             }
             Logger.Log.Info(logMsg);
             responseData = MyGalsatoCodesContext.RDS.CallFunction("GETMYVWDCODESCOUNT",
-                InputFormat.PROTOBUF.ToString(),
-                OutputFormat.PROTOBUF.ToString(),
-                MyGalsatoCodesContext.MessageSerializer.Serialize(OutputFormat.PROTOBUF, request));
+                InputFormat.PROTO.ToString(),
+                OutputFormat.PROTO.ToString(),
+                MyGalsatoCodesContext.MessageSerializer.Serialize(OutputFormat.PROTO, request));
             // Transport-level errors are checked before deserializing, because the payload is not
             // read when the call failed.
             var isError = _CheckAndRememberErrorsFromResponse(responseData);
@@ -99,7 +99,7 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
                 Logger.Log.Info("Call was successfull");
                 try
                 {
-                    var r = MyGalsatoCodesContext.MessageSerializer.Deserialize<GetMyGalsatoCodesCountResponseMessage>(InputFormat.PROTOBUF, responseData.GetData());
+                    var r = MyGalsatoCodesContext.MessageSerializer.Deserialize<GetMyGalsatoCodesCountResponseMessage>(InputFormat.PROTO, responseData.GetData());
                     Logger.Log.Info("GetMyGalsatoCodesCountResponseMessage was deserialized successfull");
                     // A response can deserialize cleanly and still report an error in its own
                     // header, so this second check is needed.
@@ -158,16 +158,16 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
             }
             Logger.Log.Info(logMsg);
             responseData = MyGalsatoCodesContext.RDS.CallFunction("GETMYVWDCODES",
-                InputFormat.PROTOBUF.ToString(),
-                OutputFormat.PROTOBUF.ToString(),
-                MyGalsatoCodesContext.MessageSerializer.Serialize(OutputFormat.PROTOBUF, request));
+                InputFormat.PROTO.ToString(),
+                OutputFormat.PROTO.ToString(),
+                MyGalsatoCodesContext.MessageSerializer.Serialize(OutputFormat.PROTO, request));
             var isError = _CheckAndRememberErrorsFromResponse(responseData);
             if (isError == null)
             {
                 Logger.Log.Info("Call was successfull");
                 try
                 {
-                    var r = MyGalsatoCodesContext.MessageSerializer.Deserialize<GetMyGalsatoCodesResponseMessage>(InputFormat.PROTOBUF, responseData.GetData());
+                    var r = MyGalsatoCodesContext.MessageSerializer.Deserialize<GetMyGalsatoCodesResponseMessage>(InputFormat.PROTO, responseData.GetData());
                     Logger.Log.Info("GetMyGalsatoCodesResponseMessage was deserialized successfull");
                     var isHeaderError = _CheckAndRememberErrorsFromResponse(r.header);
                     // Returns the response's own list instance rather than a copy.
@@ -175,7 +175,7 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
                     {
                         GalsatoCodes = r.galsatoCodes;
                     }
-                    else if (!isHeaderError.GetErrorCode().Equals(ErrorCodes.VWDCODENOTFOUND))
+                    else if (!isHeaderError.GetErrorCode().Equals(ErrorCodes.NoData))
                     {
                         var addMessage = "The error can be caused throw invalid page number or if the logged user has no permissions for requested galsato codes.";
                         isHeaderError.AppendToErrorMessage(addMessage);
@@ -212,16 +212,16 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
             };
             Logger.Log.Info(logMsg);
             responseData = MyGalsatoCodesContext.RDS.CallFunction("GETMYVWDEXCHANGECODES",
-                InputFormat.PROTOBUF.ToString(),
-                OutputFormat.PROTOBUF.ToString(),
-                MyGalsatoCodesContext.MessageSerializer.Serialize(OutputFormat.PROTOBUF, request));
+                InputFormat.PROTO.ToString(),
+                OutputFormat.PROTO.ToString(),
+                MyGalsatoCodesContext.MessageSerializer.Serialize(OutputFormat.PROTO, request));
             var isError = _CheckAndRememberErrorsFromResponse(responseData);
             if (isError == null)
             {
                 Logger.Log.Info("Call was successfull");
                 try
                 {
-                    var r = MyGalsatoCodesContext.MessageSerializer.Deserialize<GetMyGalsatoExchangeCodesResponseMessage>(InputFormat.PROTOBUF, responseData.GetData());
+                    var r = MyGalsatoCodesContext.MessageSerializer.Deserialize<GetMyGalsatoExchangeCodesResponseMessage>(InputFormat.PROTO, responseData.GetData());
                     Logger.Log.Info("GetMyGalsatoExchangeCodesResponseMessage was deserialized successfull");
                     var isHeaderError = _CheckAndRememberErrorsFromResponse(r.header);
                     if (isHeaderError == null)

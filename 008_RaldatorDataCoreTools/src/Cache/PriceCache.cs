@@ -232,30 +232,30 @@ namespace Raldator.DataCore.Tools.Cache
         {
             foreach (UpdateMessage msg in updates)
             {
-                if (msg.MessageType == BaseBinaryMessage.MessageType.SNAPSHOT_RECAP ||
-                    msg.MessageType == BaseBinaryMessage.MessageType.SNAPSHOT_UPDATE ||
-                    msg.MessageType == BaseBinaryMessage.MessageType.UPDATE)
+                if (msg.MessageType == BaseBinaryMessage.MessageType.Recap ||
+                    msg.MessageType == BaseBinaryMessage.MessageType.PartialRecap ||
+                    msg.MessageType == BaseBinaryMessage.MessageType.Update)
                 {
                     // Field types not listed here are not cached.
                     foreach (BaseField field in msg.FieldDict.Values)
                     {
-                        if (field.DataTypeValue == BaseBinaryMessage.DataType.DATA_TYPE_DATE_TIME)
+                        if (field.DataTypeValue == BaseBinaryMessage.DataType.DateTime)
                         {
                             AddToCache(msg.GetInstrument(), field.FieldId, ((DateTimeField)field).Value);
                         }
-                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.DATA_TYPE_DOUBLE)
+                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.Double)
                         {
                             AddToCache(msg.GetInstrument(), field.FieldId, ((DoubleField)field).Value);
                         }
-                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.DATA_TYPE_INT)
+                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.Int32)
                         {
                             AddToCache(msg.GetInstrument(), field.FieldId, ((IntField)field).Value);
                         }
-                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.DATA_TYPE_LONG)
+                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.Long)
                         {
                             AddToCache(msg.GetInstrument(), field.FieldId, ((LongField)field).Value);
                         }
-                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.DATA_TYPE_STRING)
+                        else if (field.DataTypeValue == BaseBinaryMessage.DataType.String)
                         {
                             AddToCache(msg.GetInstrument(), field.FieldId, ((StringField)field).Value);
                         }
@@ -273,63 +273,63 @@ namespace Raldator.DataCore.Tools.Cache
                         }
                     }
                         
-                    // A SNAPSHOT_UPDATE is cached but raises neither event.
-                    if (msg.MessageType == BaseBinaryMessage.MessageType.SNAPSHOT_RECAP)
+                    // A partial recap is cached but raises neither event.
+                    if (msg.MessageType == BaseBinaryMessage.MessageType.Recap)
                     {
                         if (OnRecap != null)
                         {
-                            // BeginInvoke runs handlers on a thread-pool thread, so subscribers
+                            // Task.Run runs handlers on a thread-pool thread, so subscribers
                             // must not assume they run on the feed thread or in order.
-                            OnRecap.BeginInvoke(msg.GetInstrument(), null, null);
+                            Task.Run(() => OnRecap?.Invoke(msg.GetInstrument()));
                         }
                     }
-                    else if (msg.MessageType == BaseBinaryMessage.MessageType.UPDATE)
+                    else if (msg.MessageType == BaseBinaryMessage.MessageType.Update)
                     {
                         if (OnUpdate != null)
                         {
-                            OnUpdate.BeginInvoke(msg.GetInstrument(), null, null);
+                            Task.Run(() => OnUpdate?.Invoke(msg.GetInstrument()));
                         }
                     }
                 }
-                else if (msg.MessageType == BaseBinaryMessage.MessageType.REQUEST_STATUS)
+                else if (msg.MessageType == BaseBinaryMessage.MessageType.RequestStatus)
                 {
-                    if (((RequestStatusMessage)msg).Status == RequestStatusType.DEFINITION_NOT_FOUND)
+                    if (((RequestStatusMessage)msg).Status == RequestStatusType.NotFound)
                     {
                         Logger.Log.Warn("Instrument not defined: " + msg.GetInstrument());
                         m_notAvailableInstruments[msg.GetInstrument()] = msg.GetInstrument();
                         if (OnNotFound != null)
                         {
-                            OnNotFound.BeginInvoke(msg.GetInstrument(), null, null);
+                            Task.Run(() => OnNotFound?.Invoke(msg.GetInstrument()));
                         }
                     }
-                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.INACTIVE_INSTRUMENT)
+                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.NotPermissionedSymbol)
                     {
                         Logger.Log.Warn("Instrument not permissioned: " + msg.GetInstrument());
                         m_notAvailableInstruments[msg.GetInstrument()] = msg.GetInstrument();
                         if (OnNotPermissioned != null)
                         {
-                            OnNotPermissioned.BeginInvoke(msg.GetInstrument(), null, null);
+                            Task.Run(() => OnNotPermissioned?.Invoke(msg.GetInstrument()));
                         }
                     }
-                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.NO_PERMISSION_ON_DATA_FEED)
+                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.NoPermission)
                     {
                         Logger.Log.Warn("Instrument not permissioned: " + msg.GetInstrument());
                         m_notAvailableInstruments[msg.GetInstrument()] = msg.GetInstrument();
                         if (OnNotPermissioned != null)
                         {
-                            OnNotPermissioned.BeginInvoke(msg.GetInstrument(), null, null);
+                            Task.Run(() => OnNotPermissioned?.Invoke(msg.GetInstrument()));
                         }
                     }
-                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.UNKNOWN)
+                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.Unknown)
                     {
                         Logger.Log.Warn("Instrument not found: " + msg.GetInstrument());
                         m_notAvailableInstruments[msg.GetInstrument()] = msg.GetInstrument();
                         if (OnNotFound != null)
                         {
-                            OnNotFound.BeginInvoke(msg.GetInstrument(), null, null);
+                            Task.Run(() => OnNotFound?.Invoke(msg.GetInstrument()));
                         }
                     }
-                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.SERVICE_UNAVAILABLE)
+                    else if (((RequestStatusMessage)msg).Status == RequestStatusType.ServiceNotAvailable)
                     {
                         Logger.Log.Error("Underlying data service is not available");
                     }
@@ -343,7 +343,7 @@ namespace Raldator.DataCore.Tools.Cache
         {
             FieldData field;
             GetFieldData(instrument, fieldId,out field);
-            field.DataType = BaseBinaryMessage.DataType.DATA_TYPE_STRING;
+            field.DataType = BaseBinaryMessage.DataType.String;
             field.StringValue = value;
         }
 
@@ -351,14 +351,14 @@ namespace Raldator.DataCore.Tools.Cache
         {
             FieldData field;
             GetFieldData(instrument, fieldId,out field);
-            field.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DOUBLE;
+            field.DataType = BaseBinaryMessage.DataType.Double;
             field.DoubleValue = value;
         }
         private void AddToCache(string instrument, short fieldId, long value)
         {
             FieldData field;
             GetFieldData(instrument, fieldId,out field);
-            field.DataType = BaseBinaryMessage.DataType.DATA_TYPE_LONG;
+            field.DataType = BaseBinaryMessage.DataType.Long;
             field.LongValue= value;
         }
 
@@ -366,7 +366,7 @@ namespace Raldator.DataCore.Tools.Cache
         {
             FieldData field;
             GetFieldData(instrument, fieldId,out field);
-            field.DataType = BaseBinaryMessage.DataType.DATA_TYPE_INT;
+            field.DataType = BaseBinaryMessage.DataType.Int32;
             field.IntValue = value;
         }
 
@@ -374,7 +374,7 @@ namespace Raldator.DataCore.Tools.Cache
         {
             FieldData field;
             GetFieldData(instrument, fieldId,out field);
-            field.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DATE_TIME;
+            field.DataType = BaseBinaryMessage.DataType.DateTime;
             field.DateTimeValue= value;
         }
 
@@ -395,7 +395,7 @@ namespace Raldator.DataCore.Tools.Cache
                 FieldData exchangeNameField;
                 GetFieldData(instrument, 21001, out exchangeNameField);
 
-                exchangeNameField.DataType = BaseBinaryMessage.DataType.DATA_TYPE_STRING;
+                exchangeNameField.DataType = BaseBinaryMessage.DataType.String;
                 // The exchange list is indexed directly by the code, with no check that the code
                 // is present.
                 exchangeNameField.StringValue = m_exchangeList[exchangeCodeField.StringValue].ExchangeNameDE;
@@ -426,12 +426,12 @@ namespace Raldator.DataCore.Tools.Cache
 
             // Types are set on every call so the derived fields report a type even before any
             // value is found.
-            lastPrice.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DOUBLE;
-            lastDate.DataType= BaseBinaryMessage.DataType.DATA_TYPE_DATE_TIME;
-            lastTime.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DATE_TIME;
-            lastChange.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DOUBLE;
-            lastChangePercent.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DOUBLE;
-            lastDateTime.DataType = BaseBinaryMessage.DataType.DATA_TYPE_DATE_TIME;
+            lastPrice.DataType = BaseBinaryMessage.DataType.Double;
+            lastDate.DataType= BaseBinaryMessage.DataType.DateTime;
+            lastTime.DataType = BaseBinaryMessage.DataType.DateTime;
+            lastChange.DataType = BaseBinaryMessage.DataType.Double;
+            lastChangePercent.DataType = BaseBinaryMessage.DataType.Double;
+            lastDateTime.DataType = BaseBinaryMessage.DataType.DateTime;
 
             // Derived fields are only recomputed when the incoming field is one of the source ids.
             // Any other field leaves the derived values as they were, but they still get their
@@ -777,7 +777,8 @@ namespace Raldator.DataCore.Tools.Cache
         /// Waits up to 25 rounds for instruments that are not cached yet. Each round sleeps 50 ms
         /// for every instrument still missing, so the call blocks for a time that grows with the
         /// number missing. Missing instruments come back as empty dictionaries, and instruments
-        /// marked not available as null. Leases are not renewed here.
+        /// marked not available as null. Leases are not renewed here; the instruments it requests get
+        /// their first lease, so they expire like the others.
         /// </summary>
         public Dictionary<string, Dictionary<short, FieldData>> GetValuesForInstruments(List<string> instruments, bool useRecap)
         {
@@ -814,6 +815,14 @@ namespace Raldator.DataCore.Tools.Cache
                 else
                 {
                     RequestRecaps(_notRequestedInstruments);
+                }
+                DateTime leaseTime = DateTime.Now.Add(m_cacheLifeTime);
+                lock (lifeTimeLock)
+                {
+                    foreach (string instrument in _notRequestedInstruments)
+                    {
+                        m_cacheLifeTimeInstruments.TryAdd(instrument, leaseTime);
+                    }
                 }
             }
 

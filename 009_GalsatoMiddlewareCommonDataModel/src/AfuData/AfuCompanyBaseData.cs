@@ -1,7 +1,6 @@
 using ProtoBuf;
 using Newtonsoft.Json;
 using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
-using Galsato.Middleware.Common.DataModel.Base.Converters;
 using System.Xml.Serialization;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
 

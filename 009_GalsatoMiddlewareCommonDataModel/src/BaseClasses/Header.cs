@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 using Newtonsoft.Json.Bson;
 using ProtoBuf;
-using Galsato.Middleware.Common.DataModel.Base.Json;
 using System.Xml.Serialization;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
 

@@ -1,7 +1,6 @@
 using System.Xml;
 using Newtonsoft.Json;
 using ProtoBuf;
-using Galsato.Middleware.Common.DataModel.Base.Converters;
 using Galsato.Middleware.Common.DataModel.Base.Enums;
 using System.Xml.Serialization;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;

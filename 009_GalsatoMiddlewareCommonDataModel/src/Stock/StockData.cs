@@ -4,7 +4,6 @@ using ProtoBuf;
 using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
 using Galsato.Middleware.Common.DataModel.Base.CustomAttributes;
 using System.Xml.Serialization;
-using Galsato.Middleware.Common.DataModel.Base.Schema;
 using Galsato.Middleware.Common.DataModel.Base.Stock;
 
 namespace Galsato.Middleware.Common.DataModel.Base.Stock

@@ -4,7 +4,6 @@ using Raldator.DataCore.Configuration;
 using Raldator.DataCore.Core;
 using Raldator.DataCore.Core.Logging;
 using Raldator.DataCore.Core.Protocol.Binary;
-using Raldator.DataCore.Resource.Configuration;
 using Raldator.DataCore.Statistics;
 using Raldator.DataCore.Webservice;
 using System.Collections.Generic;
@@ -250,7 +249,7 @@ namespace Raldator.DataCore.Consumer.Manager
             {
                 foreach (FilterElement filterElement in filterElements)
                 {
-                    consumer.AddFilterElement(filterElement);
+                    ((StreamingConsumer)consumer).AddFilterElements(filterElement);
                 }
 
                 result = true;
@@ -466,11 +465,15 @@ namespace Raldator.DataCore.Consumer.Manager
         }
 
         /// <summary>
-        /// Leaves the local instruments list and the pending queue as they are, so removed
-        /// instruments still show in GetInstruments and may be sent again after SetOffline.
+        /// Takes the instruments out of the local list, so they are not sent again after
+        /// SetOffline; the pending queue is left as it is.
         /// </summary>
         public void RemoveInstruments(InstrumentList instruments)
         {
+            lock (this.instruments)
+            {
+                this.instruments.RemoveAll(instruments.Contains);
+            }
             if (consumer != null)
             {
                 consumer.RemoveInstruments(instruments);

@@ -1,4 +1,3 @@
-using Raldator.DataCore.Client.Core.Protocol;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -31,7 +30,7 @@ namespace Raldator.DataCore.Core.IO
         private byte messagePlattform;
         private byte messageType;
         private int messageLength;
-        private BinaryDecoderV1 decoderV1;
+        private BinaryDecoder decoderV1;
 
         protected bool stop;
 
@@ -47,7 +46,7 @@ namespace Raldator.DataCore.Core.IO
         {
             this.updateQueue = updateQueue;
             this.available = available;
-            this.decoderV1 = new BinaryDecoderV1();
+            this.decoderV1 = new BinaryDecoder();
             temp_buffer = new byte[16 * 1024 * 1000];
         }
 

@@ -123,9 +123,8 @@ namespace Raldator.DataCore.Core.IO
 
         protected byte[] GetHeartbeatMessage()
         {
-            DateTime timestamp = DateTime.Now;
+            // BeginMessage already emits field 1 with the time of sending.
             m_heartBeatMessage.BeginMessage();
-            m_heartBeatMessage.EmitDateTime(1, ref timestamp);
             m_heartBeatMessage.EndMessage();
             return m_heartBeatMessage.GetBuffer();
         }

@@ -94,31 +94,31 @@ namespace Raldator.DataCore.Core.Protocol
                 short fieldID = field.FieldId;
                 switch (field.DataTypeValue)
                 {
-                    case BinaryProtocol.DataType.INT_32:
+                    case BinaryProtocol.DataType.Int32:
                         int IntValue = ((IntField)field).Value;
                         retval += fieldID.ToString() + ";" + IntValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.INT_16:
+                    case BinaryProtocol.DataType.Short:
                         short ShortValue = ((ShortField)field).Value;
                         retval += fieldID.ToString() + ";" + ShortValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.STRING:
+                    case BinaryProtocol.DataType.String:
                         string StringValue = ((StringField)field).Value;
                         retval += fieldID.ToString() + ";" + StringValue + ";";
                         break;
-                    case BinaryProtocol.DataType.INT_64:
+                    case BinaryProtocol.DataType.Long:
                         long LongValue = ((LongField)field).Value;
                         retval += fieldID.ToString() + ";" + LongValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.FLOAT:
+                    case BinaryProtocol.DataType.Float:
                         float FloatValue = ((FloatField)field).Value;
                         retval += fieldID.ToString() + ";" + FloatValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.DOUBLE:
+                    case BinaryProtocol.DataType.Double:
                         double DoubleValue = ((DoubleField)field).Value;
                         retval += fieldID.ToString() + ";" + DoubleValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.DATE_TIME:
+                    case BinaryProtocol.DataType.DateTime:
                         DateTime DateTimeValue = ((DateTimeField)field).Value;
                         retval += fieldID.ToString() + ";" + DateTimeValue.ToString() + ";";
                         break;
@@ -148,33 +148,33 @@ namespace Raldator.DataCore.Core.Protocol
                 short fieldID = field.FieldId;
                 switch (field.DataTypeValue)
                 {
-                    case BinaryProtocol.DataType.INT_32:
+                    case BinaryProtocol.DataType.Int32:
                         int IntValue = ((IntField)field).Value;
                         retval += fieldID.ToString() + ";" + "I;" + IntValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.INT_16:
+                    case BinaryProtocol.DataType.Short:
                         short ShortValue = ((ShortField)field).Value;
                         retval += fieldID.ToString() + ";" + "S;" + ShortValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.STRING:
+                    case BinaryProtocol.DataType.String:
                         string StringValue = ((StringField)field).Value;
                         retval += fieldID.ToString() + ";" + "T;" + StringValue + ";";
                         break;
-                    case BinaryProtocol.DataType.INT_64:
+                    case BinaryProtocol.DataType.Long:
                         long LongValue = ((LongField)field).Value;
                         retval += fieldID.ToString() + ";" + "L;" + LongValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.FLOAT:
+                    case BinaryProtocol.DataType.Float:
                         float FloatValue = ((FloatField)field).Value;
                         retval += fieldID.ToString() + ";" + "F;" + FloatValue.ToString() + ";";
                         break;
-                    case BinaryProtocol.DataType.DOUBLE:
+                    case BinaryProtocol.DataType.Double:
                         double DoubleValue = ((DoubleField)field).Value;
                         retval += fieldID.ToString() + ";" + "D;" + DoubleValue.ToString() + ";";
                         break;
                     // Dates use a fixed invariant format so the output parses the same under any
                     // culture; other numbers remain culture-dependent.
-                    case BinaryProtocol.DataType.DATE_TIME:
+                    case BinaryProtocol.DataType.DateTime:
                         DateTime DateTimeValue = ((DateTimeField)field).Value;
                         retval += fieldID.ToString() + ";" + "DT;" + DateTimeValue.ToString("dd.MM.yyyy HH:mm:ss", System.Globalization.CultureInfo.InvariantCulture) + ";";
                         break;

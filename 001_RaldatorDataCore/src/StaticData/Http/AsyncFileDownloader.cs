@@ -117,7 +117,8 @@ namespace Raldator.DataCore.StaticData.Http
                 fs.Flush();
                 fs.Close();
 
-                success = true;
+                // A stopped download is cut short, so it does not count as a success.
+                success = !m_stop;
                 Logger.Log.Debug("File transfer for file " + m_requestedFilename + " finished.");
             }
             catch (Exception e)

@@ -122,6 +122,7 @@ namespace Raldator.DataCore.StaticData.Http
                 }
 
                 HttpWebResponse httpres = (HttpWebResponse)req.GetResponse();
+                response.SetHttpStatusCode((int)httpres.StatusCode);
 
                 Logger.Log.Debug(string.Format("AsyncRouteCall Callfunction response:: protocol version={0} encoding= {1} ContentLength= {2} Status: code= {3} descr.= {4}", httpres.ProtocolVersion, httpres.ContentEncoding, httpres.ContentLength, httpres.StatusCode, httpres.StatusDescription));
 
@@ -140,6 +141,8 @@ namespace Raldator.DataCore.StaticData.Http
 
             } catch (System.Exception ex)
             {
+                if (ex is WebException && ((WebException)ex).Response is HttpWebResponse)
+                    response.SetHttpStatusCode((int)((HttpWebResponse)((WebException)ex).Response).StatusCode);
                 response.setErrorCode(-1);
                 response.setErrorMessage(ex.ToString());
                 response.setData(null);

@@ -68,7 +68,7 @@ namespace Raldator.DataCore.StaticData.Http
                 req.Accept = "gzip";
 
                 MessageSerializer serializer = new MessageSerializer();
-                byte[] data = serializer.Serialize(OutputFormat.Binary, request);
+                byte[] data = serializer.Serialize(OutputFormat.PROTO, request);
                 if (data == null)
                 {
                     Logger.Log.Error("FATAL: StartRetransmit(): Serialization failed.");
@@ -138,7 +138,7 @@ namespace Raldator.DataCore.StaticData.Http
 
                                 byte[] binaryContent = Convert.FromBase64String(currentContentString);
                                 Int32 respDataSize = 0;
-                                Compression.ZLib.Decompress_Zlib(decompressedData, decompressedData.Length, binaryContent, binaryContent.Length, out respDataSize);
+                                Raldator.DataCore.Core.Windows.Compression.ZLib.Decompress_Zlib(decompressedData, decompressedData.Length, binaryContent, binaryContent.Length, out respDataSize);
 
                                 byte[] respDataFinal = new byte[respDataSize];
                                 System.Buffer.BlockCopy(decompressedData, 0, respDataFinal, 0, respDataSize);

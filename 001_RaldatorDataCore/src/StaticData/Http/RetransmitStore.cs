@@ -88,6 +88,11 @@ namespace Raldator.DataCore.StaticData.Http
             {
                 m_currentConsumer.RequestRetransmit(request, callback);
             }
+            else
+            {
+                Logger.Log.Error("RequestRetransmit(): no retransmit service is alive.");
+                callback.Completed(false, null);
+            }
         }
 
 

@@ -8,10 +8,8 @@ using System.Web;
 using Raldator.DataCore.Configuration;
 using Raldator.DataCore.Core;
 using Raldator.DataCore.Core.Logging;
-using Raldator.DataCore.Settings.Client;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
 using Raldator.DataCore.Webservice;
-using Raldator.DataCore.StaticDataRequest;
 
 
 #if !NET_4_0
@@ -34,7 +32,7 @@ namespace Raldator.DataCore.StaticData.Http
 
         private string m_sessionId;
         private ExecutorService m_executorService;
-        private static DateTime _lastCheckAlive = DateTime.MinValue;
+        private DateTime _lastCheckAlive = DateTime.MinValue;
         private static readonly object LockObject = new object();
 
         public RoutingDataConsumer(String wsdlurl)

@@ -1,7 +1,6 @@
 using System;
 using System.Timers;
 using Raldator.DataCore.Core.Logging;
-using Raldator.DataCore.StaticDataRequest;
 
 namespace Raldator.DataCore.StaticData.Http
 {

@@ -4,6 +4,7 @@ using Raldator.DataCore.Upstream.Manager;
 using System;
 using System.Collections.Generic;
 using Raldator.DataCore.Upstream.Error;
+using Raldator.DataCore.Common;
 using Raldator.DataCore.Core;
 using Raldator.DataCore.Webservice;
 using System.ServiceModel;
@@ -62,9 +63,9 @@ namespace Raldator.DataCore.Upstream.Tcp
             try
             {
                 Core.Logging.Logger.Log.Info("Initialize TcpPublisher service...");
-                // "HttpEndpoint" names a binding configuration in the application config.
-                // Construction throws if it is absent, landing in the generic catch.
-                BasicHttpBinding binding = new BasicHttpBinding("HttpEndpoint");
+                // An https URL needs transport security on the binding; any other scheme uses no
+                // security.
+                BasicHttpBinding binding = new BasicHttpBinding(wsdlUrl.ToUpper().StartsWith("HTTPS") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
                 EndpointAddress address = new EndpointAddress(wsdlUrl);
                 service = new DataCoreServiceClient(binding, address);
                 httpService = service;

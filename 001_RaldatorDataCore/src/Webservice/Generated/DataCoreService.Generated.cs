@@ -1,4 +1,5 @@
 namespace Raldator.DataCore.Webservice.Generated {
+    using Raldator.DataCore.Common;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]

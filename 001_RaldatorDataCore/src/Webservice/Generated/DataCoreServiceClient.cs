@@ -153,6 +153,7 @@ namespace Raldator.DataCore.Webservice.Generated {
         public DataCoreServiceClient() {
         }
         
+#if NETFRAMEWORK
         public DataCoreServiceClient(string endpointConfigurationName) : 
                 base(endpointConfigurationName) {
         }
@@ -165,6 +166,7 @@ namespace Raldator.DataCore.Webservice.Generated {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public DataCoreServiceClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -1,4 +1,5 @@
 using Raldator.DataCore.Client.Consumer.Error;
+using Raldator.DataCore.Common;
 using Raldator.DataCore.Core;
 using Raldator.DataCore.Core.IO;
 using Raldator.DataCore.Core.Logging;
@@ -687,6 +688,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             {
                 try
                 {
+                    bool result = httpService.SetFieldFilter(Session.GetSessionId(service.Endpoint.Address.Uri.ToString()), name, (System.Collections.Generic.List<string>)fieldList);
                 }
                 catch (System.Exception exc)
                 {
@@ -761,6 +763,10 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
                     available.Release();
                     if (messQueue.Count > 0)
                     {
+                        foreach (UpdateMessage message in messQueue)
+                        {
+                            Statistics.InstrumentStatisticsStore.GetInstance().IncrementUpdateCount(message.GetInstrument());
+                        }
                         this.pushClient.AddNewData(messQueue.ToList());
                     }
                 }

@@ -1,0 +1,38 @@
+namespace Raldator.DataCore.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using Galsato.Middleware.Common.DataModel.Base;
+    using Galsato.Middleware.Common.DataModel.Base.BaseClasses;
+    using Xunit;
+
+    public class CommonDataModelSerializerTests
+    {
+        [Theory]
+        [InlineData(DataFormat.PROTO)]
+        [InlineData(DataFormat.JSON)]
+        [InlineData(DataFormat.XML)]
+        public void RequestRoundTripsInEachFormat(DataFormat format)
+        {
+            var request = new EventsRequest
+            {
+                Header = new Header { User = "u1", Password = "p1", ApplicationId = 7 },
+                Culture = "de-DE",
+                SymbolList = new List<string> { "555750.ETR", "846900.ETR" },
+                DateFrom = Timestamp.ConvertToTimestamp(new DateTime(2024, 3, 5, 14, 30, 15, 123, DateTimeKind.Utc)),
+            };
+
+            var back = MessageSerializer.Deserialize<EventsRequest>(format, MessageSerializer.Serialize(format, request));
+
+            Assert.Equal(new object[] { "u1", "p1", 7, "de-DE", request.DateFrom.timestamp },
+                new object[] { back.Header.User, back.Header.Password, back.Header.ApplicationId, back.Culture, back.DateFrom.timestamp });
+            Assert.Equal(request.SymbolList, back.SymbolList);
+        }
+
+        [Fact]
+        public void BytesThatAreNoMessageAreRefused()
+        {
+            Assert.ThrowsAny<Exception>(() => MessageSerializer.Deserialize<EventsRequest>(DataFormat.PROTO, new byte[] { 0xFF, 0xFF, 0xFF, 0x07 }));
+        }
+    }
+}

@@ -1,0 +1,191 @@
+namespace Raldator.DataCore.Tests
+{
+    using System;
+    using System.Collections.Generic;
+    using System.IO;
+    using System.IO.Compression;
+    using System.Linq;
+    using System.Net;
+    using System.Net.Sockets;
+    using System.Text;
+    using System.Threading;
+    using System.Threading.Tasks;
+    using Raldator.DataCore.Client.Consumer.Error;
+    using Raldator.DataCore.Core.IO;
+    using Raldator.DataCore.Core.Protocol;
+    using Raldator.DataCore.Core.Protocol.Binary;
+    using Raldator.DataCore.Core.Protocol.Compression;
+    using Raldator.DataCore.Core.Utils.Extensions;
+    using Raldator.DataCore.Core.Windows.Compression;
+    using Xunit;
+    using InstrumentList = Raldator.DataCore.Core.Protocol.Request.InstrumentList;
+
+    public class CompressionTests
+    {
+        private static InstrumentList RoundTrip(InstrumentList list)
+        {
+            var unpacked = new InstrumentList();
+            unpacked.AddFromCompressedBase64(list.AsCompressedBase64String());
+            return unpacked;
+        }
+
+        [Fact]
+        public void OneInstrumentListIsPackedAndUnpacked()
+        {
+            Assert.Equal(new[] { "A" }, RoundTrip(new InstrumentList { "A" }));
+        }
+
+        [Fact]
+        public void EmptyListIsPackedAndUnpacked()
+        {
+            Assert.Empty(RoundTrip(new InstrumentList()));
+        }
+
+        [Fact]
+        public void ListLongerThanTheFirstBufferIsUnpackedWhole()
+        {
+            var list = new InstrumentList();
+            list.AddRange(Enumerable.Range(0, 200000).Select(i => "INSTRUMENT" + i + ".ETR"));
+
+            InstrumentList unpacked = RoundTrip(list);
+
+            Assert.Equal(list.Count, unpacked.Count);
+            Assert.Equal(list.Last(), unpacked.Last());
+        }
+
+        [Fact]
+        public void BytesThatAreNotZlibAreRefused()
+        {
+            string notZlib = Convert.ToBase64String(Encoding.ASCII.GetBytes("AAPL.O;MSFT.O;"));
+
+            Assert.Throws<InvalidDataException>(() => CompressionHelper.Decompress(notZlib));
+        }
+
+        [Fact]
+        public void ZLibReportsAFullBufferAsFailure()
+        {
+            byte[] text = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Repeat("EURUSD;", 100)));
+            byte[] packed = new byte[1024];
+            int packedLength;
+            Assert.True(ZLib.Compress_Zlib(text, (uint)text.Length, packed, out packedLength) > 0);
+
+            byte[] restored = new byte[text.Length];
+            int restoredLength;
+            Assert.Equal(text.Length, ZLib.Decompress_Zlib(restored, restored.Length, packed, packedLength, out restoredLength));
+            Assert.Equal(text, restored);
+
+            Assert.Equal(-1, ZLib.Decompress_Zlib(new byte[10], 10, packed, packedLength, out restoredLength));
+            Assert.Equal(10, restoredLength);
+        }
+
+        [Fact]
+        public void QuickLZBlockIsRestoredFromALargerBuffer()
+        {
+            byte[] text = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Repeat("EURUSD;", 100)));
+            byte[] block = NativeQuickLZ.Compress(text);
+            byte[] receiveBuffer = new byte[block.Length + 100];
+            Buffer.BlockCopy(block, 0, receiveBuffer, 0, block.Length);
+
+            Assert.True(block.Length < text.Length);
+            Assert.Equal(text, NativeQuickLZ.Decompress(receiveBuffer));
+            Assert.Throws<InvalidDataException>(() => NativeQuickLZ.Decompress(text));
+        }
+
+        [Theory]
+        [InlineData("gzip")]
+        [InlineData("deflate")]
+        [InlineData("br")]
+        public void HttpBodyIsInflatedByItsContentEncoding(string encoding)
+        {
+            byte[] text = Encoding.UTF8.GetBytes("static data äöü");
+            var packed = new MemoryStream();
+            using (Stream zip = encoding == "gzip" ? new GZipStream(packed, CompressionLevel.Optimal) : (Stream)new DeflateStream(packed, CompressionLevel.Optimal))
+            {
+                zip.Write(text, 0, text.Length);
+            }
+
+            int port = FreePort();
+            var listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            try
+            {
+                Task serve = Task.Run(() =>
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Response.AddHeader("Content-Encoding", encoding);
+                    context.Response.OutputStream.Write(packed.ToArray(), 0, (int)packed.Length);
+                    context.Response.Close();
+                });
+
+                using (var response = (HttpWebResponse)WebRequest.Create("http://127.0.0.1:" + port + "/data").GetResponse())
+                {
+                    if (encoding == "br")
+                        Assert.Throws<InvalidOperationException>(() => response.GetDecompressedResponseData());
+                    else
+                        Assert.Equal(text, response.GetDecompressedResponseData());
+                }
+                serve.Wait(5000);
+            }
+            finally
+            {
+                listener.Close();
+            }
+        }
+
+        [Fact]
+        public void FramesCompressedWithQuickLZAndZlibAreReadBack()
+        {
+            var encoder = new BinaryEncoder();
+            encoder.BeginMessage(BaseBinaryMessage.MessageType.Update);
+            encoder.EmitString(18, "AAPL.O");
+            encoder.EmitDouble(7, 187.25);
+            byte[] message;
+            encoder.EndMessage(out message);
+
+            var wire = new MemoryStream();
+            var buffered = new BufferedStream(wire);
+            new ByteDataWriter().Write(message, message.Length, 1, buffered);
+            new ByteDataWriter().Write(message, message.Length, 2, buffered);
+
+            var updates = new Queue<UpdateMessage>();
+            new FrameReader(updates, new MemoryStream(wire.ToArray())).ReadAll();
+
+            Assert.Equal(2, updates.Count);
+            foreach (UpdateMessage update in updates)
+            {
+                Assert.Equal("AAPL.O", update.GetInstrument());
+                Assert.Equal(187.25, ((Core.Protocol.Binary.Decoding.DoubleField)update.GetField(7)).Value);
+            }
+        }
+
+        /// <summary>
+        /// Reads frames from a finished stream; its end stops the reader.
+        /// </summary>
+        private sealed class FrameReader : Core.IO.BinaryReader
+        {
+            public FrameReader(Queue<UpdateMessage> updates, Stream input) : base(updates, new Semaphore(1, 1))
+            {
+                m_bufferedInputStream = new BufferedStream(input);
+            }
+
+            public void ReadAll()
+            {
+                Read();
+            }
+
+            public override void ProcessError(ReaderAbortReason reason, Exception e)
+            {
+            }
+        }
+
+        internal static int FreePort()
+        {
+            var probe = new TcpListener(IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            return port;
+        }
+    }
+}
