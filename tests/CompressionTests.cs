@@ -103,6 +103,7 @@ namespace Raldator.DataCore.Tests
             {
                 zip.Write(text, 0, text.Length);
             }
+            byte[] body = packed.ToArray();
 
             int port = FreePort();
             var listener = new HttpListener();
@@ -114,7 +115,7 @@ namespace Raldator.DataCore.Tests
                 {
                     HttpListenerContext context = listener.GetContext();
                     context.Response.AddHeader("Content-Encoding", encoding);
-                    context.Response.OutputStream.Write(packed.ToArray(), 0, (int)packed.Length);
+                    context.Response.OutputStream.Write(body, 0, body.Length);
                     context.Response.Close();
                 });
 

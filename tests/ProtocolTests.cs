@@ -23,7 +23,7 @@ namespace Raldator.DataCore.Tests
             encoder.EmitInt(5, -7);
             encoder.EmitShort(6, 300);
             encoder.EmitDateTime(7, Stamp);
-            encoder.EmitByteArray(8, new byte[] { 9, 8, 7 });
+            encoder.EmitByteArray(8, new byte[] { 200, 201, 202, 203, 204 });
             encoder.EmitInt(9, 42);
             byte[] message;
             encoder.EndMessage(out message);
@@ -48,7 +48,7 @@ namespace Raldator.DataCore.Tests
                 Assert.Equal(-7, ((IntField)fields[4]).Value);
                 Assert.Equal((short)300, ((ShortField)fields[5]).Value);
                 Assert.Equal(Stamp, ((DateTimeField)fields[6]).Value);
-                Assert.Equal(new byte[] { 9, 8, 7 }, ((ByteArrayField)fields[7]).Value);
+                Assert.Equal(new byte[] { 200, 201, 202, 203, 204 }, ((ByteArrayField)fields[7]).Value);
                 Assert.Equal(42, ((IntField)fields[8]).Value);
             }
         }
