@@ -14,6 +14,7 @@ namespace Raldator.DataCore.Tests
     using Raldator.DataCore.Core.IO;
     using Raldator.DataCore.Core.Protocol;
     using Raldator.DataCore.Core.Protocol.Binary;
+    using Raldator.DataCore.Core.Protocol.Binary.Decoding;
     using Raldator.DataCore.Core.Protocol.Compression;
     using Raldator.DataCore.Core.Utils.Extensions;
     using Raldator.DataCore.Core.Windows.Compression;
@@ -156,7 +157,7 @@ namespace Raldator.DataCore.Tests
             foreach (UpdateMessage update in updates)
             {
                 Assert.Equal("AAPL.O", update.GetInstrument());
-                Assert.Equal(187.25, ((Core.Protocol.Binary.Decoding.DoubleField)update.GetField(7)).Value);
+                Assert.Equal(187.25, ((DoubleField)update.GetField(7)).Value);
             }
         }
 
