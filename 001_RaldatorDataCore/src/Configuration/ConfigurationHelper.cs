@@ -157,6 +157,11 @@ namespace Raldator.DataCore.Configuration
                         }
                     }
                 }
+                // Without an enabled proxy, one an earlier Initialize set is switched off.
+                if (!proxyEnabled)
+                {
+                    GetWebProxySettings(bool.FalseString, null, null, null, null, null);
+                }
 
                 bool disableKeepAlive_b = false;
                 if (bool.TryParse(disableKeepAlive, out disableKeepAlive_b))

@@ -42,7 +42,7 @@ namespace Raldator.DataCore.StaticData.Util
         public OptFinderQueryBuilder FilterUnderylingIsins(List<string> underlyingIsins)
         {
             // Trimms every element
-            underlyingIsins = underlyingIsins.Select(isin => isin.Trim()).ToList();
+            underlyingIsins = underlyingIsins?.Select(isin => isin?.Trim()).ToList();
             // The check runs after trimming, so a whitespace-only ISIN becomes empty and is
             // rejected.
             if (underlyingIsins == null || underlyingIsins.Count == 0 || underlyingIsins.Any(string.IsNullOrEmpty))

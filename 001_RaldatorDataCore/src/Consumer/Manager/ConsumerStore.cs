@@ -117,14 +117,23 @@ namespace Raldator.DataCore.Consumer.Manager {
             bool configured = false;
             try
             {
+                // The proxy read by ConfigurationHelper.Initialize also carries the data channels.
+                Configuration.Configuration.ProxyConfiguration proxyConfig = Configuration.ConfigurationHelper.Configuration.Proxy;
+                Configuration.Generated.Proxy_Nillable proxy = new Configuration.Generated.Proxy_Nillable();
+                proxy.Enabled = proxyConfig.Enabled;
+                proxy.Address = proxyConfig.Host;
+                if (proxyConfig.Enabled) proxy.Port = proxyConfig.Port; // 0 is refused
+                proxy.UseAuth = proxyConfig.Authentication == Configuration.Configuration.ProxyConfiguration.AuthType.Basic;
+                if (!string.IsNullOrEmpty(proxyConfig.Username)) proxy.User = proxyConfig.Username;
+                if (!string.IsNullOrEmpty(proxyConfig.Password)) proxy.Password = proxyConfig.Password;
                 if (primaryUrl != null)
                 {
-                    primaryConsumerManager = new TcpConsumerManager(this.name, pushClient, primaryUrl, primaryUrl, "primary.Host.Name", null);
+                    primaryConsumerManager = new TcpConsumerManager(this.name, pushClient, primaryUrl, primaryUrl, "primary.Host.Name", proxy);
                     primaryConsumerManager.OnConsumerStateChanged += new EventHandler<ConsumerStateChangedEventArgs>(primaryConsumerManager_OnConsumerStateChanged);
                 }
                 if (secondaryUrl != null)
                 {
-                    secondaryConsumerManager = new TcpConsumerManager(this.name, pushClient, secondaryUrl, secondaryUrl, "secondary.Host.Name", null);
+                    secondaryConsumerManager = new TcpConsumerManager(this.name, pushClient, secondaryUrl, secondaryUrl, "secondary.Host.Name", proxy);
                     secondaryConsumerManager.OnConsumerStateChanged += new EventHandler<ConsumerStateChangedEventArgs>(secondaryConsumerManager_OnConsumerStateChanged);
                 }
                 configured = true;

@@ -465,14 +465,18 @@ namespace Raldator.DataCore.Consumer.Manager
         }
 
         /// <summary>
-        /// Takes the instruments out of the local list, so they are not sent again after
-        /// SetOffline; the pending queue is left as it is.
+        /// Takes the instruments out of the local list and the pending queue, so they are not
+        /// sent again after SetOffline or by SetOnline.
         /// </summary>
         public void RemoveInstruments(InstrumentList instruments)
         {
             lock (this.instruments)
             {
                 this.instruments.RemoveAll(instruments.Contains);
+            }
+            lock (pendingSubscribesForConsumer)
+            {
+                pendingSubscribesForConsumer.RemoveAll(instruments.Contains);
             }
             if (consumer != null)
             {
