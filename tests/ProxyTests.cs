@@ -63,6 +63,7 @@ namespace Raldator.DataCore.Tests
             string log = StreamAndReadProxyLog(true);
 
             Assert.Contains("GET " + m_server.Url + "/login", log);
+            Assert.Contains("POST " + m_server.Url + "/Galsato.DataCore.Core.Net.Services/DataCoreService/", log);
             Assert.Contains("CONNECT 127.0.0.1:", log);
         }
 

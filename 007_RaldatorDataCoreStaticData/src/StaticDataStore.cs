@@ -25,6 +25,7 @@ namespace Raldator.DataCore.StaticData
                     serviceUrl = ConfigurationHelper.Configuration.PrimaryUrl + "/Galsato.DataCore.Core.Net.Services/StaticDataService/";
                     BasicHttpBinding binding = new BasicHttpBinding(serviceUrl.ToUpper().StartsWith("HTTPS") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
                     binding.MaxReceivedMessageSize = int.MaxValue;
+                    WebProxySettings.SetConfiguredProxy(binding);
                     service = new ChannelFactory<IStaticDataService>(binding, new EndpointAddress(serviceUrl)).CreateChannel();
                 }
                 string sessionId = Session.GetSessionId(serviceUrl);

@@ -66,6 +66,7 @@ namespace Raldator.DataCore.Upstream.Tcp
                 // An https URL needs transport security on the binding; any other scheme uses no
                 // security.
                 BasicHttpBinding binding = new BasicHttpBinding(wsdlUrl.ToUpper().StartsWith("HTTPS") ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
+                Raldator.DataCore.Configuration.WebProxySettings.SetConfiguredProxy(binding);
                 EndpointAddress address = new EndpointAddress(wsdlUrl);
                 service = new DataCoreServiceClient(binding, address);
                 httpService = service;

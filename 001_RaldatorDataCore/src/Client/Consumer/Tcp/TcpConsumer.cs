@@ -94,6 +94,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
                     myBinding.Security.Mode = BasicHttpSecurityMode.Transport;
                 else
                     myBinding.Security.Mode = BasicHttpSecurityMode.None;
+                Raldator.DataCore.Configuration.WebProxySettings.SetConfiguredProxy(myBinding);
 
                 EndpointAddress myEndpointAddress = new EndpointAddress(wsdlUrl);
                 service = new DataCoreServiceClient(myBinding, myEndpointAddress);
