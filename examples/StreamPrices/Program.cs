@@ -58,6 +58,7 @@ namespace StreamPrices
             Thread.Sleep(1000 * int.Parse(Environment.GetEnvironmentVariable("STREAM_SECONDS") ?? "10"));
             store.Stop();
             client.Stop();
+            ConfigurationHelper.RoutingDataStore.Stop();
             return 0;
         }
     }

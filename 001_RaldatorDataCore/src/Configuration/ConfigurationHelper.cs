@@ -346,8 +346,9 @@ namespace Raldator.DataCore.Configuration
         /// Creates a consumer with the specified push client.
         /// </summary>
         /// <param name="pushClient">A client that receives all available data and sends acknowledgements.</param>
+        /// <param name="name">Name of the consumer; consumers on the same server need different names.</param>
         /// <returns>A consumer object, otherwise null if a fault occours (see log for further information).</returns>
-        public static ConsumerStore CreateConsumer(IPushClient pushClient)
+        public static ConsumerStore CreateConsumer(IPushClient pushClient, string name = "Consumer")
         {
             try
             {
@@ -356,7 +357,7 @@ namespace Raldator.DataCore.Configuration
                 url1 = Configuration.PrimaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl";
                 url2 = Configuration.SecondaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl";
 
-                ConsumerStore store = new ConsumerStore("Consumer", pushClient);
+                ConsumerStore store = new ConsumerStore(name, pushClient);
                 store.BeginInit();
 
                 // starts a TCP connection to the server

@@ -128,12 +128,12 @@ namespace Raldator.DataCore.Consumer.Manager {
                 if (!string.IsNullOrEmpty(proxyConfig.Password)) proxy.Password = proxyConfig.Password;
                 if (primaryUrl != null)
                 {
-                    primaryConsumerManager = new TcpConsumerManager(this.name, pushClient, primaryUrl, primaryUrl, "primary.Host.Name", proxy);
+                    primaryConsumerManager = new TcpConsumerManager(this.name, pushClient, primaryUrl, this.name, "primary.Host.Name", proxy);
                     primaryConsumerManager.OnConsumerStateChanged += new EventHandler<ConsumerStateChangedEventArgs>(primaryConsumerManager_OnConsumerStateChanged);
                 }
                 if (secondaryUrl != null)
                 {
-                    secondaryConsumerManager = new TcpConsumerManager(this.name, pushClient, secondaryUrl, secondaryUrl, "secondary.Host.Name", proxy);
+                    secondaryConsumerManager = new TcpConsumerManager(this.name, pushClient, secondaryUrl, this.name, "secondary.Host.Name", proxy);
                     secondaryConsumerManager.OnConsumerStateChanged += new EventHandler<ConsumerStateChangedEventArgs>(secondaryConsumerManager_OnConsumerStateChanged);
                 }
                 configured = true;

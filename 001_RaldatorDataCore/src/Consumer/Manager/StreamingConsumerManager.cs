@@ -93,8 +93,7 @@ namespace Raldator.DataCore.Consumer.Manager
 
         /// <summary>
         /// Every instrument is recorded locally and in InstrumentStatisticsStore before the send or
-        /// the queueing; Rebalance in the partitioner reads its instrument set from that statistics
-        /// store.
+        /// the queueing.
         /// </summary>
         public void AddInstruments(InstrumentList instruments)
         {

@@ -26,8 +26,7 @@ namespace Raldator.DataCore.Consumer.Manager
         private readonly Dictionary<string, string> pendingSubscribes;
         private readonly Dictionary<string, string> pendingRecaps;
         /// <summary>
-        /// Only Linear is acted on: with any other strategy AddInstruments and RequestRecaps drop
-        /// the input while a store is alive.
+        /// Linear deals instruments out in turn; LinearBasedOnStatistics by their update counts.
         /// </summary>
         private ParitionerStrategy strategy;
         private System.Timers.Timer rebalancingTimer;
@@ -155,7 +154,7 @@ namespace Raldator.DataCore.Consumer.Manager
             {
                 if (IsAnyConsumerAlive())
                 {
-                    if (strategy == ParitionerStrategy.Linear)
+                    if (strategy == ParitionerStrategy.Linear || strategy == ParitionerStrategy.LinearBasedOnStatistics)
                     {
                         DistributeInstruments(instruments, false);
                     }
@@ -236,7 +235,7 @@ namespace Raldator.DataCore.Consumer.Manager
             {
                 if (IsAnyConsumerAlive())
                 {
-                    if (strategy == ParitionerStrategy.Linear)
+                    if (strategy == ParitionerStrategy.Linear || strategy == ParitionerStrategy.LinearBasedOnStatistics)
                     {
                         DistributeInstruments(instruments, true);
                     }
@@ -353,7 +352,9 @@ namespace Raldator.DataCore.Consumer.Manager
 
         /// <summary>
         /// Distributes a set of instrument evenly between all Consumer Stores.<br/>
-        /// This does not take into account the number of messages per instrument.
+        /// Linear does not take into account the number of messages per instrument;
+        /// LinearBasedOnStatistics gives the busiest instruments first each to the store with the
+        /// least load, an instrument weighing its update count plus one.
         /// </summary>
         /// <param name="instruments">Instruments to distribute</param>
         private void DistributeInstruments(List<string> instruments, bool recap)
@@ -369,8 +370,21 @@ namespace Raldator.DataCore.Consumer.Manager
                     assignedInstruments.Add(aliveStores[i].GetName(), new InstrumentList());
                 }
                 int index = 0;
+                Dictionary<string, InstrumentStatistics> statistics = null;
+                long[] load = null;
+                if (strategy == ParitionerStrategy.LinearBasedOnStatistics)
+                {
+                    statistics = InstrumentStatisticsStore.GetInstance().GetInstrumentStatistics();
+                    load = aliveStores.Select(s => s.GetInstruments().Sum(i => Weight(statistics, i))).ToArray();
+                    instruments = instruments.OrderByDescending(i => Weight(statistics, i)).ToList();
+                }
                 for (int i = 0; i < instruments.Count; i++)
                 {
+                    if (load != null)
+                    {
+                        index = Array.IndexOf(load, load.Min());
+                        load[index] += Weight(statistics, instruments[i]);
+                    }
                     InstrumentList list = assignedInstruments[aliveStores[index].GetName()];
                     list.Add(instruments[i]);
                     index++;
@@ -406,6 +420,12 @@ namespace Raldator.DataCore.Consumer.Manager
             }
         }
 
+        private static long Weight(Dictionary<string, InstrumentStatistics> statistics, string instrument)
+        {
+            InstrumentStatistics instrumentStatistics;
+            return statistics.TryGetValue(instrument, out instrumentStatistics) ? instrumentStatistics.GetUpdateCount() + 1 : 1;
+        }
+
         /// <summary>
         /// Rebalances all the instruments
         /// </summary>
@@ -417,14 +437,7 @@ namespace Raldator.DataCore.Consumer.Manager
             if (aliveStores.Count > 0)
             {
                 //Get instruments list
-                List<InstrumentStatistics> instruments = new List<InstrumentStatistics>(InstrumentStatisticsStore.GetInstance().GetInstrumentStatistics().Values);
-                // The set comes from the statistics store, not from the stores, so instruments
-                // that were only ever removed from the stores get subscribed again here.
-                List<string> instrumentsList = new List<string>();
-                for (int i = 0; i < instruments.Count; i++)
-                {
-                    instrumentsList.Add(instruments[i].GetInstrument());
-                }
+                List<string> instrumentsList = GetInstruments();
 
                 //Remove all instruments from all Consumer Stores
                 foreach (ConsumerStore store in stores.Values)
