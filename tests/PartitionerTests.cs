@@ -12,15 +12,18 @@ namespace Raldator.DataCore.Tests
 {
     public class PartitionerTests
     {
-        /// <summary>Two stores on the shared server in a partitioner, both online; the instruments are made at the server.</summary>
+        /// <summary>
+        /// Two stores on the shared server in a partitioner, both online; the instruments are made
+        /// at the server. Store names are new in each test, as the server knows connections by name.
+        /// </summary>
         private static void WithPartitioner(ParitionerStrategy strategy, string[] codes, Action<StreamingPartitioner, ConsumerStore, ConsumerStore, RecordingClient> test)
         {
             Server server = TestBackEnd.Shared;
             foreach (string code in codes)
                 server.State.AddUpdate(code, new Dictionary<int, object> { { 80, 1.0 } }, DateTime.Now);
             RecordingClient client = new RecordingClient();
-            ConsumerStore first = ConfigurationHelper.CreateConsumer(client, "First-" + strategy);
-            ConsumerStore second = ConfigurationHelper.CreateConsumer(client, "Second-" + strategy);
+            ConsumerStore first = ConfigurationHelper.CreateConsumer(client, codes[0] + "-first");
+            ConsumerStore second = ConfigurationHelper.CreateConsumer(client, codes[0] + "-second");
             try
             {
                 DateTime now = DateTime.Now;
