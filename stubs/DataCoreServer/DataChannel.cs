@@ -6,7 +6,6 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Net;
 using System.Net.Security;
 using System.Net.Sockets;
 using System.Security.Cryptography.X509Certificates;
@@ -17,9 +16,8 @@ using Raldator.DataCore.Core.Protocol.Binary;
 
 namespace DataCoreServer
 {
-    public class DataChannel
+    public class DataChannel : Channel
     {
-        private readonly Server m_server;
         private readonly X509Certificate2 m_certificate;
         private readonly object m_lock = new object();
         private readonly BlockingCollection<byte[]> m_queue = new BlockingCollection<byte[]>();
@@ -28,58 +26,36 @@ namespace DataCoreServer
         private readonly HashSet<FilterElement> m_filters = new HashSet<FilterElement>(new FilterElementComparer());
         private HashSet<int> m_fieldFilter;
         private bool m_backup;
-        private TcpListener m_listener;
-        private TcpClient m_client;
-        private volatile bool m_closed;
 
         public readonly string SessionId;
         public readonly string Name;
-        public int Port { get; private set; }
         public bool IsBackup { get { lock (m_lock) return m_backup; } }
-        public bool IsClosed { get { return m_closed; } }
 
-        public DataChannel(Server server, string sessionId, string name, bool isBackup, X509Certificate2 certificate)
+        public DataChannel(Server server, string sessionId, string name, bool isBackup, X509Certificate2 certificate) : base(server)
         {
-            m_server = server;
             SessionId = sessionId;
             Name = name;
             m_backup = isBackup;
             m_certificate = certificate;
         }
 
-        /// <summary>Listens on a free port of 127.0.0.1 for the one client of this channel.</summary>
-        public void Start()
-        {
-            m_listener = new TcpListener(IPAddress.Loopback, 0);
-            m_listener.Start();
-            Port = ((IPEndPoint)m_listener.LocalEndpoint).Port;
-            Thread thread = new Thread(Run);
-            thread.IsBackground = true;
-            thread.Name = "DataChannel-" + Port;
-            thread.Start();
-        }
+        protected override string Label { get { return "Data channel " + Port + " (" + Name + ")"; } }
 
-        private void Run()
+        protected override void Run()
         {
             try
             {
-                var accept = m_listener.AcceptTcpClientAsync();
-                if (!accept.Wait(TimeSpan.FromSeconds(30)))
-                {
-                    m_server.Log("Data channel " + Port + ": no client connected");
+                TcpClient client = Accept();
+                if (client == null)
                     return;
-                }
-                m_client = accept.Result;
-                m_listener.Stop();
-                m_client.NoDelay = true;
-                Stream stream = m_client.GetStream();
+                client.NoDelay = true;
+                Stream stream = client.GetStream();
                 if (m_certificate != null)
                 {
                     SslStream tls = new SslStream(stream, false);
                     tls.AuthenticateAsServer(m_certificate, false, false);
                     stream = tls;
                 }
-                m_server.Log("Data channel " + Port + " connected (" + Name + ")");
 
                 // The client never writes; a read returning 0 or failing means it has gone.
                 Stream readStream = stream;
@@ -127,16 +103,6 @@ namespace DataCoreServer
             {
                 Close();
             }
-        }
-
-        public void Close()
-        {
-            if (m_closed)
-                return;
-            m_closed = true;
-            try { m_listener.Stop(); } catch (Exception) { }
-            try { if (m_client != null) m_client.Close(); } catch (Exception) { }
-            m_server.Log("Data channel " + Port + " closed (" + Name + ")");
         }
 
         /// <summary>Queues a message; it is written once the client is connected.</summary>

@@ -25,7 +25,6 @@ namespace DataCoreServer
         private const string InstanceNs = "http://www.w3.org/2001/XMLSchema-instance";
         // '-' is no base64 character, so the boundary can't occur inside a block.
         private const string Boundary = "--retransmit-block--";
-        private const short InstrumentField = 18;
 
         private readonly ServerState m_state;
         private readonly string m_filesFolder;
@@ -227,33 +226,15 @@ namespace DataCoreServer
         /// Update messages (7-byte header, platform 0), field 18 holding the instrument.
         private static byte[] Encode(IEnumerable<HistoryEntry> updates)
         {
-            BinaryEncoder encoder = new BinaryEncoder(BaseBinaryMessage.MessagePlattform.Java);
             using (MemoryStream stream = new MemoryStream())
             {
                 foreach (HistoryEntry update in updates)
                 {
-                    encoder.BeginMessage(BaseBinaryMessage.MessageType.Update);
-                    encoder.EmitString(InstrumentField, update.Code);
-                    foreach (KeyValuePair<int, object> field in update.Fields.Where(f => f.Key != InstrumentField))
-                        Emit(encoder, (short)field.Key, field.Value);
-                    byte[] message;
-                    encoder.EndMessage(out message);
+                    byte[] message = Messages.Data(BaseBinaryMessage.MessageType.Update, update.Code, update.Fields);
                     stream.Write(message, 0, message.Length);
                 }
                 return stream.ToArray();
             }
-        }
-
-        private static void Emit(BinaryEncoder encoder, short id, object value)
-        {
-            if (value is int) encoder.EmitInt(id, (int)value);
-            else if (value is double) encoder.EmitDouble(id, (double)value);
-            else if (value is float) encoder.EmitFloat(id, (float)value);
-            else if (value is long) encoder.EmitLong(id, (long)value);
-            else if (value is short) encoder.EmitShort(id, (short)value);
-            else if (value is DateTime) encoder.EmitDateTime(id, (DateTime)value);
-            else if (value is byte[]) encoder.EmitByteArray(id, (byte[])value);
-            else if (value != null) encoder.EmitString(id, value.ToString());
         }
 
         /// SOAP 1.1, document/literal wrapped: Login, IsAlive, ProxyCall of IStaticDataService.

@@ -4,56 +4,31 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Net;
 using System.Net.Sockets;
-using System.Threading;
 using Raldator.DataCore.Core.Protocol.Binary;
 using Raldator.DataCore.Core.Protocol.Binary.Decoding;
 
 namespace DataCoreServer
 {
-    public class UpstreamChannel
+    public class UpstreamChannel : Channel
     {
-        private readonly Server m_server;
-        private TcpListener m_listener;
-        private TcpClient m_client;
-        private volatile bool m_closed;
-
         public readonly string SessionId;
-        public int Port { get; private set; }
-        public bool IsClosed { get { return m_closed; } }
 
-        public UpstreamChannel(Server server, string sessionId)
+        public UpstreamChannel(Server server, string sessionId) : base(server)
         {
-            m_server = server;
             SessionId = sessionId;
         }
 
-        public void Start()
-        {
-            m_listener = new TcpListener(IPAddress.Loopback, 0);
-            m_listener.Start();
-            Port = ((IPEndPoint)m_listener.LocalEndpoint).Port;
-            Thread thread = new Thread(Run);
-            thread.IsBackground = true;
-            thread.Name = "UpstreamChannel-" + Port;
-            thread.Start();
-        }
+        protected override string Label { get { return "Upstream channel " + Port; } }
 
-        private void Run()
+        protected override void Run()
         {
             try
             {
-                var accept = m_listener.AcceptTcpClientAsync();
-                if (!accept.Wait(TimeSpan.FromSeconds(30)))
-                {
-                    m_server.Log("Upstream channel " + Port + ": no client connected");
+                TcpClient client = Accept();
+                if (client == null)
                     return;
-                }
-                m_client = accept.Result;
-                m_listener.Stop();
-                m_server.Log("Upstream channel " + Port + " connected");
-                Stream stream = m_client.GetStream();
+                Stream stream = client.GetStream();
                 BinaryDecoder decoder = new BinaryDecoder();
                 byte[] payload;
                 while (!m_closed && (payload = Messages.ReadFrame(stream)) != null)
@@ -102,16 +77,6 @@ namespace DataCoreServer
                 return;
             }
             m_server.State.AddUpdate(code, fields, DateTime.Now);
-        }
-
-        public void Close()
-        {
-            if (m_closed)
-                return;
-            m_closed = true;
-            try { m_listener.Stop(); } catch (Exception) { }
-            try { if (m_client != null) m_client.Close(); } catch (Exception) { }
-            m_server.Log("Upstream channel " + Port + " closed");
         }
     }
 }
