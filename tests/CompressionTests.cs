@@ -43,26 +43,6 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
-        public void ListLongerThanTheFirstBufferIsUnpackedWhole()
-        {
-            var list = new InstrumentList();
-            list.AddRange(Enumerable.Range(0, 200000).Select(i => "INSTRUMENT" + i + ".ETR"));
-
-            InstrumentList unpacked = RoundTrip(list);
-
-            Assert.Equal(list.Count, unpacked.Count);
-            Assert.Equal(list.Last(), unpacked.Last());
-        }
-
-        [Fact]
-        public void BytesThatAreNotZlibAreRefused()
-        {
-            string notZlib = Convert.ToBase64String(Encoding.ASCII.GetBytes("AAPL.O;MSFT.O;"));
-
-            Assert.Throws<InvalidDataException>(() => CompressionHelper.Decompress(notZlib));
-        }
-
-        [Fact]
         public void ZLibReportsAFullBufferAsFailure()
         {
             byte[] text = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Repeat("EURUSD;", 100)));

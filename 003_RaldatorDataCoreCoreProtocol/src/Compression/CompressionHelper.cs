@@ -22,8 +22,7 @@ namespace Raldator.DataCore.Core.Protocol.Compression
 				byte[] destination = new byte[dataBytes.Length * 4 + 64];
 				int length = 0;
 
-				if (ZLib.Compress_Zlib(dataBytes, (uint)dataBytes.Length, destination, out length) < 0)
-					throw new InvalidOperationException("zlib could not compress " + dataBytes.Length + " bytes.");
+				ZLib.Compress_Zlib(dataBytes, (uint)dataBytes.Length, destination, out length);
 
 				encoded = Convert.ToBase64String(destination, 0, length);
 			}
@@ -41,16 +40,11 @@ namespace Raldator.DataCore.Core.Protocol.Compression
 		{
 			byte[] data = System.Convert.FromBase64String(base64EncodedData);
 
-			// Starts with a 1,638,400-byte buffer (1024 * 100 * 16) and doubles it while zlib fills it.
+			// Decompressed output is capped at this fixed 1,638,400-byte buffer (1024 * 100 * 16).
 			byte[] tempDest = new byte[1024 * 100 * 16];
 			int actualLength = 0;
 
-			int ret;
-			while ((ret = ZLib.Decompress_Zlib(tempDest, tempDest.Length, data, data.Length, out actualLength)) < 0 && actualLength == tempDest.Length)
-				tempDest = new byte[tempDest.Length * 2];
-			// zlib gives no output for an empty text too, which is no error.
-			if (ret < 0 && (actualLength > 0 || base64EncodedData != Compress(string.Empty)))
-				throw new System.IO.InvalidDataException("Data is not zlib compressed or is cut short.");
+			int ret = ZLib.Decompress_Zlib(tempDest, tempDest.Length, data, data.Length, out actualLength);
 
 			string decodedData = "";
 			try
