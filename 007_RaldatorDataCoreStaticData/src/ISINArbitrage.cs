@@ -40,7 +40,7 @@ namespace Raldator.DataCore.StaticData
             isinArbitrageRequestArgs.instrumentList.AddRange(isinList);
             byte[] requestAsBytes = Serializer.Serialize(OutputFormat.PROTO, isinArbitrageRequestArgs);
 
-            StaticDataResponse responseResult = executeRequest(Functions.ISIN_ARBITRAGE_V3, requestAsBytes, OutputFormat.PROTO);
+            StaticDataResponse responseResult = executeRequest(Functions.ISIN_ARBITRAGE_V2, requestAsBytes, OutputFormat.PROTO);
             if (responseResult.GetErrorCode() < 0)
             {
                 Logger.Log.Warn(responseResult.GetErrorMessage());

@@ -40,7 +40,6 @@ namespace DataCoreServer
                 { "EXCHANGE_SYMBOL_EXPIRED_LIST", (d, i, o) => Run<ExchangeSymbolListRequestMessage, ExchangeSymbolListMessage>(d, i, o, r => ExchangeSymbols(r, true)) },
                 { "HISTORIC_DATA_V2", (d, i, o) => Run<HistoricalTimeSeriesRequestMessage, HistoricalTimeSeriesMessage>(d, i, o, TimeSeries) },
                 { "ISIN_ARBITRAGE_V2", (d, i, o) => Run<ArbitrageRequestMessage, ArbitrageListsMessage>(d, i, o, Arbitrage) },
-                { "ISIN_ARBITRAGE_V3", (d, i, o) => Run<ArbitrageRequestMessage, ArbitrageListsMessage>(d, i, o, Arbitrage) },
                 { "STK_ESTIMATES_V3_BG", (d, i, o) => Run<STK_EstimatesRequestMessage, STK_EstimatesMessage>(d, i, o, Estimates) },
                 { "GETMYVWDCODESCOUNT", (d, i, o) => Run<GetMyGalsatoCodesCountRequestMessage, GetMyGalsatoCodesCountResponseMessage>(d, i, o, CodesCount) },
                 { "GETMYVWDCODES", (d, i, o) => Run<GetMyGalsatoCodesRequestMessage, GetMyGalsatoCodesResponseMessage>(d, i, o, Codes) },
