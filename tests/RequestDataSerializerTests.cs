@@ -1,7 +1,6 @@
 namespace Raldator.DataCore.Tests
 {
     using System;
-    using System.Text;
     using Raldator.DataCore.RequestData.ProtoBuf.V2;
     using Xunit;
 
@@ -26,7 +25,6 @@ namespace Raldator.DataCore.Tests
         [InlineData(OutputFormat.PROTO, InputFormat.PROTO)]
         [InlineData(OutputFormat.XML, InputFormat.XML)]
         [InlineData(OutputFormat.JSON, InputFormat.JSON)]
-        [InlineData(OutputFormat.Base64, InputFormat.Base64)]
         public void RequestRoundTripsInEachFormat(OutputFormat outputFormat, InputFormat inputFormat)
         {
             var request = NewRequest();
@@ -34,18 +32,6 @@ namespace Raldator.DataCore.Tests
 
             byte[] bytes = serializer.Serialize(outputFormat, request);
             var back = serializer.Deserialize<HistoricalTimeSeriesRequestMessage>(inputFormat, bytes);
-
-            Assert.Equal(request.ToString(), back.ToString());
-        }
-
-        [Fact]
-        public void Base64InputReadsProtoSentAsText()
-        {
-            var request = NewRequest();
-            var serializer = new MessageSerializer();
-            var text = Encoding.ASCII.GetBytes(Convert.ToBase64String(serializer.Serialize(OutputFormat.PROTO, request)));
-
-            var back = serializer.Deserialize(typeof(HistoricalTimeSeriesRequestMessage), InputFormat.Base64, text);
 
             Assert.Equal(request.ToString(), back.ToString());
         }

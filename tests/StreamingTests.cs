@@ -188,7 +188,7 @@ namespace Raldator.DataCore.Tests
                     header = new HeaderMessage(),
                     news = new NewsListEntryMessage { Id = "N1", Headline = "Alpha Werke raises its outlook" }
                 };
-                byte[] payload = new MessageSerializer().Serialize(OutputFormat.Base64, news);
+                byte[] payload = System.Text.Encoding.ASCII.GetBytes(Convert.ToBase64String(new MessageSerializer().Serialize(OutputFormat.PROTO, news)));
                 store.SubscribeNewsBroadcast();
                 TestBackEnd.WaitFor(() =>
                 {

@@ -77,8 +77,8 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
   }
 
   /// <summary>
-  /// Converts messages to and from PROTO, Base64 PROTO, JSON and XML. An unknown format falls
-  /// through the switch and returns default(T) or null instead of throwing.
+  /// Converts messages to and from PROTO, JSON and XML; Deserialize<T> reads Base64 PROTO too. An
+  /// unknown format falls through the switch and returns default(T) or null instead of throwing.
   /// </summary>
   public class MessageSerializer
   {
@@ -162,13 +162,6 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             output = serializer.Deserialize(memoryStream);
           }
           break;
-
-        case InputFormat.Base64:
-          using (MemoryStream memoryStream = new MemoryStream(Convert.FromBase64String(System.Text.Encoding.ASCII.GetString(input, 0, input.Length))))
-          {
-            output = Serializer.NonGeneric.Deserialize(type, memoryStream);
-          }
-          break;
       }
       return output;
     }
@@ -203,11 +196,6 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             // depends on when it decodes the bytes.
             serializer.Serialize(memoryStream, input);
             output = memoryStream.ToArray();
-            break;
-
-          case OutputFormat.Base64:
-            Serializer.Serialize<T>(memoryStream, input);
-            output = System.Text.Encoding.ASCII.GetBytes(Convert.ToBase64String(memoryStream.ToArray()));
             break;
         }
       }
