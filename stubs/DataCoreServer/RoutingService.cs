@@ -1,6 +1,6 @@
-// Stand-in for the market-data back end's routing service and its static-data service, for the
-// tests and the example: login, IsAlive, GZIPProxyCall, DownloadFile and Retransmit over plain
-// HTTP, and the StaticDataService over SOAP 1.1. Every answer is computed from the ServerState.
+// Stand-in for the market-data back end's routing service, for the tests and the example: login,
+// IsAlive, GZIPProxyCall, DownloadFile and Retransmit over plain HTTP. Every answer is computed
+// from the ServerState.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -9,7 +9,6 @@ using System.Linq;
 using System.Net;
 using System.Text;
 using System.Web;
-using System.Xml.Linq;
 using Raldator.DataCore.Core.Protocol.Binary;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit;
@@ -18,11 +17,6 @@ namespace DataCoreServer
 {
     public class RoutingService
     {
-        public const string StaticDataServicePath = "/Galsato.DataCore.Core.Net.Services/StaticDataService";
-        private const string SoapEnvelopeNs = "http://schemas.xmlsoap.org/soap/envelope/";
-        private const string ServiceNs = "http://services.example/Galsato.DataCore.Core.Net.Services/StaticDataService";
-        private const string ContractNs = "http://schemas.datacontract.org/2004/07/Raldator.DataCore.WebService.StaticDataService.Generated";
-        private const string InstanceNs = "http://www.w3.org/2001/XMLSchema-instance";
         // '-' is no base64 character, so the boundary can't occur inside a block.
         private const string Boundary = "--retransmit-block--";
 
@@ -49,9 +43,7 @@ namespace DataCoreServer
             string operation = path.Substring(path.LastIndexOf('/') + 1);
             try
             {
-                if (path.EndsWith(StaticDataServicePath, StringComparison.OrdinalIgnoreCase) && context.Request.HttpMethod == "POST")
-                    Soap(context);
-                else if (Is(operation, "login"))
+                if (Is(operation, "login"))
                     Login(context, query);
                 else if (Is(operation, "IsAlive"))
                     Answer(context, m_state.IsSession(Get(query, "sessionId")) ? 200 : 401, "text/plain", Encoding.UTF8.GetBytes("IsAlive"));
@@ -235,113 +227,6 @@ namespace DataCoreServer
                 }
                 return stream.ToArray();
             }
-        }
-
-        /// SOAP 1.1, document/literal wrapped: Login, IsAlive, ProxyCall of IStaticDataService.
-        private void Soap(HttpListenerContext context)
-        {
-            XElement call;
-            try
-            {
-                call = XDocument.Parse(Encoding.UTF8.GetString(ReadBody(context))).Root
-                    .Element(XName.Get("Body", SoapEnvelopeNs)).Elements().First();
-            }
-            catch (Exception e)
-            {
-                SoapFault(context, "Client", "No SOAP request: " + e.Message);
-                return;
-            }
-            Func<string, string> arg = name => (string)call.Elements().FirstOrDefault(e => e.Name.LocalName == name);
-            XNamespace a = ContractNs;
-            XElement result;
-            switch (call.Name.LocalName)
-            {
-                case "Login":
-                    string user = arg("user");
-                    bool success = m_state.CheckUser(user, arg("password"));
-                    result = Result("Login", new XElement(a + "Id", success ? m_state.CreateSession(user) : null, success ? null : Nil()),
-                        new XElement(a + "Success", success ? "true" : "false"));
-                    break;
-                case "IsAlive":
-                    result = new XElement(XName.Get("IsAliveResult", ServiceNs), "true");
-                    break;
-                case "ProxyCall":
-                    result = ProxyCallResult(arg("sessiondId"), arg("functionName"), arg("data"));
-                    break;
-                default:
-                    SoapFault(context, "Client", "Unknown operation " + call.Name.LocalName);
-                    return;
-            }
-            XElement envelope = new XElement(XName.Get("Envelope", SoapEnvelopeNs),
-                new XAttribute(XNamespace.Xmlns + "s", SoapEnvelopeNs),
-                new XElement(XName.Get("Body", SoapEnvelopeNs),
-                    new XElement(XName.Get(call.Name.LocalName + "Response", ServiceNs), result)));
-            Answer(context, 200, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting)));
-        }
-
-        /// Runs a static function on protobuf data; errors go into ErrorCode (negative) and ErrorMessage.
-        private XElement ProxyCallResult(string sessionId, string function, string data)
-        {
-            XNamespace a = ContractNs;
-            int code = 0;
-            string message = null;
-            byte[] output = null;
-            InputFormat format;
-            if (!m_state.IsSession(sessionId))
-            {
-                code = -1;
-                message = "Invalid session";
-            }
-            else if (!m_functions.Exists(function))
-            {
-                code = -2;
-                message = "Unknown function " + function;
-            }
-            else if (!StaticFunctions.TryParseFormat(StaticFunctions.OutputFormatOf(function) ?? "PROTOBUF", out format))
-            {
-                code = -3;
-                message = "Unknown output format in " + function;
-            }
-            else
-            {
-                try
-                {
-                    output = m_functions.Call(function, InputFormat.PROTO, (OutputFormat)(int)format, string.IsNullOrEmpty(data) ? new byte[0] : Convert.FromBase64String(data));
-                }
-                catch (FormatException e)
-                {
-                    code = -3;
-                    message = e.Message;
-                }
-            }
-            return Result("ProxyCall",
-                new XElement(a + "Data", output == null ? null : Convert.ToBase64String(output), output == null ? Nil() : null),
-                new XElement(a + "ErrorCode", code),
-                new XElement(a + "ErrorMessage", message, message == null ? Nil() : null));
-        }
-
-        /// A data contract as DataContractSerializer writes it: members in alphabetical order.
-        private static XElement Result(string operation, params XElement[] members)
-        {
-            return new XElement(XName.Get(operation + "Result", ServiceNs),
-                new XAttribute(XNamespace.Xmlns + "a", ContractNs),
-                new XAttribute(XNamespace.Xmlns + "i", InstanceNs),
-                members);
-        }
-
-        private static XAttribute Nil()
-        {
-            return new XAttribute(XName.Get("nil", InstanceNs), "true");
-        }
-
-        private static void SoapFault(HttpListenerContext context, string code, string text)
-        {
-            XNamespace s = SoapEnvelopeNs;
-            XElement envelope = new XElement(s + "Envelope", new XAttribute(XNamespace.Xmlns + "s", SoapEnvelopeNs),
-                new XElement(s + "Body", new XElement(s + "Fault",
-                    new XElement("faultcode", "s:" + code),
-                    new XElement("faultstring", text))));
-            Answer(context, 500, "text/xml; charset=utf-8", Encoding.UTF8.GetBytes(envelope.ToString(SaveOptions.DisableFormatting)));
         }
     }
 }

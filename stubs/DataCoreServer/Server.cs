@@ -1,5 +1,5 @@
 // Stand-in for the market-data back end, for the tests and the example: one HTTP port
-// (HttpListener on 127.0.0.1) for the DataCoreService and the routing service, and the TCP data
+// (HttpListener on 127.0.0.1) for the SOAP services and the routing service, and the TCP data
 // and upstream channels those services hand out. Everything it answers is computed from the
 // instrument file it was started with and from what publishers send it upstream.
 using System;
@@ -35,10 +35,9 @@ namespace DataCoreServer
     {
         /// <summary>
         /// Instrument-file field ids the library does not read itself, chosen for this stand-in:
-        /// the security type (SecurityType number) that filter elements match, a name and a volume.
+        /// the security type (SecurityType number) that filter elements match and a volume.
         /// </summary>
         public const int FidSecurityType = 4;
-        public const int FidName = 3;
         public const int FidVolume = 32;
 
         private readonly ServerOptions m_options;
@@ -58,11 +57,7 @@ namespace DataCoreServer
         /// <summary>The same server under a second name (a second URL for primary/secondary on one server).</summary>
         public string LocalhostUrl { get { return "http://localhost:" + m_port; } }
         public TimeSpan HeartbeatInterval { get { return m_options.HeartbeatInterval; } }
-        public bool Encrypted { get { return m_certificate != null; } }
         public string ConnectionParameters { get { return "ENCRYPT=" + (m_certificate != null ? "1" : "0"); } }
-
-        /// <summary>Raised with the time a client answered a time request with (upstream, type 11).</summary>
-        public event Action<DateTime> TimeAnswered;
 
         public Server(ServerOptions options)
         {
@@ -164,12 +159,7 @@ namespace DataCoreServer
         {
             try
             {
-                bool handled;
-                if (context.Request.Url.AbsolutePath.StartsWith(SoapService.Path.TrimEnd('/'), StringComparison.OrdinalIgnoreCase))
-                    handled = m_soap.Handle(context);
-                else
-                    handled = m_routing.Handle(context);
-                if (!handled)
+                if (!m_soap.Handle(context) && !m_routing.Handle(context))
                 {
                     context.Response.StatusCode = 404;
                     context.Response.Close();
@@ -255,12 +245,6 @@ namespace DataCoreServer
             get { lock (m_lock) return m_dataChannels.Count(c => !c.IsClosed); }
         }
 
-        /// <summary>Open upstream channels.</summary>
-        public int UpstreamChannelCount
-        {
-            get { lock (m_lock) return m_upstreamChannels.Count(c => !c.IsClosed); }
-        }
-
         private void OnUpdated(string code, Dictionary<int, object> fields)
         {
             List<DataChannel> channels;
@@ -277,7 +261,7 @@ namespace DataCoreServer
         /// <summary>
         /// Sends a server time request (type 10, field 1 = time) on every open data channel and
         /// returns the time sent (whole milliseconds, as the wire carries it). The client answers
-        /// it upstream; see LastTimeAnswer and TimeAnswered.
+        /// it upstream; see LastTimeAnswer.
         /// </summary>
         public DateTime SendTimeRequest()
         {
@@ -303,9 +287,6 @@ namespace DataCoreServer
             lock (m_lock)
                 m_lastTimeAnswer = time;
             Log("Time request answered upstream: " + time.ToString("O"));
-            Action<DateTime> handler = TimeAnswered;
-            if (handler != null)
-                handler(time);
         }
 
         #endregion

@@ -1,6 +1,6 @@
 // Stand-in for the market-data back end, for the tests and the example: its SOAP 1.1
-// DataCoreService (document/literal wrapped, as the library's WCF client calls it over
-// BasicHttpBinding; results written as DataContractSerializer writes them).
+// DataCoreService and StaticDataService (document/literal wrapped, as the library's WCF clients
+// call them over BasicHttpBinding; results written as DataContractSerializer writes them).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -11,27 +11,35 @@ using System.Security;
 using System.Text;
 using System.Xml;
 using Raldator.DataCore.Common;
+using Raldator.DataCore.RequestData.ProtoBuf.V2;
 
 namespace DataCoreServer
 {
     public class SoapService
     {
-        public const string Path = "/Galsato.DataCore.Core.Net.Services/DataCoreService/";
+        private const string Path = "/Galsato.DataCore.Core.Net.Services/DataCoreService/";
+        private const string StaticDataPath = "/Galsato.DataCore.Core.Net.Services/StaticDataService/";
         private const string EnvelopeNs = "http://schemas.xmlsoap.org/soap/envelope/";
         private const string ServiceNs = "http://www.datafeed.example/Galsato.DataCore.Core.Net.Services/DataCoreService";
         private const string ContractNs = "http://schemas.datacontract.org/2004/07/Raldator.DataCore.Common";
+        private const string StaticDataServiceNs = "http://services.example/Galsato.DataCore.Core.Net.Services/StaticDataService";
+        private const string StaticDataContractNs = "http://schemas.datacontract.org/2004/07/Raldator.DataCore.WebService.StaticDataService.Generated";
         private const string InstanceNs = "http://www.w3.org/2001/XMLSchema-instance";
 
         private readonly Server m_server;
+        private readonly StaticFunctions m_functions;
 
         public SoapService(Server server)
         {
             m_server = server;
+            m_functions = new StaticFunctions(server.State);
         }
 
+        /// True if it answered; false: the path is neither service's.
         public bool Handle(HttpListenerContext context)
         {
-            if (!context.Request.Url.AbsolutePath.StartsWith(Path.TrimEnd('/'), StringComparison.OrdinalIgnoreCase))
+            bool staticData = context.Request.Url.AbsolutePath.StartsWith(StaticDataPath.TrimEnd('/'), StringComparison.OrdinalIgnoreCase);
+            if (!staticData && !context.Request.Url.AbsolutePath.StartsWith(Path.TrimEnd('/'), StringComparison.OrdinalIgnoreCase))
                 return false;
             if (context.Request.HttpMethod != "POST")
             {
@@ -57,8 +65,8 @@ namespace DataCoreServer
                     Write(context, 500, "text/xml; charset=utf-8", Fault("s:Client", "Unknown operation " + operation));
                     return true;
                 }
-                string envelope = "<s:Envelope xmlns:s=\"" + EnvelopeNs + "\"><s:Body><" + operation + "Response xmlns=\"" + ServiceNs + "\">"
-                    + result + "</" + operation + "Response></s:Body></s:Envelope>";
+                string envelope = "<s:Envelope xmlns:s=\"" + EnvelopeNs + "\"><s:Body><" + operation + "Response xmlns=\"" + (staticData ? StaticDataServiceNs : ServiceNs)
+                    + "\" xmlns:a=\"" + (staticData ? StaticDataContractNs : ContractNs) + "\" xmlns:i=\"" + InstanceNs + "\">" + result + "</" + operation + "Response></s:Body></s:Envelope>";
                 Write(context, 200, "text/xml; charset=utf-8", envelope);
             }
             catch (Exception e)
@@ -106,8 +114,8 @@ namespace DataCoreServer
                             Member("Port", upstream != null ? upstream.Port : 0),
                             Member("Success", upstream != null));
                     }
-                case "CreateNamedPipeConnection":
-                    return Result(operation, Member("Success", false));
+                case "ProxyCall":
+                    return ProxyCall(sid, p.String("functionName"), p.String("data"));
             }
 
             // The remaining operations answer a bool: false for an unknown session or connection.
@@ -133,9 +141,6 @@ namespace DataCoreServer
                 case "SetFieldFilter":
                     if (done) channel.SetFieldFilter(FieldIds(p.Items("fields")));
                     break;
-                case "SetFieldFilterA":
-                    if (done) channel.SetFieldFilter(FieldIds((p.String("csfields") ?? "").Split(',', ';')));
-                    break;
                 case "RemoveFieldFilter":
                     if (done) channel.RemoveFieldFilter();
                     break;
@@ -152,20 +157,48 @@ namespace DataCoreServer
                 case "RemoveFilterElements":
                     if (done) channel.RemoveFilterElements(FilterElements(p.Element("filterElements")));
                     break;
-                case "SubscribeForNamedPipe":
-                case "RequestRecapsForNamedPipe":
-                case "UnSubscribeForNamedPipe":
-                case "UnSubscribeForNamedPipeAll":
-                case "PipeSetAsBackup":
-                case "StopNamedPipe":
-                case "SetInstrumentsFilter":
-                case "RemoveInstrumentsFilter":
-                    done = false;
-                    break;
                 default:
                     return null;
             }
             return "<" + operation + "Result>" + (done ? "true" : "false") + "</" + operation + "Result>";
+        }
+
+        /// Runs a static function on protobuf data; errors go into ErrorCode (negative) and ErrorMessage.
+        private string ProxyCall(string sessionId, string function, string data)
+        {
+            int code = 0;
+            string message = null;
+            byte[] output = null;
+            InputFormat format;
+            if (!m_server.State.IsSession(sessionId))
+            {
+                code = -1;
+                message = "Invalid session";
+            }
+            else if (!m_functions.Exists(function))
+            {
+                code = -2;
+                message = "Unknown function " + function;
+            }
+            else if (!StaticFunctions.TryParseFormat(StaticFunctions.OutputFormatOf(function) ?? "PROTOBUF", out format))
+            {
+                code = -3;
+                message = "Unknown output format in " + function;
+            }
+            else
+            {
+                try
+                {
+                    output = m_functions.Call(function, InputFormat.PROTO, (OutputFormat)(int)format, string.IsNullOrEmpty(data) ? new byte[0] : Convert.FromBase64String(data));
+                }
+                catch (FormatException e)
+                {
+                    code = -3;
+                    message = e.Message;
+                }
+            }
+            return Result("ProxyCall", Member("Data", output == null ? null : Convert.ToBase64String(output)),
+                Member("ErrorCode", code), Member("ErrorMessage", message));
         }
 
         private static IEnumerable<int> FieldIds(IEnumerable<string> items)
@@ -210,8 +243,7 @@ namespace DataCoreServer
         /// <summary>A DataContract result; members must be given in ordinal name order.</summary>
         private static string Result(string operation, params string[] members)
         {
-            return "<" + operation + "Result xmlns:a=\"" + ContractNs + "\" xmlns:i=\"" + InstanceNs + "\">"
-                + string.Concat(members) + "</" + operation + "Result>";
+            return "<" + operation + "Result>" + string.Concat(members) + "</" + operation + "Result>";
         }
 
         private static string Member(string name, string value)
