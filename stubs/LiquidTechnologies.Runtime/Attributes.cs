@@ -13,20 +13,7 @@ namespace LiquidTechnologies.Runtime.Net40
         public XmlObjectInfoAttribute(XmlObjectBase.XmlElementGroupType groupType, XmlObjectBase.XmlElementType elementType,
             string elementName, string elementNamespace, bool isComplex, bool isSubstitutable)
         {
-            GroupType = groupType;
-            ElementType = elementType;
-            ElementName = elementName;
-            ElementNamespace = elementNamespace;
-            IsComplex = isComplex;
-            IsSubstitutable = isSubstitutable;
         }
-
-        public XmlObjectBase.XmlElementGroupType GroupType { get; }
-        public XmlObjectBase.XmlElementType ElementType { get; }
-        public string ElementName { get; }
-        public string ElementNamespace { get; }
-        public bool IsComplex { get; }
-        public bool IsSubstitutable { get; }
     }
 
     /// <summary>
@@ -53,8 +40,6 @@ namespace LiquidTechnologies.Runtime.Net40
             string minExclusive, string maxExclusive, int totalDigits)
         {
             AttributeName = attributeName;
-            AttributeNamespace = attributeNamespace;
-            ValidFlagProperty = validFlagProperty;
             ConversionType = conversionType;
             EnumValues = enumValues;
             WhitespaceRule = whitespaceRule;
@@ -64,8 +49,6 @@ namespace LiquidTechnologies.Runtime.Net40
         }
 
         public string AttributeName { get; }
-        public string AttributeNamespace { get; }
-        public string ValidFlagProperty { get; }
         public Conversions.ConversionType ConversionType { get; }
         public string[] EnumValues { get; }
         public WhitespaceUtils.WhitespaceRule WhitespaceRule { get; }
@@ -85,18 +68,7 @@ namespace LiquidTechnologies.Runtime.Net40
         public ElementInfoSeqClsMndAttribute(string elementName, string elementNamespace, XmlObjectBase.XmlElementType elementType,
             Type classType, bool isNillable)
         {
-            ElementName = elementName;
-            ElementNamespace = elementNamespace;
-            ElementType = elementType;
-            ClassType = classType;
-            IsNillable = isNillable;
         }
-
-        public string ElementName { get; }
-        public string ElementNamespace { get; }
-        public XmlObjectBase.XmlElementType ElementType { get; }
-        public Type ClassType { get; }
-        public bool IsNillable { get; }
     }
 
     /// <summary>An optional child element of a generated class type.</summary>
@@ -106,16 +78,7 @@ namespace LiquidTechnologies.Runtime.Net40
         public ElementInfoSeqClsOptAttribute(string elementName, string elementNamespace, XmlObjectBase.XmlElementType elementType,
             Type classType)
         {
-            ElementName = elementName;
-            ElementNamespace = elementNamespace;
-            ElementType = elementType;
-            ClassType = classType;
         }
-
-        public string ElementName { get; }
-        public string ElementNamespace { get; }
-        public XmlObjectBase.XmlElementType ElementType { get; }
-        public Type ClassType { get; }
     }
 
     /// <summary>A repeated child element of a generated class type.</summary>
@@ -124,14 +87,7 @@ namespace LiquidTechnologies.Runtime.Net40
     {
         public ElementInfoSeqClsColAttribute(string elementName, string elementNamespace, XmlObjectBase.XmlElementType elementType)
         {
-            ElementName = elementName;
-            ElementNamespace = elementNamespace;
-            ElementType = elementType;
         }
-
-        public string ElementName { get; }
-        public string ElementNamespace { get; }
-        public XmlObjectBase.XmlElementType ElementType { get; }
     }
 
     /// <summary>A repeated child element held through an interface (any class deriving from it).</summary>
@@ -140,14 +96,7 @@ namespace LiquidTechnologies.Runtime.Net40
     {
         public ElementInfoSeqAbsClsColAttribute(string elementName, string elementNamespace, XmlObjectBase.XmlElementType elementType)
         {
-            ElementName = elementName;
-            ElementNamespace = elementNamespace;
-            ElementType = elementType;
         }
-
-        public string ElementName { get; }
-        public string ElementNamespace { get; }
-        public XmlObjectBase.XmlElementType ElementType { get; }
     }
 
     /// <summary>A repeated child element of a primitive type.</summary>
@@ -156,11 +105,6 @@ namespace LiquidTechnologies.Runtime.Net40
     {
         public ElementInfoSeqPrimColAttribute(string elementName, string elementNamespace)
         {
-            ElementName = elementName;
-            ElementNamespace = elementNamespace;
         }
-
-        public string ElementName { get; }
-        public string ElementNamespace { get; }
     }
 }

@@ -5,7 +5,6 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 
 namespace LiquidTechnologies.Runtime.Net40
 {
@@ -57,24 +56,19 @@ namespace LiquidTechnologies.Runtime.Net40
 
     /// <summary>
     /// Repeated child elements held through an interface; on loading, items would be made by the
-    /// named static method of the factory type, which must exist.
+    /// named static method of the factory type.
     /// </summary>
     public class XmlAbstractObjectCollection<T> : IEnumerable<T> where T : class, XmlObjectInterface
     {
         private readonly List<T> m_items = new List<T>();
         private readonly string m_elementName;
         private readonly int m_maxOccurs;
-        private readonly MethodInfo m_createMethod;
 
         public XmlAbstractObjectCollection(string elementName, string elementNamespace, int minOccurs, int maxOccurs,
             Type factoryType, string createMethodName)
         {
             m_elementName = elementName;
             m_maxOccurs = maxOccurs;
-            m_createMethod = factoryType.GetMethod(createMethodName, BindingFlags.Public | BindingFlags.Static);
-            if (m_createMethod == null || !typeof(T).IsAssignableFrom(m_createMethod.ReturnType))
-                throw new LtInvalidParamException(string.Format("{0} has no static method {1} returning {2}",
-                    factoryType.Name, createMethodName, typeof(T).Name));
         }
 
         public int Count
