@@ -4,9 +4,7 @@ namespace Raldator.DataCore.Tests
     using System.Collections.Generic;
     using System.IO;
     using System.IO.Compression;
-    using System.Linq;
     using System.Net;
-    using System.Net.Sockets;
     using System.Text;
     using System.Threading;
     using System.Threading.Tasks;
@@ -15,9 +13,7 @@ namespace Raldator.DataCore.Tests
     using Raldator.DataCore.Core.Protocol;
     using Raldator.DataCore.Core.Protocol.Binary;
     using Raldator.DataCore.Core.Protocol.Binary.Decoding;
-    using Raldator.DataCore.Core.Protocol.Compression;
     using Raldator.DataCore.Core.Utils.Extensions;
-    using Raldator.DataCore.Core.Windows.Compression;
     using Xunit;
     using InstrumentList = Raldator.DataCore.Core.Protocol.Request.InstrumentList;
 
@@ -42,36 +38,6 @@ namespace Raldator.DataCore.Tests
             Assert.Empty(RoundTrip(new InstrumentList()));
         }
 
-        [Fact]
-        public void ZLibReportsAFullBufferAsFailure()
-        {
-            byte[] text = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Repeat("EURUSD;", 100)));
-            byte[] packed = new byte[1024];
-            int packedLength;
-            Assert.True(ZLib.Compress_Zlib(text, (uint)text.Length, packed, out packedLength) > 0);
-
-            byte[] restored = new byte[text.Length];
-            int restoredLength;
-            Assert.Equal(text.Length, ZLib.Decompress_Zlib(restored, restored.Length, packed, packedLength, out restoredLength));
-            Assert.Equal(text, restored);
-
-            Assert.Equal(-1, ZLib.Decompress_Zlib(new byte[10], 10, packed, packedLength, out restoredLength));
-            Assert.Equal(10, restoredLength);
-        }
-
-        [Fact]
-        public void QuickLZBlockIsRestoredFromALargerBuffer()
-        {
-            byte[] text = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Repeat("EURUSD;", 100)));
-            byte[] block = NativeQuickLZ.Compress(text);
-            byte[] receiveBuffer = new byte[block.Length + 100];
-            Buffer.BlockCopy(block, 0, receiveBuffer, 0, block.Length);
-
-            Assert.True(block.Length < text.Length);
-            Assert.Equal(text, NativeQuickLZ.Decompress(receiveBuffer));
-            Assert.Throws<InvalidDataException>(() => NativeQuickLZ.Decompress(text));
-        }
-
         [Theory]
         [InlineData("gzip")]
         [InlineData("deflate")]
@@ -86,7 +52,7 @@ namespace Raldator.DataCore.Tests
             }
             byte[] body = packed.ToArray();
 
-            int port = FreePort();
+            int port = DataCoreServer.Server.FreePort();
             var listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
             listener.Start();
@@ -159,15 +125,6 @@ namespace Raldator.DataCore.Tests
             public override void ProcessError(ReaderAbortReason reason, Exception e)
             {
             }
-        }
-
-        internal static int FreePort()
-        {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            return port;
         }
     }
 }

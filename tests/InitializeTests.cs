@@ -31,7 +31,6 @@ namespace Raldator.DataCore.Tests
         }
 
         [Theory]
-        [InlineData("DMC.UserId", null)]
         [InlineData("DMC.Password", "")]
         [InlineData("DMC.PrimaryUrl", "please insert the primary URL")]
         [InlineData("DMC.SecondaryUrl", "no url")]

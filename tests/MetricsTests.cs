@@ -14,7 +14,7 @@ namespace Raldator.DataCore.Tests
         [Fact]
         public void MetricsEndpointServesStoredValuesUntilShutdown()
         {
-            int port = CompressionTests.FreePort();
+            int port = DataCoreServer.Server.FreePort();
             ServerConfig.Instance.PrometheusPort = port;
             MetricsStorage.Instance.CountInstruments = 42;
             MetricsStorage.Instance.BytesSent = 1234;

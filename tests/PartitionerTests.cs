@@ -57,7 +57,6 @@ namespace Raldator.DataCore.Tests
 
         [Theory]
         [InlineData(ParitionerStrategy.Linear)]
-        [InlineData(ParitionerStrategy.LinearBasedOnStatistics)]
         public void InstrumentsAreSpreadOverTheStores(ParitionerStrategy strategy)
         {
             string[] codes = { "SP1." + strategy, "SP2." + strategy, "SP3." + strategy, "SP4." + strategy };

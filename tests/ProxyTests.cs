@@ -2,10 +2,8 @@ namespace Raldator.DataCore.Tests
 {
     using System;
     using System.IO;
-    using System.Linq;
     using DataCoreServer;
     using Raldator.DataCore.Configuration;
-    using Raldator.DataCore.Consumer.Manager;
     using Xunit;
 
     /// <summary>
@@ -38,18 +36,7 @@ namespace Raldator.DataCore.Tests
                 settings["DMC.Proxy.Port"] = Port;
                 settings["DMC.Proxy.AuthenticationType"] = "NONE";
             }
-            Assert.True(ConfigurationHelper.Initialize(settings));
-            var client = new RecordingClient();
-            ConsumerStore store = ConfigurationHelper.CreateConsumer(client);
-            try
-            {
-                store.AddInstrument("ALPHA.ETR");
-                TestBackEnd.WaitFor(() => client.For("ALPHA.ETR").Any(), "the recap");
-            }
-            finally
-            {
-                store.Stop();
-            }
+            Assert.True(TestBackEnd.Streams(settings, 10));
             using (var stream = new FileStream(Log, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 stream.Position = logStart;

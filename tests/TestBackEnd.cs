@@ -2,9 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using DataCoreServer;
 using Raldator.DataCore.Configuration;
+using Raldator.DataCore.Consumer.Manager;
 using Xunit;
 
 // The library keeps its settings in static state, so the tests run one at a time.
@@ -68,6 +70,29 @@ namespace Raldator.DataCore.Tests
                     Assert.True(ConfigurationHelper.Initialize(Settings(shared.Url, shared.Url)));
                 }
                 return shared;
+            }
+        }
+
+        /// <summary>
+        /// Initializes with the settings and streams ALPHA.ETR to a new consumer; true when its recap
+        /// arrived within the seconds given.
+        /// </summary>
+        public static bool Streams(NameValueCollection settings, int seconds)
+        {
+            Assert.True(ConfigurationHelper.Initialize(settings));
+            RecordingClient client = new RecordingClient();
+            ConsumerStore store = ConfigurationHelper.CreateConsumer(client);
+            try
+            {
+                store.AddInstrument("ALPHA.ETR");
+                DateTime end = DateTime.Now.AddSeconds(seconds);
+                while (!client.For("ALPHA.ETR").Any() && DateTime.Now < end)
+                    Thread.Sleep(50);
+                return client.For("ALPHA.ETR").Any();
+            }
+            finally
+            {
+                store.Stop();
             }
         }
 

@@ -7,10 +7,8 @@ namespace Raldator.DataCore.Tests
     using System.Security.Cryptography;
     using System.Security.Cryptography.X509Certificates;
     using System.Text;
-    using System.Threading;
     using DataCoreServer;
     using Raldator.DataCore.Configuration;
-    using Raldator.DataCore.Consumer.Manager;
     using Xunit;
 
     /// <summary>
@@ -49,22 +47,8 @@ namespace Raldator.DataCore.Tests
             var settings = TestBackEnd.Settings(m_server.Url, m_server.Url);
             settings["DMC.DisableCertificateCheck"] = disableCheck;
             settings["DMC.PrimaryUrlFingerprint"] = fingerprint;
-            Assert.True(ConfigurationHelper.Initialize(settings));
-            var client = new RecordingClient();
-            ConsumerStore store = ConfigurationHelper.CreateConsumer(client);
-            try
-            {
-                store.AddInstrument("ALPHA.ETR");
-                // A refused certificate is not reported (the store was never online), so wait a while.
-                DateTime end = DateTime.Now.AddSeconds(5);
-                while (!client.For("ALPHA.ETR").Any() && DateTime.Now < end)
-                    Thread.Sleep(50);
-                return client.For("ALPHA.ETR").Any();
-            }
-            finally
-            {
-                store.Stop();
-            }
+            // A refused certificate is not reported (the store was never online), so wait a while.
+            return TestBackEnd.Streams(settings, 5);
         }
 
         [Fact]

@@ -128,7 +128,7 @@ namespace DataCoreServer
             Stop();
         }
 
-        private static int FreePort()
+        public static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
