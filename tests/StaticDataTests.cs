@@ -191,6 +191,7 @@ namespace Raldator.DataCore.Tests
                 }
             }
             Assert.Equal(new[] { "FFM1:ALPHA.FFM,BETA.FFM", "FFM2:ALPHAC1.FFM", "EUX1:FIDX1.EUX,FIDX2.EUX" }, pages);
+            Assert.Equal("EUX", helper.CreateNewMyGalsatoCodesIterator(new List<string> { "EUX", "ETR" }, 2).GetNextExchange().GetExchangeCode());
         }
 
         [Fact]

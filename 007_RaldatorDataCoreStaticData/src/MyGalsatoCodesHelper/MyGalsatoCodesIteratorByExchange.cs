@@ -37,14 +37,14 @@ namespace Raldator.DataCore.StaticData.MyGalsatoCodesHelper
             numberToExchangeCodes = new Dictionary<int, string>();
         }
         /// <summary>
-        /// Clears the maps but not currentExchangeView, so the current venue from the earlier set
-        /// is kept until GetNextExchange or SetCurrentExchange replaces it.
+        /// Clears the maps and currentExchangeView, so a new set starts at its first venue.
         /// </summary>
         private void _Reset()
         {
             exchangeViews.Clear();
             exchangeCodesToNumber.Clear();
             numberToExchangeCodes.Clear();
+            currentExchangeView = null;
         }
         public static IGalsatoCodesIteratorByExchanges GetIteratorFor(List<string> myExchanges, int codesPerPage)
         {
