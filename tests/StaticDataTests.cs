@@ -7,6 +7,7 @@ using Raldator.DataCore.Configuration;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.DMXML;
 using Raldator.DataCore.StaticData;
+using Raldator.DataCore.StaticData.Http;
 using Raldator.DataCore.StaticData.MyGalsatoCodesHelper;
 using Raldator.DataCore.StaticData.Util;
 using Xunit;
@@ -96,6 +97,16 @@ namespace Raldator.DataCore.Tests
                 File.Delete(asyncOutput);
                 File.Delete(Path.Combine(TestBackEnd.FilesFolder, name));
             }
+        }
+
+        [Fact]
+        public void DownloadFileAsyncCallsBackAFailureWhenNoConsumerIsAlive()
+        {
+            Callback callback = new Callback();
+            new RoutingDataStore(null, null).DownloadFileAsync("file.bin", "file.bin", callback, 7);
+
+            Assert.False(callback.Success);
+            Assert.Equal(7, callback.State);
         }
 
         [Fact]

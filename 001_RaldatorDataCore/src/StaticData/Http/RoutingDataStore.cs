@@ -133,6 +133,10 @@ namespace Raldator.DataCore.StaticData.Http
             else
             {
                 Logger.Log.Error("No active routing consumer found.");
+                if (callback != null)
+                {
+                    callback.Completed(false, userState);
+                }
             }
         }
 
