@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.CompilerServices;
 using DataCoreServer;
 using Raldator.DataCore.Configuration;
 using Raldator.DataCore.Consumer.Manager;
@@ -106,6 +107,17 @@ namespace Raldator.DataCore.Tests
                 Assert.Equal(new[] { codes[0], codes[3] }, first.GetInstruments());
                 Assert.Equal(new[] { codes[2], codes[1] }, second.GetInstruments());
             });
+        }
+
+        [Fact]
+        public void WithoutAutomaticRebalancingNoTimerKeepsADroppedPartitioner()
+        {
+            WeakReference partitioner = Create();
+            GC.Collect();
+            Assert.False(partitioner.IsAlive);
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            static WeakReference Create() => new WeakReference(new StreamingPartitioner("Dropped", ParitionerStrategy.Linear, false, new List<RebalanceTime>()));
         }
     }
 }

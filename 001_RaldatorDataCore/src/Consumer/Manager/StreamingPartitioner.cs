@@ -58,7 +58,7 @@ namespace Raldator.DataCore.Consumer.Manager
             rebalancingTimer.Interval = 59000; //Check every 59 seconds 
             // Enabled before the Elapsed handler is attached, so a tick that fires first is lost;
             // with a 59 second interval this does not happen in practice.
-            rebalancingTimer.Enabled = true; 
+            rebalancingTimer.Enabled = automaticRebalancing; 
             rebalancingTimer.Elapsed += new ElapsedEventHandler(rebalancingTimer_Elapsed);
             Logger.Log.Info(ListRebalanceTimes().ToString());
         }
