@@ -54,6 +54,17 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
+        public void BeginMessageMarksTheMessageWithTheEncodersPlatform()
+        {
+            var encoder = new BinaryEncoder(BaseBinaryMessage.MessagePlattform.NET);
+            encoder.BeginMessage();
+            byte[] message;
+            encoder.EndMessage(out message);
+
+            Assert.Equal((byte)BaseBinaryMessage.MessagePlattform.NET, message[0]);
+        }
+
+        [Fact]
         public void TruncatedFrameIsRefused()
         {
             byte[] message = EncodeEveryType(BaseBinaryMessage.MessagePlattform.Java);

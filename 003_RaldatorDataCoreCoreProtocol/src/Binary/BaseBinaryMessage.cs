@@ -96,7 +96,7 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 
 		public virtual void BeginMessage()
 		{
-			BeginMessage(BaseBinaryMessage.MessagePlattform.Java, BinaryMessageJava.MessageType.Update, 1);
+			BeginMessage(BinaryMessageJava.MessageType.Update, 1);
 		}
 
 		/// <summary>
