@@ -12,6 +12,7 @@ namespace Raldator.DataCore.Tests
         {
             var config = new Generated.Configuration();
             config.BaseConfig.ConnectRetryInterval = 5000;
+            config.BaseConfig.WebProxy = new Generated.WebProxy_Nillable();
             var consumer = new Generated.SingleConsumer { Name = "feed", Enabled = true };
             consumer.Primary.TcpHost = new Generated.TcpHost();
             config.SingleConsumer.Add(consumer);
@@ -23,6 +24,8 @@ namespace Raldator.DataCore.Tests
             consumer.Name = "changed";
 
             Assert.Equal(5000, (int)copy.BaseConfig.ConnectRetryInterval);
+            Assert.NotNull(copy.BaseConfig.WebProxy);
+            Assert.NotSame(config.BaseConfig.WebProxy, copy.BaseConfig.WebProxy);
             Generated.SingleConsumer copied = Assert.Single(copy.SingleConsumer);
             Assert.Equal("feed", copied.Name);
             Assert.NotNull(copied.Primary.TcpHost);

@@ -56,6 +56,7 @@ namespace Raldator.DataCore.Configuration.Generated
       {
          BaseConfiguration new_BaseConfiguration = new BaseConfiguration(_elementName);
          new_BaseConfiguration.m_ConnectRetryInterval = m_ConnectRetryInterval;
+         if (m_WebProxy != null) new_BaseConfiguration.m_WebProxy = (WebProxy_Nillable)m_WebProxy.Clone();
          return new_BaseConfiguration;
       }
 
