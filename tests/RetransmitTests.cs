@@ -78,6 +78,18 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
+        public void HistoryOfSeveralBlocksArrivesWhole()
+        {
+            // 54 updates of 60,000 bytes fill two of the client's 1,638,400-byte blocks.
+            for (int i = 0; i < 54; i++)
+                TestBackEnd.Shared.State.AddUpdate("RTD.TST", new Dictionary<int, object> { { 81, new byte[60000] } }, Start.AddSeconds(i));
+
+            Recorder recorder = Request(Start, Start.AddMinutes(1), "RTD.TST");
+
+            Assert.Equal(54, recorder.Updates.Count);
+        }
+
+        [Fact]
         public void SymbolWithoutHistoryCompletesWithoutUpdates()
         {
             Assert.Empty(TestBackEnd.Shared.State.GetHistory("ALPHA.ETR", Start, Start.AddHours(1)));

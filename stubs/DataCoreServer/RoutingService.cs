@@ -174,7 +174,7 @@ namespace DataCoreServer
                 Answer(context, 200, "application/octet-stream", File.ReadAllBytes(file));
         }
 
-        /// The updates asked for, as one boundary-framed block: base64 of zlib of binary messages.
+        /// The updates asked for, in boundary-framed blocks: base64 of zlib of binary messages.
         private void Retransmit(HttpListenerContext context)
         {
             RetransmitRequestMessage request;
@@ -200,11 +200,8 @@ namespace DataCoreServer
                     updates.AddRange(m_state.GetHistory(instrument.Code, from, to));
             }
             StringBuilder body = new StringBuilder();
-            if (updates.Count > 0)
+            foreach (byte[] messages in Encode(updates.OrderBy(u => u.Time)))
             {
-                // The client decodes a block into a buffer of 1638400 bytes, and reads only one
-                // block a read, so all updates go into a single block.
-                byte[] messages = Encode(updates.OrderBy(u => u.Time));
                 using (MemoryStream compressed = new MemoryStream())
                 {
                     using (ZLibStream zlib = new ZLibStream(compressed, CompressionLevel.Optimal, true))
@@ -215,17 +212,24 @@ namespace DataCoreServer
             Answer(context, 200, "multipart/x-mixed-replace; boundary=" + Boundary, Encoding.ASCII.GetBytes(body.ToString()));
         }
 
-        /// Update messages (7-byte header, platform 0), field 18 holding the instrument.
-        private static byte[] Encode(IEnumerable<HistoryEntry> updates)
+        /// Update messages (7-byte header, platform 0), field 18 holding the instrument, in blocks
+        /// of at most the 1638400 bytes the client inflates a block into.
+        private static IEnumerable<byte[]> Encode(IEnumerable<HistoryEntry> updates)
         {
             using (MemoryStream stream = new MemoryStream())
             {
                 foreach (HistoryEntry update in updates)
                 {
                     byte[] message = Messages.Data(BaseBinaryMessage.MessageType.Update, update.Code, update.Fields);
+                    if (stream.Length + message.Length > 1638400)
+                    {
+                        yield return stream.ToArray();
+                        stream.SetLength(0);
+                    }
                     stream.Write(message, 0, message.Length);
                 }
-                return stream.ToArray();
+                if (stream.Length > 0)
+                    yield return stream.ToArray();
             }
         }
     }
