@@ -60,6 +60,14 @@ namespace Raldator.DataCore.Tests
             return ((DoubleField)message.GetField(80)).Value;
         }
 
+        /// <summary>Retransmits a history of that many updates of 60,000 bytes; how many came back.</summary>
+        private static int LargeUpdatesBack(string code, int count)
+        {
+            for (int i = 0; i < count; i++)
+                TestBackEnd.Shared.State.AddUpdate(code, new Dictionary<int, object> { { 81, new byte[60000] } }, Start.AddSeconds(i));
+            return Request(Start, Start.AddMinutes(1), code).Updates.Count;
+        }
+
         [Fact]
         public void AskedSymbolsAndTimeRangeArriveThenCompletedTrue()
         {
@@ -81,12 +89,15 @@ namespace Raldator.DataCore.Tests
         public void HistoryOfSeveralBlocksArrivesWhole()
         {
             // 54 updates of 60,000 bytes fill two of the client's 1,638,400-byte blocks.
-            for (int i = 0; i < 54; i++)
-                TestBackEnd.Shared.State.AddUpdate("RTD.TST", new Dictionary<int, object> { { 81, new byte[60000] } }, Start.AddSeconds(i));
+            Assert.Equal(54, LargeUpdatesBack("RTD.TST", 54));
+        }
 
-            Recorder recorder = Request(Start, Start.AddMinutes(1), "RTD.TST");
-
-            Assert.Equal(54, recorder.Updates.Count);
+        [Fact]
+        public void BlockEndingInTheReadOfTheBlockBeforeArrives()
+        {
+            // 28 updates of 60,000 bytes: a full block, then a block of one update, packed into so few
+            // bytes that it ends in the same network read as the block before it.
+            Assert.Equal(28, LargeUpdatesBack("RTE.TST", 28));
         }
 
         [Fact]

@@ -121,7 +121,7 @@ namespace Raldator.DataCore.StaticData.Http
 					bufferString += System.Text.Encoding.UTF8.GetString(respData, 0, numBytes);
 
 					int found = -1;
-					if ((found = bufferString.IndexOf(boundary)) > -1)
+					while (boundary.Length > 0 && (found = bufferString.IndexOf(boundary)) > -1)
 					{
 						if (!insideBlock)
 						{
