@@ -112,6 +112,20 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
+        public void TwoRequestsInFlightOnOneStoreEachCallTheirOwnCallback()
+        {
+            _ = TestBackEnd.Shared;
+            Recorder first = new Recorder(), second = new Recorder();
+            RetransmitStore store = ConfigurationHelper.CreateRetransmitStore(first);
+            store.RequestRetransmit(new RetransmitRequestMessage(), first);
+            store.RequestRetransmit(new RetransmitRequestMessage(), second);
+
+            bool bothCalled = first.Done.Wait(TimeSpan.FromSeconds(10)) && second.Done.Wait(TimeSpan.FromSeconds(10));
+            store.Stop();
+            Assert.True(bothCalled);
+        }
+
+        [Fact]
         public void RequestWithNoServiceAliveCompletesFalse()
         {
             Server server = TestBackEnd.StartServer();

@@ -49,11 +49,12 @@ namespace Raldator.DataCore.StaticData.Http
 
         public void Run()
         {
-            Thread m_runThread = new Thread(new ParameterizedThreadStart(StartRetransmit));
+            IAsyncCallback callback = this.Callback;
+            Thread m_runThread = new Thread(parameters => StartRetransmit(parameters, callback));
             m_runThread.Start(m_request);
         }
 
-        private void StartRetransmit(object parameters)
+        private void StartRetransmit(object parameters, IAsyncCallback callback)
         {
             try
             {
@@ -179,25 +180,25 @@ namespace Raldator.DataCore.StaticData.Http
 
                 Logger.Log.Info("Retransmit finished (remote socket closed) Total updates received: " + totalReceived.ToString());
 
-                if (this.Callback != null)
+                if (callback != null)
                 {
-                    this.Callback.Completed(true, this);
+                    callback.Completed(true, this);
                 }
             }
             catch (WebException wex)
             {
                 Logger.Log.Error("Retransmit: Some communication error occured: " , wex);
-                if (this.Callback != null)
+                if (callback != null)
                 {
-                    this.Callback.Completed(false, this);
+                    callback.Completed(false, this);
                 }
             }
             catch (Exception ex)
             {
                 Logger.Log.Error("Retransmit: Unknown exception caught: " + ex.Message, ex);
-                if (this.Callback != null)
+                if (callback != null)
                 {
-                    this.Callback.Completed(false, this);
+                    callback.Completed(false, this);
                 }
             }
         }
