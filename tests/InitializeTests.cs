@@ -23,6 +23,9 @@ namespace Raldator.DataCore.Tests
                 NameValueCollection settings = TestBackEnd.Settings(server.Url, server.Url);
                 settings["DMC.Password"] = "wrong";
                 Assert.False(ConfigurationHelper.Initialize(settings));
+                RecordingClient client = new RecordingClient();
+                StreamingTests.Online(client).Stop();   // logs in with the earlier, good password
+                client.Stop();
             }
             finally
             {

@@ -20,7 +20,7 @@ namespace Raldator.DataCore.Tests
     /// </summary>
     public class StreamingTests
     {
-        private static ConsumerStore Online(RecordingClient client)
+        internal static ConsumerStore Online(RecordingClient client)
         {
             ConsumerStore store = ConfigurationHelper.CreateConsumer(client);
             Assert.NotNull(store);

@@ -315,6 +315,8 @@ namespace Raldator.DataCore.Configuration
                 if (!rdsInitPri && !rdsInitSec)
                 {
                     Logger.Log.Error("Failed to initialize RouingDataConsumer! Please see logfile for details and check configuration.");
+                    // The refused credentials are dropped; the library goes on with the earlier ones.
+                    Authentication.SetCredentials(_config.UserId, _config.Password);
                     return false;
                 }
 
