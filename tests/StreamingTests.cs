@@ -94,10 +94,12 @@ namespace Raldator.DataCore.Tests
                 Assert.Equal(new[] { "ALPHA.ETR" }, store.GetInstruments());
                 Stops(server, client, "BETA.ETR", "ALPHA.ETR");
 
+                store.AddExchange("EUX");
                 store.RemoveAll();
                 Assert.Empty(store.GetInstruments());
                 store.AddInstrument("GAMMA.ETR");
                 Stops(server, client, "ALPHA.ETR", "GAMMA.ETR");
+                Stops(server, client, "ALPHA.ETR", "FIDX1.EUX");   // the exchange stays
             }
             finally
             {

@@ -149,8 +149,6 @@ namespace DataCoreServer
             lock (m_lock)
             {
                 m_instruments.Clear();
-                m_exchanges.Clear();
-                m_filters.Clear();
             }
         }
 
