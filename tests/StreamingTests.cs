@@ -213,7 +213,7 @@ namespace Raldator.DataCore.Tests
 
         /// <summary>
         /// ALPHA.ETR and the EUX futures are recapped and updated from this server; the removed
-        /// BETA.ETR is not.
+        /// BETA.ETR and FFM certificates are not.
         /// </summary>
         private static void StreamsFrom(Server server, RecordingClient client)
         {
@@ -225,6 +225,7 @@ namespace Raldator.DataCore.Tests
             Assert.Equal(99.5, Value(Wait(client, "ALPHA.ETR", BaseBinaryMessage.MessageType.Update)[0], 80));
             Assert.Equal(15300.0, Value(Wait(client, "FIDX2.EUX", BaseBinaryMessage.MessageType.Update)[0], 80));
             Assert.Empty(client.For("BETA.ETR"));
+            Assert.Empty(client.For("ALPHAC1.FFM"));
         }
 
         [Fact]
@@ -242,6 +243,8 @@ namespace Raldator.DataCore.Tests
                 store = Online(client);
                 store.AddInstruments(new InstrumentList { "ALPHA.ETR", "BETA.ETR" });
                 store.AddFilterElement(new FilterElement { ExchangeCode = "EUX", SecurityType = SecurityType.Future });
+                store.AddFilterElement(new FilterElement { ExchangeCode = "FFM", SecurityType = SecurityType.Certificate });
+                store.RemoveFilterElement(new FilterElement { ExchangeCode = "FFM", SecurityType = SecurityType.Certificate });
                 Wait(client, "BETA.ETR", BaseBinaryMessage.MessageType.Recap);
                 store.RemoveInstrument("BETA.ETR");
                 Wait(client, "FIDX2.EUX", BaseBinaryMessage.MessageType.Recap);

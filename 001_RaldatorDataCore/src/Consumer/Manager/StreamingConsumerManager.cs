@@ -187,15 +187,12 @@ namespace Raldator.DataCore.Consumer.Manager
         }
 
         /// <summary>
-        /// Sends the removal only to the consumer; the filterElements list and the pending filter
-        /// queue keep the element.
+        /// Takes the element out of the local list and the pending queue, as RemoveInstruments
+        /// does, so it is not sent again after SetOffline or by SetOnline.
         /// </summary>
         public void RemoveFilterElement(FilterElement filterElement)
         {
-            if (consumer != null)
-            {
-                consumer.RemoveFilterElements(filterElement);
-            }
+            RemoveFilterElement(filterElement, new FilterElement[0]);
         }
 
         /// <summary>
@@ -485,6 +482,15 @@ namespace Raldator.DataCore.Consumer.Manager
 
         public void RemoveFilterElement(FilterElement filterElement, params FilterElement[] filterElements)
         {
+            HashSet<FilterElement> removed = new HashSet<FilterElement>(filterElements, new FilterElementComparer()) { filterElement };
+            lock (this.filterElements)
+            {
+                this.filterElements.RemoveAll(removed.Contains);
+            }
+            lock (pendingFilterElementsSubscribesForConsumer)
+            {
+                pendingFilterElementsSubscribesForConsumer.RemoveAll(removed.Contains);
+            }
             if (consumer != null)
             {
                 consumer.RemoveFilterElements(filterElement, filterElements);
