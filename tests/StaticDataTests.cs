@@ -138,6 +138,25 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
+        public void StaticDataStoreLogsInAgainToARestartedServer()
+        {
+            Server server = TestBackEnd.StartServer();
+            try
+            {
+                Assert.True(ConfigurationHelper.Initialize(TestBackEnd.Settings(server.Url, server.Url)));
+                StaticDataStore store = new StaticDataStore();
+                new ExchangeSymbolList(store).execute("EUX");
+                server.Stop();
+                server = TestBackEnd.StartServer(port: server.Port);   // without the sessions
+                Assert.Equal(new[] { "FIDX1.EUX", "FIDX2.EUX" }, new ExchangeSymbolList(store).execute("EUX"));
+            }
+            finally
+            {
+                server.Stop();
+            }
+        }
+
+        [Fact]
         public void HistoricalTimeSeriesHasOneBarPerDayOfTheHistory()
         {
             Server server = TestBackEnd.Shared;

@@ -248,15 +248,16 @@ namespace Raldator.DataCore.Tests
                 Wait(client, "BETA.ETR", BaseBinaryMessage.MessageType.Recap);
                 store.RemoveInstrument("BETA.ETR");
                 Wait(client, "FIDX2.EUX", BaseBinaryMessage.MessageType.Recap);
-                secondary.Start();
+                secondary = TestBackEnd.StartServer(port: secondary.Port);
                 TestBackEnd.WaitFor(() => secondary.DataChannelCount == 1, "the backup connection");
                 client.Clear();
 
                 primary.Stop();
                 StreamsFrom(secondary, client);
 
-                // Back to the primary: it is given the subscriptions again when it reconnects.
-                primary.Start();
+                // Back to the primary, restarted without its sessions: it is given the subscriptions
+                // again when it reconnects.
+                primary = TestBackEnd.StartServer(port: primary.Port);
                 TestBackEnd.WaitFor(() => primary.DataChannelCount == 1, "the primary to reconnect");
                 client.Clear();
                 secondary.Stop();

@@ -28,7 +28,7 @@ namespace Raldator.DataCore.Tests
         public static readonly string FilesFolder = Path.Combine(Path.GetTempPath(), "raldator-files");
 
         /// <summary>A new stand-in with the sample instruments, started.</summary>
-        public static Server StartServer(string certificateFile = null, string certificatePassword = null)
+        public static Server StartServer(string certificateFile = null, string certificatePassword = null, int port = 0)
         {
             Directory.CreateDirectory(FilesFolder);
             ServerOptions options = new ServerOptions();
@@ -37,6 +37,7 @@ namespace Raldator.DataCore.Tests
             options.Users[User] = Password;
             options.CertificateFile = certificateFile;
             options.CertificatePassword = certificatePassword;
+            options.Port = port;
             Server server = new Server(options);
             server.Start();
             return server;

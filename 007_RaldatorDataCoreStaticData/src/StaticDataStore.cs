@@ -29,7 +29,9 @@ namespace Raldator.DataCore.StaticData
                     service = new ChannelFactory<IStaticDataService>(binding, new EndpointAddress(serviceUrl)).CreateChannel();
                 }
                 string sessionId = Session.GetSessionId(serviceUrl);
-                if (sessionId == "")
+                ProtoBufResult result = sessionId == "" ? null : service.ProxyCall(sessionId, functionName, requestData);
+                // No session yet, or one the service refuses (-1, as after a restart of the server).
+                if (result == null || result.ErrorCode == -1)
                 {
                     StaticDataSessionCreateResult login = service.Login(Authentication.GetUser(), Authentication.GetPassword(), new ConnectionVersionInformation().ToString());
                     if (!login.Success)
@@ -37,9 +39,8 @@ namespace Raldator.DataCore.StaticData
                         return new StaticDataResponse(-1, "Login to the static data service failed.", null);
                     }
                     Session.SetSessionId(serviceUrl, login.Id);
-                    sessionId = login.Id;
+                    result = service.ProxyCall(login.Id, functionName, requestData);
                 }
-                ProtoBufResult result = service.ProxyCall(sessionId, functionName, requestData);
                 return new StaticDataResponse(result.ErrorCode, result.ErrorMessage, result.Data);
             }
             catch (Exception e)

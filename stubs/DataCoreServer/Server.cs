@@ -188,7 +188,7 @@ namespace DataCoreServer
             lock (m_lock)
             {
                 m_dataChannels.RemoveAll(c => c.IsClosed);
-                if (m_dataChannels.Any(c => c.SessionId == sessionId && c.Name == name))
+                if (m_dataChannels.Any(c => State.UserOf(c.SessionId) == State.UserOf(sessionId) && c.Name == name))
                 {
                     alreadyCreated = true;
                     return null;
@@ -214,8 +214,10 @@ namespace DataCoreServer
         {
             if (!State.IsSession(sessionId))
                 return null;
+            // By user and name under any live session of the user: all consumers of a server send
+            // the id of the latest login to it.
             lock (m_lock)
-                return m_dataChannels.FirstOrDefault(c => !c.IsClosed && c.SessionId == sessionId && c.Name == name);
+                return m_dataChannels.FirstOrDefault(c => !c.IsClosed && State.UserOf(c.SessionId) == State.UserOf(sessionId) && c.Name == name);
         }
 
         internal UpstreamChannel CreateUpstreamChannel(string sessionId, out bool alreadyCreated)

@@ -180,6 +180,14 @@ namespace DataCoreServer
             return id;
         }
 
+        /// The user of a live session; null for an unknown one.
+        public string UserOf(string sessionId)
+        {
+            string user;
+            lock (m_lock)
+                return sessionId != null && m_sessions.TryGetValue(sessionId, out user) ? user : null;
+        }
+
         public bool IsSession(string sessionId)
         {
             if (sessionId == null)

@@ -56,16 +56,14 @@ namespace Raldator.DataCore.Webservice
                     sessionCreateResult = service.Login(user, password, new global::Raldator.DataCore.Core.ConnectionVersionInformation().ToString());
                     if (sessionCreateResult.Success)
                     {
-                        // SetSessionId keeps the first id per URI, so a later login to the same
-                        // server does not replace it.
+                        // The new id replaces the stored one; all consumers of the server use it.
                         Session.SetSessionId(service.Endpoint.Address.Uri.ToString(), sessionCreateResult.Id.ToString());
                         m_isAuthenticated = true;
                         Logger.Log.Info("Login to server " + service.Endpoint.Address.Uri.ToString() + " successfull.");
                     }
                     else
                     {
-                        // An empty id is stored on failure, and because the first value is kept, a
-                        // later successful login cannot overwrite it.
+                        // An empty id is stored on failure; the next successful login replaces it.
                         Session.SetSessionId(service.Endpoint.Address.Uri.ToString(), "");
                         m_isAuthenticated = false;
                         Logger.Log.Info("Login to server " + service.Endpoint.Address.Uri.ToString() + " failed.");

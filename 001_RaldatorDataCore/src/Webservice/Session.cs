@@ -4,7 +4,7 @@ using System.Collections.Generic;
 namespace Raldator.DataCore.Webservice
 {
     /// <summary>
-    /// Session ids by server URI, shared process-wide. Access is not synchronized.
+    /// Session ids by server URI, shared process-wide. Access is locked.
     /// </summary>
     public class Session
     {
@@ -15,21 +15,25 @@ namespace Raldator.DataCore.Webservice
         /// </summary>
         public static String GetSessionId(String wsdlUrl)
         {
-            if (sessionDict.ContainsKey(wsdlUrl))
+            lock (sessionDict)
             {
-                return sessionDict[wsdlUrl];
+                if (sessionDict.ContainsKey(wsdlUrl))
+                {
+                    return sessionDict[wsdlUrl];
+                }
+                return "";
             }
-            return "";
         }
 
         /// <summary>
-        /// First write per URI wins. Later calls for the same URI are ignored.
+        /// The id of the latest login replaces the one stored for the URI, so a server that
+        /// restarted and lost its sessions is reached again.
         /// </summary>
         public static void SetSessionId(String wsdlUrl, String sessionId)
         {
-            if (!sessionDict.ContainsKey(wsdlUrl))
+            lock (sessionDict)
             {
-                sessionDict.Add(wsdlUrl, sessionId);
+                sessionDict[wsdlUrl] = sessionId;
             }
         }
     }
