@@ -30,6 +30,17 @@ namespace Raldator.DataCore.Tests
             public void Completed(bool success, object state) { Success = success; Done.Set(); }
         }
 
+        /// <summary>A retransmit service that only notes whether it was stopped.</summary>
+        private class StopRecorder : IRetransmitConsumer
+        {
+            public bool Stopped;
+            public void RequestRetransmit(RetransmitRequestMessage request, IAsyncCallback callback) { }
+            public void Start() { }
+            public bool Initialize() { return true; }
+            public bool GetIsAlive() { return true; }
+            public void Stop() { Stopped = true; }
+        }
+
         private static readonly DateTime Start = new DateTime(2001, 3, 4, 10, 0, 0);
 
         private static Recorder Request(DateTime from, DateTime to, params string[] symbols)
@@ -123,6 +134,16 @@ namespace Raldator.DataCore.Tests
             bool bothCalled = first.Done.Wait(TimeSpan.FromSeconds(10)) && second.Done.Wait(TimeSpan.FromSeconds(10));
             store.Stop();
             Assert.True(bothCalled);
+        }
+
+        [Fact]
+        public void StopStopsTheConsumersStartStarted()
+        {
+            StopRecorder primary = new StopRecorder(), secondary = new StopRecorder();
+            RetransmitStore store = new RetransmitStore(primary, secondary);
+            store.Start();
+            store.Stop();
+            Assert.True(primary.Stopped && secondary.Stopped);
         }
 
         [Fact]

@@ -47,7 +47,7 @@ namespace Raldator.DataCore.StaticData.Http
         {
             m_checkAliveTimer.Enabled = false;
             CheckIsAlive();
-            m_checkAliveTimer.Enabled = true;
+            m_checkAliveTimer.Enabled = !m_stop;
         }
 
         private void CheckIsAlive()

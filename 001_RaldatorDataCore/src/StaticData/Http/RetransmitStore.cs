@@ -63,6 +63,14 @@ namespace Raldator.DataCore.StaticData.Http
         {
             m_checkAliveTimer.Stop();
             m_stop = true;
+            if (m_primaryConsumer != null)
+            {
+                m_primaryConsumer.Stop();
+            }
+            if (m_secondaryConsumer != null)
+            {
+                m_secondaryConsumer.Stop();
+            }
         }
 
         public void Start()
