@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using DataCoreServer;
 using Raldator.DataCore.Common;
 using Raldator.DataCore.Configuration;
@@ -226,6 +227,37 @@ namespace Raldator.DataCore.Tests
             Assert.Equal(15300.0, Value(Wait(client, "FIDX2.EUX", BaseBinaryMessage.MessageType.Update)[0], 80));
             Assert.Empty(client.For("BETA.ETR"));
             Assert.Empty(client.For("ALPHAC1.FFM"));
+        }
+
+        [Fact]
+        public void StopWaitsForARunningConnectAttemptAndLeavesNoChannel()
+        {
+            ManualResetEventSlim loggingIn = new ManualResetEventSlim(), answered = new ManualResetEventSlim();
+            // The stand-in answers each login of a consumer a second late.
+            Server server = TestBackEnd.StartServer(log: text =>
+            {
+                if (text.EndsWith(" Login " + TestBackEnd.User + ": ok"))
+                {
+                    loggingIn.Set();
+                    Thread.Sleep(1000);
+                    answered.Set();
+                }
+            });
+            RecordingClient client = new RecordingClient();
+            try
+            {
+                Assert.True(ConfigurationHelper.Initialize(TestBackEnd.Settings(server.Url, server.Url)));
+                ConsumerStore store = ConfigurationHelper.CreateConsumer(client);
+                Assert.True(loggingIn.Wait(TimeSpan.FromSeconds(10)), "Timed out waiting for a login");
+                store.Stop();
+                Assert.True(answered.IsSet, "Stop returned while a connect attempt was running");
+                TestBackEnd.WaitFor(() => server.DataChannelCount == 0, "the stopped consumer's channel to close");
+            }
+            finally
+            {
+                client.Stop();
+                server.Stop();
+            }
         }
 
         [Fact]

@@ -27,8 +27,8 @@ namespace Raldator.DataCore.Tests
         /// <summary>Folder the stand-in serves its files from.</summary>
         public static readonly string FilesFolder = Path.Combine(Path.GetTempPath(), "raldator-files");
 
-        /// <summary>A new stand-in with the sample instruments, started.</summary>
-        public static Server StartServer(string certificateFile = null, string certificatePassword = null, int port = 0)
+        /// <summary>A new stand-in with the sample instruments, started; log gets each line it logs.</summary>
+        public static Server StartServer(string certificateFile = null, string certificatePassword = null, int port = 0, Action<string> log = null)
         {
             Directory.CreateDirectory(FilesFolder);
             ServerOptions options = new ServerOptions();
@@ -38,6 +38,7 @@ namespace Raldator.DataCore.Tests
             options.CertificateFile = certificateFile;
             options.CertificatePassword = certificatePassword;
             options.Port = port;
+            options.Log = log;
             Server server = new Server(options);
             server.Start();
             return server;

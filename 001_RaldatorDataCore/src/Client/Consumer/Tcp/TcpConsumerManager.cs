@@ -83,23 +83,27 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             
             isInProcessing = true;
 
-            // An attempt is made only if the consumer exists, is not connected, and no refused
-            // login has been seen.
-            if (consumer != null && !consumer.GetIsAlive() && !m_stop)
+            // Stop waits for a running attempt; an attempt after Stop finds the timer disabled.
+            lock (consumerCreateTimer)
             {
-                bool result = StartConsumer((TcpConsumer)consumer);
-                if (result==false)
+                // An attempt is made only if the consumer exists, is not connected, no refused login
+                // has been seen, and the manager is not stopped.
+                if (consumer != null && !consumer.GetIsAlive() && !m_stop && consumerCreateTimer.Enabled)
                 {
-                    // lastResult is null only if Initialize returned null; it is set by every
-                    // StartConsumer call.
-                    if (lastResult != null) {
-                        if (lastResult.IsAuthenticationFailed)
-                        {
-                            Logger.Log.Warn("Login to server " + ((TcpConsumer)consumer).GetWsdlUrl() + " with given credentials is not allowed.");
-                            Logger.Log.Warn("Stop connection attempt to server " + ((TcpConsumer)consumer).GetWsdlUrl());
-                            // A refused login is not retried, because the same credentials would
-                            // be refused again on every tick.
-                            m_stop = true;
+                    bool result = StartConsumer((TcpConsumer)consumer);
+                    if (result==false)
+                    {
+                        // lastResult is null only if Initialize returned null; it is set by every
+                        // StartConsumer call.
+                        if (lastResult != null) {
+                            if (lastResult.IsAuthenticationFailed)
+                            {
+                                Logger.Log.Warn("Login to server " + ((TcpConsumer)consumer).GetWsdlUrl() + " with given credentials is not allowed.");
+                                Logger.Log.Warn("Stop connection attempt to server " + ((TcpConsumer)consumer).GetWsdlUrl());
+                                // A refused login is not retried, because the same credentials would
+                                // be refused again on every tick.
+                                m_stop = true;
+                            }
                         }
                     }
                 }
@@ -162,9 +166,12 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
         /// </summary>
         public override void Stop()
         {
-            consumerCreateTimer.Enabled = false;
-            // Fails if no consumer was created in the constructor, since consumer is then null.
-            consumer.Stop();
+            lock (consumerCreateTimer)
+            {
+                consumerCreateTimer.Enabled = false;
+                // Fails if no consumer was created in the constructor, since consumer is then null.
+                consumer.Stop();
+            }
         }
 
         /// <summary>
