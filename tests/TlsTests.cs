@@ -37,7 +37,7 @@ namespace Raldator.DataCore.Tests
         {
             m_server.Stop();
             File.Delete(m_file);
-            ConfigurationHelper.Configuration.DisableCertificateCheck = true;
+            ConfigurationHelper.Configuration.DisableCertificateCheck = false;
             ServicePointManager.ServerCertificateValidationCallback = null;
         }
 
@@ -51,10 +51,12 @@ namespace Raldator.DataCore.Tests
             return TestBackEnd.Streams(settings, 5);
         }
 
-        [Fact]
-        public void StreamsOverTlsWithTheCheckDisabled()
+        [Theory]
+        [InlineData("true", true)]
+        [InlineData(null, false)]
+        public void StreamsOverTlsOnlyWithTheCheckDisabled(string disableCheck, bool streams)
         {
-            Assert.True(Streams(null, null));
+            Assert.Equal(streams, Streams(disableCheck, null));
         }
 
         [Theory]

@@ -10,7 +10,7 @@ namespace Raldator.DataCore.Configuration
         public string SecondaryUrl { get; set; }
         public string RequestTimeout { get; set; }
         public Configuration.ProxyConfiguration Proxy { get; set; } = new Configuration.ProxyConfiguration();
-        public bool DisableCertificateCheck { get; set; } = true;
+        public bool DisableCertificateCheck { get; set; } = false;
         public bool DisableKeepAlive { get; set; } = false;
         public string FingerprintPrimary { get; set; }
         public string FingerprintSecondary { get; set; }
