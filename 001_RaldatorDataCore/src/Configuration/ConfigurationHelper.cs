@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Configuration;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using Raldator.DataCore.Client;
 using Raldator.DataCore.Consumer.Manager;
 using Raldator.DataCore.Core;
@@ -247,6 +248,16 @@ namespace Raldator.DataCore.Configuration
             return true;
         }
 
+        private static bool IsConfiguredHost(object sender, string primaryHost, string secondaryHost)
+        {
+            HttpWebRequest request = sender as HttpWebRequest;
+            if (request == null || request.RequestUri == null)
+                return false;
+            string host = request.RequestUri.Host;
+            return string.Equals(host, primaryHost, StringComparison.OrdinalIgnoreCase)
+                || string.Equals(host, secondaryHost, StringComparison.OrdinalIgnoreCase);
+        }
+
         private static bool IsUntouched(string value)
         {
             bool result = (value != null) && (value.Contains("please insert"));
@@ -276,12 +287,16 @@ namespace Raldator.DataCore.Configuration
 
             try
             {
-                // add a certificate validation callback function that always returns true
-                // to the service point manager
+                // add a certificate validation callback function that skips the check
+                // for the configured servers to the service point manager
                 if (Configuration.DisableCertificateCheck)
                 {
+                    string primaryHost = new Uri(primaryUrl).Host;
+                    string secondaryHost = new Uri(secondaryUrl).Host;
                     ServicePointManager.ServerCertificateValidationCallback =
-                        (sender, cert, chain, sslPolicyErrors) => true;
+                        (sender, cert, chain, sslPolicyErrors) =>
+                            sslPolicyErrors == SslPolicyErrors.None
+                            || IsConfiguredHost(sender, primaryHost, secondaryHost);
                 }
                 else
                 {
