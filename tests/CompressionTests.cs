@@ -107,6 +107,21 @@ namespace Raldator.DataCore.Tests
             }
         }
 
+        [Fact]
+        public void ACorruptQuickLZFrameIsReportedAsAnError()
+        {
+            var wire = new MemoryStream();
+            wire.WriteByte(1);
+            wire.Write(BitConverter.GetBytes(4), 0, 4);
+            wire.Write(BitConverter.GetBytes(64), 0, 4);
+            wire.Write(new byte[4], 0, 4);
+
+            var reader = new FrameReader(new Queue<UpdateMessage>(), new MemoryStream(wire.ToArray()));
+            reader.ReadAll();
+
+            Assert.Equal(ReaderAbortReason.ProcessingError, reader.Error);
+        }
+
         /// <summary>
         /// Reads frames from a finished stream; its end stops the reader.
         /// </summary>
@@ -122,8 +137,11 @@ namespace Raldator.DataCore.Tests
                 Read();
             }
 
+            public ReaderAbortReason? Error;
+
             public override void ProcessError(ReaderAbortReason reason, Exception e)
             {
+                Error = reason;
             }
         }
     }

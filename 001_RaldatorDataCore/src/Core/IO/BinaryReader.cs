@@ -300,6 +300,7 @@ namespace Raldator.DataCore.Core.IO
             catch (System.Exception e)
             {
                 Logger.Log.Fatal(e);
+                ProcessError(ReaderAbortReason.ProcessingError, e);
             }
         }
 
