@@ -24,8 +24,8 @@ namespace Raldator.DataCore.Core.IO
 
 		public ByteDataWriter()
 		{
-			// 10 MiB; compressed output larger than this overflows the copy for method 1 and the
-			// ZLib call for method 2.
+			// 10 MiB initial size; grown before use when compressed output may not fit for
+			// method 1 or method 2.
 			this.zlibCompressedDataBuffer = new byte[ 10485760 ];
             this._stopwatch = new Stopwatch();
 		}
@@ -56,11 +56,14 @@ namespace Raldator.DataCore.Core.IO
 
 					byte[] compressedBuffer = NativeQuickLZ.Compress( inputSubset );
                     compressedDataLength = compressedBuffer.Length;
+					EnsureCompressedBufferCapacity( compressedDataLength );
 					System.Buffer.BlockCopy(compressedBuffer, 0, this.zlibCompressedDataBuffer, 0, compressedDataLength);
 				}
 
                 if (compressionMethod == 2)
 				{
+                    long zlibBound = (long)dataLength + ( dataLength >> 12 ) + ( dataLength >> 14 ) + ( dataLength >> 25 ) + 13;
+                    EnsureCompressedBufferCapacity( zlibBound );
                     ZLib.Compress_Zlib(dataToWrite, (uint)dataLength, this.zlibCompressedDataBuffer, out compressedDataLength);
 				}
 
@@ -102,6 +105,14 @@ namespace Raldator.DataCore.Core.IO
             }
 
 			return compressedDataLength;
+		}
+
+		private void EnsureCompressedBufferCapacity( long requiredLength )
+		{
+			if( this.zlibCompressedDataBuffer.Length < requiredLength )
+			{
+				this.zlibCompressedDataBuffer = new byte[ requiredLength ];
+			}
 		}
 
 	}
