@@ -26,9 +26,9 @@ namespace Raldator.DataCore.Core.IO
                                        int destinationPort)
         {
             m_proxyEntry = Dns.GetHostEntry(proxyIpAddress);
-            // Uses the first resolved address; the socket is IPv4, so an IPv6 first address fails
-            // to connect.
-            m_proxyIp = m_proxyEntry.AddressList[0];
+            // Uses the first resolved IPv4 address, since the socket is IPv4.
+            m_proxyIp = m_proxyEntry.AddressList.FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork)
+                        ?? m_proxyEntry.AddressList[0];
             m_proxyEndpoint = new IPEndPoint(m_proxyIp, proxyPort);
             m_socket = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
             m_socket.Connect(m_proxyEndpoint);
@@ -49,12 +49,21 @@ namespace Raldator.DataCore.Core.IO
             byte[] b = System.Text.Encoding.ASCII.GetBytes(s);
             byte[] result = new byte[10240];
             m_socket.Send(b, b.Length, SocketFlags.None); 
-            // Reads at most 500 bytes in one call, so a response split across packets may miss the
-            // status.
-            int count = m_socket.Receive(result, 500, SocketFlags.None);
-            string strResult = System.Text.Encoding.ASCII.GetString(result);
-            // Searches the whole reply for "200" rather than parsing the status line.
-            int valid = strResult.IndexOf("200");
+            // Reads one byte at a time until the end of the reply headers, so no tunnelled data is consumed.
+            int count = 0;
+            while (count < result.Length)
+            {
+                int n = m_socket.Receive(result, count, 1, SocketFlags.None);
+                if (n == 0) break;
+                count += n;
+                if (count >= 2 && result[count - 1] == '\n' &&
+                    (result[count - 2] == '\n' || (count >= 3 && result[count - 2] == '\r' && result[count - 3] == '\n')))
+                    break;
+            }
+            string strResult = System.Text.Encoding.ASCII.GetString(result, 0, count);
+            // Parses the status code from the status line.
+            string[] statusParts = strResult.Split('\n')[0].Split(' ');
+            int valid = (statusParts.Length > 1 && statusParts[1].Trim() == "200") ? 0 : -1;
 
             if(valid == -1)
             {
