@@ -33,6 +33,7 @@ namespace Raldator.DataCore.Core.IO
 
         public void Run()
         {            
+            BufferedStream bufferedOutputStream = null;
             try
             {
                 byte[] ioBuffer = new byte[10 * 1024 * 1024];
@@ -47,7 +48,7 @@ namespace Raldator.DataCore.Core.IO
                     isAlive = true;
 
                     m_outputStream = new NetworkStream(socket, true);
-                    BufferedStream bufferedOutputStream = new BufferedStream(m_outputStream, 3 * 1000 * 1000);
+                    bufferedOutputStream = new BufferedStream(m_outputStream, 3 * 1000 * 1000);
                     
                     ByteDataWriter dataWriter = new ByteDataWriter();
                     while (!stop)
@@ -106,6 +107,25 @@ namespace Raldator.DataCore.Core.IO
             {
                 isAlive = false;
                 Logger.Log.Fatal(e);                
+            }
+            finally
+            {
+                if (bufferedOutputStream != null)
+                {
+                    try
+                    {
+                        bufferedOutputStream.Flush();
+                        bufferedOutputStream.Close();
+                    }
+                    catch (System.Exception ex)
+                    {
+                        Logger.Log.Fatal(ex);
+                    }
+                }
+                if (socket != null)
+                {
+                    socket.Close();
+                }
             }
             isAlive = false;
         }
