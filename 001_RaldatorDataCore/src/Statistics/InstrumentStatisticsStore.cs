@@ -48,20 +48,26 @@ namespace Raldator.DataCore.Statistics
         }
 
         /// <summary>
-        /// AddInstrument and RemoveInstrument do not take the lock that IncrementUpdateCount uses.
+        /// AddInstrument and RemoveInstrument take the same lock that IncrementUpdateCount uses.
         /// </summary>
         public void AddInstrument(String instrument)
         {
-            if (!updatesPerInstrument.ContainsKey(instrument))
+            lock (updatesPerInstrument)
             {
-                InstrumentStatistics instrumentStatistics = new InstrumentStatistics(instrument);
-                updatesPerInstrument.Add(instrument, instrumentStatistics);
+                if (!updatesPerInstrument.ContainsKey(instrument))
+                {
+                    InstrumentStatistics instrumentStatistics = new InstrumentStatistics(instrument);
+                    updatesPerInstrument.Add(instrument, instrumentStatistics);
+                }
             }
         }
 
         public void RemoveInstrument(String instrument)
         {
-            updatesPerInstrument.Remove(instrument);
+            lock (updatesPerInstrument)
+            {
+                updatesPerInstrument.Remove(instrument);
+            }
         }
 
         /// <summary>
