@@ -245,13 +245,19 @@ namespace Raldator.DataCore.Upstream.Tcp
                 {
                     Thread.Sleep(1);
                     available.WaitOne();
-                    if (pendingWrites.Count > 0)
+                    try
                     {
-                        // The whole queue object is passed, and the writer is expected to drain it
-                        // under the same semaphore.
-                        socketWriter.Add(pendingWrites);
+                        if (pendingWrites.Count > 0)
+                        {
+                            // The whole queue object is passed, and the writer is expected to drain it
+                            // under the same semaphore.
+                            socketWriter.Add(pendingWrites);
+                        }
                     }
-                    available.Release();
+                    finally
+                    {
+                        available.Release();
+                    }
                 }
                 catch (Exception e)
                 {
