@@ -59,7 +59,7 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 			if (value.Ticks > 0)
 			{
 				// Sub-millisecond ticks are lost: 1970-01-01 00:00:01.0005 goes out as 1000.
-				ticksToSend = (value.Ticks - m_javaBaseTicks) / TimeSpan.TicksPerMillisecond;
+				ticksToSend = ((value.Kind == DateTimeKind.Local ? value.ToUniversalTime().Ticks : value.Ticks) - m_javaBaseTicks) / TimeSpan.TicksPerMillisecond;
 			}
 			
 			CopyFieldId(ref fieldId);
