@@ -41,12 +41,14 @@ namespace Raldator.DataCore.Tests
         [Theory]
         [InlineData("gzip")]
         [InlineData("deflate")]
+        [InlineData("zlib")]
         [InlineData("br")]
         public void HttpBodyIsInflatedByItsContentEncoding(string encoding)
         {
             byte[] text = Encoding.UTF8.GetBytes("static data äöü");
             var packed = new MemoryStream();
-            using (Stream zip = encoding == "gzip" ? new GZipStream(packed, CompressionLevel.Optimal) : (Stream)new DeflateStream(packed, CompressionLevel.Optimal))
+            using (Stream zip = encoding == "gzip" ? new GZipStream(packed, CompressionLevel.Optimal)
+                : encoding == "zlib" ? new ZLibStream(packed, CompressionLevel.Optimal) : (Stream)new DeflateStream(packed, CompressionLevel.Optimal))
             {
                 zip.Write(text, 0, text.Length);
             }
@@ -61,7 +63,8 @@ namespace Raldator.DataCore.Tests
                 Task serve = Task.Run(() =>
                 {
                     HttpListenerContext context = listener.GetContext();
-                    context.Response.AddHeader("Content-Encoding", encoding);
+                    // Most servers send deflate wrapped in a zlib header.
+                    context.Response.AddHeader("Content-Encoding", encoding == "zlib" ? "deflate" : encoding);
                     context.Response.OutputStream.Write(body, 0, body.Length);
                     context.Response.Close();
                 });

@@ -59,8 +59,12 @@ namespace Raldator.DataCore.Core.Utils.Extensions
             // both is decoded as deflate.
             if (contentEncoding.Contains("deflate"))
             {
-                // DeflateStream reads raw deflate data, so a body that starts with a zlib header
-                // will not decode here.
+                // DeflateStream reads raw deflate data, so a zlib header is skipped first when present.
+                byte[] header = ms.GetBuffer();
+                if (ms.Length >= 2 && (header[0] & 0x0F) == 8 && ((header[0] << 8) | header[1]) % 31 == 0)
+                {
+                    ms.Seek(2, SeekOrigin.Begin);
+                }
                 compressionStream = new DeflateStream(ms, CompressionMode.Decompress);
             }
             else if (contentEncoding.Contains("gzip"))
