@@ -50,6 +50,7 @@ namespace Raldator.DataCore.Tests
 
             Assert.Equal(new[] { 4, 4, 2 }, items.Partition(4).Select(p => p.Count));
             Assert.Equal(new[] { 8, 9 }, items.Partition(4).Last());
+            Assert.Empty(items.Partition(0));
 
             items.Remove(i => i % 3 != 0);
             Assert.Equal(new[] { 0, 3, 6, 9 }, items);

@@ -13,6 +13,8 @@ namespace Raldator.DataCore.Core.Utils.Extensions
         /// </summary>
         public static IEnumerable<List<T>> Partition<T>(this IList<T> source, int size)
         {
+            if (size <= 0)
+                yield break;
             for (int i = 0; i < Math.Ceiling(source.Count / (double)size); i++)
                 yield return new List<T>(source.Skip(size * i).Take(size));
         }
