@@ -77,6 +77,10 @@ namespace Raldator.DataCore.Core.Utils
 
                     exists = false;
                 }
+                finally
+                {
+                    response.Close();
+                }
             }
             catch (WebException e)
             {
@@ -130,6 +134,7 @@ namespace Raldator.DataCore.Core.Utils
             catch (Exception e)
             {
                 Logger.Log.Error(e);
+                throw;
             }
             finally
             {                
