@@ -41,14 +41,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// with detailed symbol.
         /// </summary>
         [DocumentAttribute(Comment = "with detailed symbol.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
         public System.Nullable<bool> withDetailedSymbol
         {
-            // JSON treats this as always required while protobuf treats it as optional, so a
-            // request that leaves it out may pass one format and fail the other.
+            // JSON and protobuf both treat this as optional, so a request may leave it out
+            // in either format.
             get;set;
         }
         
