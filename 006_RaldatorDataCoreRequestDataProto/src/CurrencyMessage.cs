@@ -50,7 +50,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Currency sign ($, €, ...)
         /// </summary>
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Generator, Document(Comment = "Currency sign ($, €, ...)")]
         public string sign { get; set; }
@@ -59,7 +59,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// name of currency subunit (Cent, ...)
         /// </summary>
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Generator, Document(Comment = "name of currency subunit (Cent, ...)")]
         public string subUnitName { get; set; }
@@ -68,7 +68,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Factor for the subunit (100 for €/Cent)
         /// </summary>
         [ProtoMember(6, IsRequired = false)]
-        [JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Generator, Document(Comment = "Factor for the subunit (100 for €/Cent)")]
         public Int32? subUnitFactor { get; set; }
