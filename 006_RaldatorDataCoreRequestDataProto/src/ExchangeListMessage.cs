@@ -33,7 +33,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// List of exchanges,
         /// </summary>
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [Generator, Document(Comment = "List of exchange message.")]
         [XmlElement(IsNullable = true)]
         public List<ExchangeMessage> exchange { get; set; }
