@@ -24,13 +24,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         public FNDFinderMetadataRequestMessage() {}
         /// <summary>
-        /// Optional in protobuf but Required.Always in JSON, so JSON callers must send the property
-        /// even when they want no limit. A null value places no limit on the returned metadata, per
+        /// Optional in protobuf and in JSON, where a null value is omitted on write. A null or
+        /// missing value places no limit on the returned metadata, per
         /// the document comment.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(2001, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "a fund type to limit the returned meta data.")]
         public string fondstyp { get; set; }
