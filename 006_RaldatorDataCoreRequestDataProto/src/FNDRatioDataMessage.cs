@@ -50,7 +50,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2003, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "high1y.")]
         public double? high1y { get; set; }
@@ -60,7 +60,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2004, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "low1y.")]
         public double? low1y { get; set; }
@@ -70,7 +70,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2005, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "bviperformancecurrentyear.")]
         public double? bviperformancecurrentyear { get; set; }
@@ -80,7 +80,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2006, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "bviperformance1m.")]
         public double? bviperformance1m { get; set; }
@@ -90,7 +90,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2007, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "bviperformance6m.")]
         public double? bviperformance6m { get; set; }
@@ -100,7 +100,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2008, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "bviperformance1y.")]
         public double? bviperformance1y { get; set; }
@@ -110,7 +110,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2009, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "bviperformance3y.")]
         public double? bviperformance3y { get; set; }
@@ -120,7 +120,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2010, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "bviperformance5y.")]
         public double? bviperformance5y { get; set; }
@@ -130,7 +130,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2011, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatilitycurrentyear.")]
         public double? volatilitycurrentyear { get; set; }
@@ -140,7 +140,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2012, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatility1m.")]
         public double? volatility1m { get; set; }
@@ -150,7 +150,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2013, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatility6m.")]
         public double? volatility6m { get; set; }
@@ -160,7 +160,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2014, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatility1y.")]
         public double? volatility1y { get; set; }
@@ -170,7 +170,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2015, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatility3y.")]
         public double? volatility3y { get; set; }
@@ -180,7 +180,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2016, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatility5y.")]
         public double? volatility5y { get; set; }
@@ -190,7 +190,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2017, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "sharperatio1y.")]
         public double? sharperatio1y { get; set; }
@@ -200,7 +200,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2018, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "sharperatio3y.")]
         public double? sharperatio3y { get; set; }
@@ -210,7 +210,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2019, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "sharperatio5y.")]
         public double? sharperatio5y { get; set; }
@@ -220,7 +220,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2020, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "treynor1y.")]
         public double? treynor1y { get; set; }
@@ -230,7 +230,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2021, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "treynor3y.")]
         public double? treynor3y { get; set; }
@@ -240,7 +240,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2022, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "treynor5y.")]
         public double? treynor5y { get; set; }
@@ -250,7 +250,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2023, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "informationRatio1y.")]
         public double? informationRatio1y { get; set; }
@@ -260,7 +260,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2024, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "informationRatio3y.")]
         public double? informationRatio3y { get; set; }
@@ -270,7 +270,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2025, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "informationRatio5y.")]
         public double? informationRatio5y { get; set; }
@@ -280,7 +280,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2026, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "sterlingRatio1y.")]
         public double? sterlingRatio1y { get; set; }
@@ -290,7 +290,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2027, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "sterlingRatio3y.")]
         public double? sterlingRatio3y { get; set; }
@@ -300,7 +300,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2028, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "sterlingRatio5y.")]
         public double? sterlingRatio5y { get; set; }
@@ -310,7 +310,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2029, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "trackingError1y.")]
         public double? trackingError1y { get; set; }
@@ -320,7 +320,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2030, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "trackingError3y.")]
         public double? trackingError3y { get; set; }
@@ -330,7 +330,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2031, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "trackingError5y.")]
         public double? trackingError5y { get; set; }
@@ -340,7 +340,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2032, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "alpha1y.")]
         public double? alpha1y { get; set; }
@@ -350,7 +350,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2033, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "alpha3y.")]
         public double? alpha3y { get; set; }
@@ -360,7 +360,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2034, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "alpha5y.")]
         public double? alpha5y { get; set; }
@@ -370,7 +370,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2035, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "maximumloss3y.")]
         public double? maximumloss3y { get; set; }
@@ -380,7 +380,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2036, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "maximumlossmonths3y.")]
         public string maximumlossmonths3y { get; set; }
@@ -390,7 +390,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2037, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "stockprofit.")]
         public double? stockprofit { get; set; }
@@ -400,7 +400,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2038, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "estateprofit.")]
         public double? estateprofit { get; set; }
@@ -410,7 +410,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2039, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "interimprofit.")]
         public double? interimprofit { get; set; }
@@ -420,7 +420,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2040, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "feribenchmarkperformance1y.")]
         public double? feribenchmarkperformance1y { get; set; }
@@ -430,7 +430,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2041, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "feribenchmarkperformance3y.")]
         public double? feribenchmarkperformance3y { get; set; }
@@ -440,7 +440,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2042, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "feriprobofoutperf3y.")]
         public double? feriprobofoutperf3y { get; set; }
@@ -450,7 +450,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2043, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ferialpha3y.")]
         public double? ferialpha3y { get; set; }
@@ -460,7 +460,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2044, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "feribeta3y.")]
         public double? feribeta3y { get; set; }
@@ -470,7 +470,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2045, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "benchmarkOutperformance1y.")]
         public double? benchmarkOutperformance1y { get; set; }
@@ -480,7 +480,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2046, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "benchmarkOutperformance3y.")]
         public double? benchmarkOutperformance3y { get; set; }
@@ -490,7 +490,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2047, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "probabilityOfOutperformance3y.")]
         public double? probabilityOfOutperformance3y { get; set; }
@@ -500,7 +500,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2048, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "beta3y.")]
         public double? beta3y { get; set; }
