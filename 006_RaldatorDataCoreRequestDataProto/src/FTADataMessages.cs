@@ -20,7 +20,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "lastUpdate.")]
         public Int64? lastUpdate { get; set; }
@@ -30,7 +30,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "trendBreve.")]
         public String trendBreve { get; set; }
@@ -40,7 +40,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "inAttoDaGiorniTbreve.")]
         public String inAttoDaGiorniTbreve { get; set; }
@@ -50,7 +50,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "trendMedio.")]
         public String trendMedio { get; set; }
@@ -60,7 +60,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "inAttoDaGiorniTmedio.")]
         public String inAttoDaGiorniTmedio { get; set; }
@@ -70,7 +70,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(6, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "trendLungoTermine.")]
         public String trendLungoTermine { get; set; }
@@ -80,7 +80,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(7, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "inAttoDaGiorniTlungo.")]
         public String inAttoDaGiorniTlungo { get; set; }
@@ -90,7 +90,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(8, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "resistenza.")]
         public Double? resistenza { get; set; }
@@ -100,7 +100,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(9, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "supporto.")]
         public Double? supporto { get; set; }
@@ -110,7 +110,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(10, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "resistenza1.")]
         public Double? resistenza1 { get; set; }
@@ -120,7 +120,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(11, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "supporto1.")]
         public Double? supporto1 { get; set; }
@@ -130,7 +130,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(12, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "mm20Giorni.")]
         public Double? mm20Giorni { get; set; }
@@ -140,7 +140,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(13, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "mm40Giorni.")]
         public Double? mm40Giorni { get; set; }
@@ -150,7 +150,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(14, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "mm100Giorni.")]
         public Double? mm100Giorni { get; set; }
@@ -160,7 +160,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(15, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "rsi8Sedute.")]
         public Double? rsi8Sedute { get; set; }
@@ -170,7 +170,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(16, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "beta3Mesi.")]
         public Double? beta3Mesi { get; set; }
@@ -180,7 +180,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(17, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "indiceCorrelazione3Mesi.")]
         public Double? indiceCorrelazione3Mesi { get; set; }
@@ -190,7 +190,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(18, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "alfaMensile.")]
         public Double? alfaMensile { get; set; }
@@ -200,7 +200,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(19, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatilitaStoricaBreve.")]
         public Double? volatilitaStoricaBreve { get; set; }
@@ -210,7 +210,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(20, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "dinaRisk.")]
         public Double? dinaRisk { get; set; }
@@ -220,7 +220,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(21, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "volatilityRatio.")]
         public Double? volatilityRatio { get; set; }
@@ -230,7 +230,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(22, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "distPercleMinUltimi.")]
         public Double? distPercleMinUltimi { get; set; }
@@ -240,7 +240,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(23, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "distPercleMasUltimi.")]
         public Double? distPercleMasUltimi { get; set; }
@@ -250,7 +250,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(24, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "pivotH.")]
         public Double? pivotH { get; set; }
@@ -260,7 +260,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(25, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "pivotL.")]
         public Double? pivotL { get; set; }
@@ -270,7 +270,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(26, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "pivot1H.")]
         public Double? pivot1H { get; set; }
@@ -280,7 +280,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(27, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "pivot1L.")]
         public Double? pivot1L { get; set; }
@@ -290,7 +290,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(28, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "segnaleUltimaSeduta.")]
         public String segnaleUltimaSeduta { get; set; }
@@ -300,7 +300,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(29, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ultimoSegnaleAttivo.")]
         public String ultimoSegnaleAttivo { get; set; }
@@ -310,7 +310,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(30, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "chiusuraSegnale.")]
         public Double? chiusuraSegnale { get; set; }
@@ -320,7 +320,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(31, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "risultPercPosIn.")]
         public Double? risultPercPosIn { get; set; }
@@ -330,7 +330,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(32, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "stopLoss.")]
         public Double? stopLoss { get; set; }
@@ -340,7 +340,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(33, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "target.")]
         public Double? target { get; set; }
@@ -350,7 +350,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(34, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "duePerc.")]
         public String duePerc { get; set; }
@@ -360,7 +360,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(35, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "meno2Perc.")]
         public String meno2Perc { get; set; }
@@ -370,7 +370,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(36, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "quattroPerc.")]
         public String quattroPerc { get; set; }
@@ -380,7 +380,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(37, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "meno4Perc.")]
         public String meno4Perc { get; set; }
@@ -390,7 +390,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(38, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "strategiaPortafoglio.")]
         public String strategiaPortafoglio { get; set; }
@@ -400,7 +400,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(39, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "topFlop.")]
         public String topFlop { get; set; }
@@ -410,7 +410,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(40, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "andamentoVolumi.")]
         public String andamentoVolumi { get; set; }
@@ -420,7 +420,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(41, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "forzaRelativa.")]
         public String forzaRelativa { get; set; }
@@ -441,7 +441,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "previsioni.")]
         public String previsioni { get; set; }
@@ -451,7 +451,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "situazione.")]
         public String situazione { get; set; }
@@ -461,7 +461,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "analisiTecnica.")]
         public String analisiTecnica { get; set; }
@@ -471,7 +471,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "segnaliOperativi.")]
         public String segnaliOperativi { get; set; }
@@ -481,7 +481,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "analisiStatisitica.")]
         public String analisiStatisitica { get; set; }
