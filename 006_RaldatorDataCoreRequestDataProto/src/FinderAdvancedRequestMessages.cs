@@ -15,7 +15,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(CERFinderMetadataRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(CERFinderMetadataMessage))]
     [Document(Comment = "Request message for CER Metadata finder request.", UrlSuffix = "/StaticData/CER_FINDERMETADATA.STATIC", Since = 2, Id = "F56E1ED1-35F0-4318-9E17-C305E5030FA1", Category = CategoryType.MetaData, LastChange = "2014")]
     public class CERFinderMetadataRequestMessage : FinderBaseMetaRequestMessage
     {
@@ -161,7 +161,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(CERAnalogInstrumentsRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(CERAnalogInstrumentsMessage))]
     [Document(Comment = "Request message for price data request.", UrlSuffix = "/StaticData/CER_ANALOGINSTRUMENTS.STATIC", Since = 2, Id = "74EE8B69-0CCB-4C8D-B8C0-46A62EC55D56", Category = CategoryType.Instrument, LastChange = "2014")]
     public class CERAnalogInstrumentsRequestMessage : PriceDataRequestMessage
     {
