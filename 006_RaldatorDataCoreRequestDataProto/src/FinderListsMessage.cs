@@ -47,12 +47,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         public NotFoundFinderList notFoundFinder { get; set; }
 
         /// <summary>
-        /// Nullable so that "not set" differs from 0. AllowNull means the property must appear in
-        /// JSON input but may be null there.
+        /// Nullable so that "not set" differs from 0. The property may be absent or null in
+        /// JSON input.
         /// </summary>
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = @"Time at which Finder was generated.")]
         public long? finderTime { get; set; }
