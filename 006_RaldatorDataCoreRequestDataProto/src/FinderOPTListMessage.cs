@@ -368,7 +368,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 	[ProtoContract()]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
-	[OutputMessage(OutputMessageType = typeof(FUTFinderRequestMessage))]
+	[OutputMessage(OutputMessageType = typeof(FUTFinderMessage))]
 	[Document(Comment = "Request message Future finder.", UrlSuffix = "/StaticData/FUT_FINDER.STATIC", Since = 2, Id = "99BD848A-BDF7-4551-8F96-C66418178EC4", Category = CategoryType.Search, LastChange = "2014")]
 	public class FUTFinderRequestMessage: FinderAdditionalBaseRequestMessage {
 		/// <summary>
