@@ -48,12 +48,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         public int count { get; set; }
 
         /// <summary>
-        /// Null is omitted when writing JSON, but Required.Always still demands the property when
+        /// Null is omitted when writing JSON, and the property may be absent when
         /// reading JSON.
         /// </summary>
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = @"True if field values (prices) will be added to the arbitrage list result. Available only in Mobile Middleware at this time.")]
         public string sortBy { get; set; }
