@@ -25,7 +25,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// May be null or left out in JSON when no company matches, so readers should treat a
 		/// missing list as empty.
 		/// </summary>
-		[Document(Comment="List of fund company messages."), Generator, ProtoMember(3), XmlElement(IsNullable = true), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.AllowNull)]
+		[Document(Comment="List of fund company messages."), Generator, ProtoMember(3), XmlElement(IsNullable = true), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.Default)]
 		public List<FundCompanyMessage> company { get; set; }
 	}
 }
