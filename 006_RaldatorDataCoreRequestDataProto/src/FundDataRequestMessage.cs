@@ -9,10 +9,10 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	using Newtonsoft.Json;
 
 	/// <summary>
-	/// OutputMessage names this request type itself rather than FundDataMessage, so anything that
-	/// resolves the response type from this attribute gets the request class.
+	/// OutputMessage names FundDataMessage, so anything that
+	/// resolves the response type from this attribute gets the response class.
 	/// </summary>
-	[Generator, Document(Comment = "Request message for requesting a list of funds for a list of instruments.", UrlSuffix="/StaticData/FUND_DATA.STATIC", Since=1, Id="7F6D249B-A43E-400A-9DCF-7E342A4F302B", Category=CategoryType.Instrument), OutputMessage(OutputMessageType=typeof(FundDataRequestMessage)), Platform(Availability=PlatformAvailability.MobileMiddleware), ProtoContract()]
+	[Generator, Document(Comment = "Request message for requesting a list of funds for a list of instruments.", UrlSuffix="/StaticData/FUND_DATA.STATIC", Since=1, Id="7F6D249B-A43E-400A-9DCF-7E342A4F302B", Category=CategoryType.Instrument), OutputMessage(OutputMessageType=typeof(FundDataMessage)), Platform(Availability=PlatformAvailability.MobileMiddleware), ProtoContract()]
 	public class FundDataRequestMessage: IRequestMessage
 	{
 		/// <summary>
