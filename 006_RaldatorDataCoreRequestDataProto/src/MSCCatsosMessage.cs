@@ -35,7 +35,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [CustomAttributes.Generator]
     [CustomAttributes.Document(Comment = "List of instrumentdata.")]
     [ProtoMember(2001, IsRequired = false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable = true)]      
     public List<Search.GeneralSearchInstrumentDataMessage> instrumentDataList { get; set;}
 
