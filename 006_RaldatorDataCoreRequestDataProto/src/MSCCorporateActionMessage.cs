@@ -34,7 +34,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [CustomAttributes.Generator]
     [CustomAttributes.Document(Comment = "date.")]
     [ProtoMember(2, IsRequired = false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable = true)]      
     public long? date { get; set;}
 
@@ -54,7 +54,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [CustomAttributes.Generator]
     [CustomAttributes.Document(Comment = "currency.")]
     [ProtoMember(4, IsRequired = false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable = true)]      
     public string currency { get; set;}
 
