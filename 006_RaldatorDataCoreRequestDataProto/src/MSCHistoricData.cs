@@ -20,7 +20,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [ProtoContract()]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(MSCHistoricDataRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(MSCHistoricDataMessage))]
     [Document(Id="30DE6650-0E26-447F-9500-3B4460DE143F", Category=CategoryType.HistoricalData, Comment="Request message for historic data request.", LastChange="2014", Since=2, UrlSuffix="/StaticData/FINDER_BND_PRICEDATA.STATIC")]
     public class MSCHistoricDataRequestMessage : PriceDataRequestMessage
     {
