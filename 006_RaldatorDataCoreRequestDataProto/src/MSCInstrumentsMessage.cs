@@ -35,7 +35,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "underlyingList.")]
