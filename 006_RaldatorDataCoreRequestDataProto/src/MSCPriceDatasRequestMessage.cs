@@ -72,13 +72,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Identifier for an instrument or a quote that will be interpreted according to the specified symbolStrategy.")]
         public string symbol { get; set; }
         /// <summary>
-        /// Protobuf treats this as optional, but Json.NET's Required.Always still demands the
-        /// property in JSON. Leaving it out in JSON fails deserialization, while leaving it out in
-        /// protobuf yields null.
+        /// Optional in protobuf and in JSON. Leaving it out in either format yields null, so the
+        /// customer specific default applies.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Market strategy used to select a proper quote if the given symbol identifies an instrument. If not given, a customer specific default market strategy is used.")]
         public string marketStrategy
@@ -156,11 +155,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         }
         /// <summary>
         /// Example value: "name asc, date desc". This is an auto-property with no backing field,
-        /// unlike its neighbours, and JSON requires the property to be present.
+        /// unlike its neighbours.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(9, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Specifies how the result should be sorted. Format is sortfield( asc|desc)?[, sortfield( asc|desc)?]*")]
         public string sortBy
