@@ -23,7 +23,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Whether to sort the result in ascending order. Default is true.")]
@@ -34,7 +34,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2002, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "The number of results that should be returned.")]
@@ -45,7 +45,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2003, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Specifies the index of the first result that will be returned.")]
@@ -56,7 +56,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2004, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Specifies how the result should be sorted.")]
@@ -67,7 +67,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2005, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Disables or enables paging. Defaults to false.")]
