@@ -13,7 +13,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [global::ProtoBuf.ProtoContractAttribute()]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(OPTFinderRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(OPTFinderMessage))]
     [Document(
     Comment = "Option finder request message ",
     UrlSuffix = "/StaticData/OPT_FINDER.STATIC",
