@@ -83,9 +83,9 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
     /// <summary>
     /// This request declares no members of its own, so everything it carries comes from
-    /// FinderBaseMetaRequestMessage. The OutputMessage attribute names this request type itself.
+    /// FinderBaseMetaRequestMessage. The OutputMessage attribute names the OPT finder metadata response type.
     /// </summary>
-    [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessage(OutputMessageType = typeof(Raldator.DataCore.RequestData.ProtoBuf.V2.OPTFinderMetadataRequestMessage))]
+    [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessage(OutputMessageType = typeof(Raldator.DataCore.RequestData.ProtoBuf.V2.OPTFinderMetadataMessage))]
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Platform(Availability= Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.DataManagerConnect)]
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Platform(Availability= Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.MobileMiddleware)]
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment="Request message for OPT Metadata finder request.", UrlSuffix="/StaticData/OPT_FINDERMETADATA.STATIC", Since=2, Id="996373CC-7BBD-4A1D-96D5-7C7FE4189007", Category=Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.CategoryType.MetaData, LastChange="2014")]
