@@ -51,12 +51,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         public string offset { get; set; }
 
         /// <summary>
-        /// Nullable so that an unset time is not read as 0. With AllowNull, JSON input must contain
+        /// Nullable so that an unset time is not read as 0. JSON input may omit
         /// the property, and null is accepted.
         /// </summary>
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = @"Time at which Finder was generated.")]
         public long? finderTime { get; set; }
