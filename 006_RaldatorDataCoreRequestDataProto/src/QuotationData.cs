@@ -325,12 +325,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		#region QuotationTime
 
 		/// <summary>
-		/// AllowNull accepts an explicit JSON null; because of NullValueHandling.Ignore, a null
+		/// An explicit JSON null or a missing property is accepted; because of NullValueHandling.Ignore, a null
 		/// value is left out of the output.
 		/// </summary>
 		[CustomAttributes.Generator]
 		[ProtoMember(4, IsRequired = false)]
-		[JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "Time at which quotation was generated.")]
 		public long? QuotationTime { get; set; }
