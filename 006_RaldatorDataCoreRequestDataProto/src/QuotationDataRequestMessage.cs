@@ -104,13 +104,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         }
 
         /// <summary>
-        /// Required.AllowNull makes Json.NET demand the property even when its value is null,
-        /// unlike the optional fields that may be left out entirely.
+        /// Like the other optional fields, Json.NET accepts a null value or a request
+        /// that leaves the property out entirely.
         /// </summary>
         [CAG.Generator]
         [Document(Comment = "Only return instruments which have updated since DeltaTime")]
         [ProtoMember(9, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         public Int64? deltaTime { get; set; }
 
