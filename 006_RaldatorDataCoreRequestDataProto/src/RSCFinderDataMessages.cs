@@ -12,7 +12,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [global::ProtoBuf.ProtoContractAttribute()]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(Raldator.DataCore.RequestData.ProtoBuf.V2.RSCFinderRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(Raldator.DataCore.RequestData.ProtoBuf.V2.RSCFinderMessage))]
     [Document(
         Comment = "Risk Finder Request message",
         UrlSuffix = "/StaticData/RSC_FINDER.STATIC",
