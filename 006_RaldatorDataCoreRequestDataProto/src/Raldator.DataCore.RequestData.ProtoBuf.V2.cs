@@ -73,7 +73,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         public override string ToString()
         {
-            return header.ToString() + ";" + appName.ToString();
+            return header.ToString() + ";" + appName;
         }
 
         public string Fields
