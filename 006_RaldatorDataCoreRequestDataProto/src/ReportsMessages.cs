@@ -12,7 +12,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 	/// Reports Request message.
 	/// </summary>
 	[ProtoContract]
-	[OutputMessage(OutputMessageType = typeof(ReportsRequestMessage))]
+	[OutputMessage(OutputMessageType = typeof(ReportsMessage))]
 	[Document(Category = CategoryType.Price,
 		Id = "046DDBDA-35B4-4767-829E-97D72958BFA1",
         Since = 2,
