@@ -1,7 +1,9 @@
 namespace Raldator.DataCore.Tests
 {
     using System;
+    using System.Collections.Generic;
     using Raldator.DataCore.RequestData.ProtoBuf.V2;
+    using Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit;
     using Xunit;
 
     public class RequestDataSerializerTests
@@ -34,6 +36,17 @@ namespace Raldator.DataCore.Tests
             var back = serializer.Deserialize<HistoricalTimeSeriesRequestMessage>(inputFormat, bytes);
 
             Assert.Equal(request.ToString(), back.ToString());
+        }
+
+        [Fact]
+        public void EntryWithOnlySymbolsRoundTripsAsJson()
+        {
+            var entry = new RetransmitRequestEntryMessage { Symbols = new List<string> { "ALPHA.ETR" } };
+            var serializer = new MessageSerializer();
+
+            var back = serializer.Deserialize<RetransmitRequestEntryMessage>(InputFormat.JSON, serializer.Serialize(OutputFormat.JSON, entry));
+
+            Assert.Equal(entry.Symbols, back.Symbols);
         }
 
         [Theory]

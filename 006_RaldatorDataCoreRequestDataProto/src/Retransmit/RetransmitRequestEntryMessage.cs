@@ -44,7 +44,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit
         [Document(Comment ="List of symbols to be retranmitted")]
         [ProtoMember(3, IsRequired = false)]
         [XmlElement(IsNullable = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public List<string> Symbols { get; set; }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit
         [Document(Comment ="List of exchanges to be retranmitted")]
         [ProtoMember(4, IsRequired = false)]
         [XmlElement(IsNullable = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public List<string> Exchanges { get; set; }
 
         /// <summary>
@@ -64,7 +64,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit
         [Document(Comment ="List of security type to be retranmitted. Note: ANDed with Exchanges")]
         [ProtoMember(5, IsRequired = false)]
         [XmlElement(IsNullable = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public List<string> SecTypes { get; set; }
 
         /// <summary>
