@@ -23,7 +23,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// <summary>
         /// Market strategy used to select a proper quote if the given symbol identifies an instrument. If not given, a customer specific default market strategy is used.
         /// </summary>
-        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2002, IsRequired = false), Generator, Document(Comment = "Market strategy used to select a proper quote if the given symbol identifies an instrument. If not given, a customer specific default market strategy is used.")]
+        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2002, IsRequired = false), Generator, Document(Comment = "Market strategy used to select a proper quote if the given symbol identifies an instrument. If not given, a customer specific default market strategy is used.")]
 
         public string marketStrategy { get; set; }
 
