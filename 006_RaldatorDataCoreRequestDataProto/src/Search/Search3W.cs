@@ -121,12 +121,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
         public string searchTerm { get; set; }
 
         /// <summary>
-        /// Throws NullReferenceException when header or searchTerm is null, since both are
-        /// dereferenced without checks.
+        /// Throws NullReferenceException when header is null, since it is dereferenced without a
+        /// check; a null searchTerm is written as an empty string.
         /// </summary>
         public override string ToString()
         {
-            return this.header.ToString() + ";" + this.searchTerm.ToString();
+            return this.header.ToString() + ";" + this.searchTerm;
         }
 
         /// <summary>
