@@ -38,13 +38,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 
         /// <summary>
         /// The text is the header's text, a semicolon, then the search term. It throws
-        /// NullReferenceException if either header or searchTerm is null. That case can happen
+        /// NullReferenceException if header is null. A null searchTerm, which can happen
         /// because searchTerm is marked IsRequired = false for protobuf and IsNullable = true for
-        /// XML.
+        /// XML, gives empty text after the semicolon.
         /// </summary>
         public override string ToString()
         {
-            return header.ToString() + ";" + searchTerm.ToString();
+            return header.ToString() + ";" + searchTerm;
         }
 
         /// <summary>
