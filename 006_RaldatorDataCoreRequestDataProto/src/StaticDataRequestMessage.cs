@@ -87,7 +87,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[ProtoMember(1003, IsRequired = false)]
 
-		[JsonProperty(Required = Required.Always,
+		[JsonProperty(Required = Required.Default,
 			NullValueHandling = NullValueHandling.Ignore)]
 
 		[XmlElement(IsNullable = true)]
@@ -105,7 +105,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[ProtoMember(1004, IsRequired = false)]
 
-		[JsonProperty(Required = Required.Always,
+		[JsonProperty(Required = Required.Default,
 			NullValueHandling = NullValueHandling.Ignore)]
 
 		[XmlElement(IsNullable = true)]
