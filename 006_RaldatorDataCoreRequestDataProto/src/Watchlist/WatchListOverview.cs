@@ -47,7 +47,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Watchlist
          Category = CategoryType.Watchlist,
          Id = "3C272C0A-A10D-433A-8381-D5D56488CEEE",
          LastChange = "24.10.2011",
-         UrlSuffix = "/StaticData/PORTFOLIO_OVERVIEW.STATIC",
+         UrlSuffix = "/StaticData/WATCHLIST_OVERVIEW.STATIC",
          Comment = "Gets a list of watchlists for a given user . ")]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
     [OutputMessage(OutputMessageType = typeof(WatchListOverviewMessage))]
