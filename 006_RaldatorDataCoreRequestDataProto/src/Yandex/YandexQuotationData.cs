@@ -85,15 +85,15 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Yandex
 
 	}
 	/// <summary>
-	/// The declared output type is QuotationDataListsMessage, not the
-	/// YandexQuotationDataListsMessage defined above. Anything that maps requests to responses
-	/// through OutputMessageAttribute will therefore resolve to that other type. galsatoCodes is
+	/// The declared output type is the YandexQuotationDataListsMessage defined above. Anything
+	/// that maps requests to responses through OutputMessageAttribute will therefore resolve to
+	/// that container. galsatoCodes is
 	/// required in every format, so JSON deserialization fails when the property is absent.
 	/// </summary>
 	[global::ProtoBuf.ProtoContract]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
-	[OutputMessage(OutputMessageType = typeof(QuotationDataListsMessage))]
+	[OutputMessage(OutputMessageType = typeof(YandexQuotationDataListsMessage))]
 	public class YandexQuotationDataRequestMessage : IRequestMessage
 	{
 		///<summary>Request header.</summary>
