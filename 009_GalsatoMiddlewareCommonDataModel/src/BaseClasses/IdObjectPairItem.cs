@@ -29,7 +29,7 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
             /// The key must be present but may be null. Value is typed as Object, so its concrete
             /// type travels separately in Type.
             /// </summary>
-            [JsonProperty(NullValueHandling = NullValueHandling.Include, Required = Required.Always)]
+            [JsonProperty(NullValueHandling = NullValueHandling.Include, Required = Required.AllowNull)]
             [XmlElement(IsNullable = true)]
             public Object Value { get; set; }
 
