@@ -113,8 +113,9 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
 
         public override string ToString()
         {
-            // Only the date part is shown, in the current culture's short format.
-            return ConvertToDateTime(this).Value.ToShortDateString();
+            // Only the date part is shown, in the current culture's short format; bits that form no
+            // valid date show the raw number.
+            return ConvertToDateTime(this)?.ToShortDateString() ?? timestamp.ToString();
         }
     }
 }
