@@ -24,7 +24,7 @@ namespace Galsato.Middleware.Common.DataModel.Base.ComplexTypes
         /// they can map. JSON writes a null value explicitly rather than dropping it.
         /// </summary>
         [Generator]
-        [ProtoBuf.ProtoMember(102, IsRequired = false)]
+        [ProtoBuf.ProtoMember(102, IsRequired = false, DynamicType = true)]
         [System.Xml.Serialization.XmlElement(ElementName = "FieldValue", IsNullable = true)]
         [Newtonsoft.Json.JsonProperty(NullValueHandling = Newtonsoft.Json.NullValueHandling.Include, Required = Newtonsoft.Json.Required.AllowNull)]
         public object FieldValue { get; set; }
