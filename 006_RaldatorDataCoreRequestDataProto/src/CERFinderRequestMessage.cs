@@ -11,7 +11,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
-    [OutputMessage(OutputMessageType = typeof(CERFinderRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(CERFinderMessage))]
     [Document(Since = 2,
          Id = "9577BBB5-2BA6-47E2-A894-CE97E64A31BB",
          Category = CategoryType.Search,

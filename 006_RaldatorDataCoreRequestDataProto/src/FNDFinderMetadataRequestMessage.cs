@@ -15,7 +15,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [global::ProtoBuf.ProtoContractAttribute()]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAttribute(Availability = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.DataManagerConnect)]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAttribute(Availability = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.MobileMiddleware)]
-    [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessageAttribute(OutputMessageType = typeof(global::Raldator.DataCore.RequestData.ProtoBuf.V2.FNDFinderMetadataRequestMessage))]
+    [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessageAttribute(OutputMessageType = typeof(global::Raldator.DataCore.RequestData.ProtoBuf.V2.FNDFinderMetadataMessage))]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Request message for Fund Metadata finder.", UrlSuffix = "/StaticData/FND_FINDERMETADATA.STATIC", Since = 2, Id = "DB26E2B0-5E7E-49C5-BAD8-58B9FA97DA4A", Category = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.CategoryType.MetaData, LastChange = "2014")]
     public class FNDFinderMetadataRequestMessage : global::Raldator.DataCore.RequestData.ProtoBuf.V2.FinderBaseMetaRequestMessage
     {

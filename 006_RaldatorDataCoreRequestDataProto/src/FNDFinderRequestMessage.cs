@@ -17,7 +17,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [global::ProtoBuf.ProtoContractAttribute()]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Platform(Availability = global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.DataManagerConnect)]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Platform(Availability = global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.MobileMiddleware)]
-    [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessage(OutputMessageType = typeof(global::Raldator.DataCore.RequestData.ProtoBuf.V2.FNDFinderRequestMessage))]
+    [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessage(OutputMessageType = typeof(global::Raldator.DataCore.RequestData.ProtoBuf.V2.FNDFinderMessage))]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Request message Fund finder.", UrlSuffix = "/StaticData/FND_FINDER.STATIC", Since = 2, Id = "95CCAC1E-59FB-439B-9F95-03AC26B9B65C", Category = global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.CategoryType.Search, LastChange = "2014")]
     public class FNDFinderRequestMessage : global::Raldator.DataCore.RequestData.ProtoBuf.V2.IRequestMessage, global::Raldator.DataCore.RequestData.ProtoBuf.V2.IFinderBaseRequestMessage
     {

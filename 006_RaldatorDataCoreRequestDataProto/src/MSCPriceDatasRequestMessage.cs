@@ -16,7 +16,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [global::ProtoBuf.ProtoContractAttribute()]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAttribute(Availability = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.DataManagerConnect)]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAttribute(Availability = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.PlatformAvailability.MobileMiddleware)]
-    [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessageAttribute(OutputMessageType = typeof(global::Raldator.DataCore.RequestData.ProtoBuf.V2.MSCPriceDatasRequestMessage))]
+    [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.OutputMessageAttribute(OutputMessageType = typeof(global::Raldator.DataCore.RequestData.ProtoBuf.V2.MSCPriceDatasMessage))]
     [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Request message for price data.", UrlSuffix = "/StaticData/MSC_PRICEDATAS.STATIC", Since = 2, Id = "1BEDA522-545F-4124-9DAF-1146525ABD30", Category = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.CategoryType.Price, LastChange = "2014")]
     public class MSCPriceDatasRequestMessage : IRequestMessage
     {

@@ -22,7 +22,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     [Generator]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Document(LastChange = "2014", Since = 2, Id = "9AA2C959-79BC-4B3B-9225-3C968B5EDC25", Comment = "Request message ", Category = CategoryType.Search, UrlSuffix = "/StaticData/MSC_*SEARCH.STATIC")]
-    [OutputMessage(OutputMessageType=typeof(MSCSearchRequestMessage))]
+    [OutputMessage(OutputMessageType=typeof(MSCSearchMessage))]
     public class MSCSearchRequestMessage : FinderBaseRequestMessage
     {
 

@@ -9,7 +9,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     /// <summary>
     /// News search request message 
     /// </summary>
-    [ProtoContract, Platform(Availability = PlatformAvailability.DataManagerConnect), Platform(Availability = PlatformAvailability.MobileMiddleware), OutputMessage(OutputMessageType = typeof(NWSSearchRequestMessage)), Document(Comment = "News search request message ", UrlSuffix = "/StaticData/NWS_SEARCH.STATIC", Since = 2, Id = "B4272765-016D-4D11-B769-77A90614F76A", Category = CategoryType.News, LastChange = "2014")]
+    [ProtoContract, Platform(Availability = PlatformAvailability.DataManagerConnect), Platform(Availability = PlatformAvailability.MobileMiddleware), OutputMessage(OutputMessageType = typeof(NWSSearchMessage)), Document(Comment = "News search request message ", UrlSuffix = "/StaticData/NWS_SEARCH.STATIC", Since = 2, Id = "B4272765-016D-4D11-B769-77A90614F76A", Category = CategoryType.News, LastChange = "2014")]
     public class NWSSearchRequestMessage : FinderBaseRequestMessage
     {
         /// <summary>

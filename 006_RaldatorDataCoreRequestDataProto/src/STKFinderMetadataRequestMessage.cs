@@ -10,7 +10,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     /// <summary>
     /// Request message for STK Metadata finder.
     /// </summary>
-    [ProtoContract, Platform(Availability = PlatformAvailability.DataManagerConnect), Platform(Availability = PlatformAvailability.MobileMiddleware), OutputMessage(OutputMessageType = typeof(STKFinderMetadataRequestMessage)), Document(Comment = "Request message for STK Metadata finder.", UrlSuffix = "/StaticData/STK_FINDERMETADATA.STATIC", Since = 2, Id = "AA29AC16-B269-42DF-A921-B53B2C984C30", Category = CategoryType.MetaData, LastChange = "2014")]
+    [ProtoContract, Platform(Availability = PlatformAvailability.DataManagerConnect), Platform(Availability = PlatformAvailability.MobileMiddleware), OutputMessage(OutputMessageType = typeof(STKFinderMetadataMessage)), Document(Comment = "Request message for STK Metadata finder.", UrlSuffix = "/StaticData/STK_FINDERMETADATA.STATIC", Since = 2, Id = "AA29AC16-B269-42DF-A921-B53B2C984C30", Category = CategoryType.MetaData, LastChange = "2014")]
     public class STKFinderMetadataRequestMessage : FinderBaseMetaRequestMessage
     {
         /// <summary>

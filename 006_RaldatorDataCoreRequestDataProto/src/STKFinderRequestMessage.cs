@@ -14,10 +14,10 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 	/// <summary>
 	/// Adds no fields of its own, so the wire format is whatever the finder base request defines.
-	/// OutputMessage names this same type, and the platform tags list where the request is offered.
+	/// OutputMessage names the finder response, and the platform tags list where the request is offered.
 	/// </summary>
 	[Document(Id = "FFBE7F5D-F437-4E07-BAA6-6FBF6D83378A", Category = CategoryType.Search, Comment = "Request message for Stocks Finder", Since = 2, LastChange = "2014", UrlSuffix = "/StaticData/STK_FINDER.STATIC")]
-    [OutputMessage(OutputMessageType = typeof(STKFinderRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(STKFinderMessage))]
     [ProtoContract()]
     [Platform(Availability = DataManagerConnect)]
     [Platform(Availability = MobileMiddleware)]

@@ -19,7 +19,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(WNTFinderRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(WNTFinderMessage))]
     [Document(Comment = "Warrant finder request message", Since = 2,
         Id = "5F31716F-3382-41F8-8C5B-E7E5A8D7E6EF", LastChange = "2014",
         Category = CategoryType.Search, UrlSuffix = "/StaticData/WNT_FINDER.STATIC")]

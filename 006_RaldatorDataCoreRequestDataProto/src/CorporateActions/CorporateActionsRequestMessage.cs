@@ -7,13 +7,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.CorporateActions
 {
     /// <summary>
     /// Requests corporate actions for one instrument over a period. The OutputMessage attribute
-    /// names QuotationDataListsMessage as the output type.
+    /// names CorporateActionsMessage as the output type.
     /// </summary>
     [Generator]
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(QuotationDataListsMessage))]
+    [OutputMessage(OutputMessageType = typeof(CorporateActionsMessage))]
     [Document(Comment = @"Request message to request a list of corporate actions(dividends, splits).", UrlSuffix = "/StaticData/CORPORATE_ACTIONS.STATIC", Since = 3, Id = @"261FB12A-05CD-494E-8A63-02D3096C4DAB", Category = CategoryType.Instrument)]
     public class CorporateActionsRequestMessage : IRequestMessage
     {

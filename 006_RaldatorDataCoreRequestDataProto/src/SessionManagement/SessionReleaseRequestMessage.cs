@@ -15,7 +15,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
             Id = "FC894E0F-01FE-4ABA-91ED-594F5B8F44AC",
             LastChange = "02.10.2013",
             Category = CategoryType.NotDefined)]
-    [OutputMessage(OutputMessageType = typeof(SessionReleaseRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(SessionReleaseMessage))]
     [Platform(Availability = PlatformAvailability.NotDefined)]
     [Generator]
     [ProtoContract]

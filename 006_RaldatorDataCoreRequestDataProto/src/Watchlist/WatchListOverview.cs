@@ -143,7 +143,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Watchlist
          UrlSuffix = "/StaticData/WATCHLIST.STATIC",
          Comment = "Requests one watchlist.")]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
-    [OutputMessage(OutputMessageType = typeof(WatchListRequestMessage))]
+    [OutputMessage(OutputMessageType = typeof(WatchListMessage))]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
     public class WatchListRequestMessage : IRequestMessage
     {
