@@ -8,8 +8,8 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {
 	#pragma warning disable 1591
 	/// <summary>
-	/// A single allocation entry. Every member is nullable and uses Required.Always, so a JSON
-	/// producer must send each property, while a null value is dropped from JSON output.
+	/// A single allocation entry. Every member is nullable and uses Required.Default, so a JSON
+	/// producer may leave out any property, while a null value is dropped from JSON output.
 	/// </summary>
 	[ProtoContract]
 				[Platform(Availability = PlatformAvailability.MobileMiddleware)]
@@ -24,7 +24,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	{		
 		[Generator]
 		[ProtoMember(1)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "title." )]
 		public string title {get;set;}
@@ -35,14 +35,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Generator]
 		[ProtoMember(2)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "share." )]
 		public double? share {get;set;}
 		
 		[Generator]
 		[ProtoMember(3)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "shareType." )]
 		public string shareType {get;set;}
@@ -53,14 +53,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Generator]
 		[ProtoMember(4)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "longPosition." )]
 		public double? longPosition {get;set;}
 		
 		[Generator]
 		[ProtoMember(5)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "shortPosition." )]
 		public double? shortPosition {get;set;}

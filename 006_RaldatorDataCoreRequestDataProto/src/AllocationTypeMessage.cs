@@ -25,22 +25,22 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	{		
 		/// <summary>
 		/// An empty list and a null list both come back null after a binary round trip. JSON
-		/// requires the property on input.
+		/// input may leave it out.
 		/// </summary>
 		[Generator]
 		[ProtoMember(1)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "itemList." )]
 		public List<AllocationItemTypeMessage> itemList {get;set;}
 		
 		/// <summary>
-		/// Required in JSON input. A null value is skipped on JSON output and written as nil in
+		/// Optional in JSON input. A null value is skipped on JSON output and written as nil in
 		/// XML.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "type." )]
 		public string type {get;set;}

@@ -276,25 +276,23 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         public string Fields => header.Fields + ";query";
 
         /// <summary>
-        /// Json Required.Always still makes the key mandatory in JSON even though protobuf marks
-        /// the member optional, so a JSON request without countryCodeList fails to deserialize
-        /// while a protobuf one without it leaves the list null.
+        /// Optional in JSON and protobuf: a request without countryCodeList leaves the list null.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = ".")]
         public global::System.Collections.Generic.List<string> countryCodeList { get; set; }
 
         /// <summary>
         /// The date travels as a string, not as the long used for dates in the response messages,
-        /// so its format is not checked by any serializer here; JSON still demands the key to be
-        /// present, while protobuf treats it as optional.
+        /// so its format is not checked by any serializer here; JSON and protobuf both treat it as
+        /// optional.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMember(3, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = ".")]
         public string date { get; set; }
@@ -322,13 +320,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         public HeaderMessage header { get; set; }
 
         /// <summary>
-        /// JSON requires the countryList key to be present, while the XmlElement IsNullable setting
-        /// allows an explicit nil element, so an empty response needs an empty or nil list rather
-        /// than an omitted one to read back through JSON.
+        /// The XmlElement IsNullable setting allows an explicit nil element for an empty response.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMember(2001)]
-        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = ".")]
         public global::System.Collections.Generic.List<BndYieldStructureCountryMessage> countryList { get; set; }
@@ -346,24 +342,22 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     {
 
         /// <summary>
-        /// Like the other list members, valueList is optional on the protobuf wire but required as
-        /// a JSON key; protobuf-net leaves the list null when no item arrives, so readers should
-        /// handle null as well as empty.
+        /// Like the other list members, valueList is optional; protobuf-net leaves the list null
+        /// when no item arrives, so readers should handle null as well as empty.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMember(1, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = ".")]
         public global::System.Collections.Generic.List<BndYieldStructureItemMessage> valueList { get; set; }
 
         /// <summary>
-        /// The key is optional in protobuf and XML but required in JSON, so a country entry without
-        /// a key can be written by one serializer and rejected by another.
+        /// The key is optional in protobuf, XML and JSON, so a country entry may lack a key.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Always)]
+        [global::Newtonsoft.Json.JsonProperty(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = ".")]
         public string key { get; set; }

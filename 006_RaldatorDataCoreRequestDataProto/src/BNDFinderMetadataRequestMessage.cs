@@ -21,7 +21,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(2001,IsRequired = false, Name="country")]
-        [JsonProperty("country", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("country", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="A full country name in German. Bond issuers are limited to those that reside in the given country.")]
         public string country {get; set;}
@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(2002,IsRequired = false, Name="couponType")]
-        [JsonProperty("couponType", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("couponType", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="A coupon type. Bond types are limited to those that have the given coupon type.")]
         public string couponType {get; set;}
@@ -41,7 +41,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(2003,IsRequired = false, Name="withDetailedSymbol")]
-        [JsonProperty("withDetailedSymbol", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("withDetailedSymbol", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="with detailed symbol.")]
         public System.Nullable<bool> withDetailedSymbol {get; set;}

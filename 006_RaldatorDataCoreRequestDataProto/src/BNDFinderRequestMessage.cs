@@ -11,7 +11,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     /// Bond search request. Its reply type is BNDFinderMessage. It adds one field,
     /// withDetailedSymbol, under tag 3001, so that tag must stay free in
     /// FinderAdditionalBaseRequestMessage. A null value is left out in protobuf, while JSON
-    /// requires the property to be present.
+    /// input may leave the property out.
     /// </summary>
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]
@@ -25,7 +25,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(3001, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "with detailed symbol.")]
         public bool? withDetailedSymbol { get; set; }

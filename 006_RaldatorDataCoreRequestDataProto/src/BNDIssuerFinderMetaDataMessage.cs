@@ -32,7 +32,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// source.
         /// </summary>
         [DocumentAttribute(Comment = "source.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2001, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -48,7 +48,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// countryIso.
         /// </summary>
         [DocumentAttribute(Comment = "countryIso.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2002, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -63,7 +63,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// currencyIso.
         /// </summary>
         [DocumentAttribute(Comment = "currencyIso.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2003, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -76,7 +76,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingFitchIssuerLongTerm.
         /// </summary>
         [DocumentAttribute(Comment = "ratingFitchIssuerLongTerm.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2004, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -91,7 +91,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingFitchIssuerShortTerm.
         /// </summary>
         [DocumentAttribute(Comment = "ratingFitchIssuerShortTerm.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2005, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -104,7 +104,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingFitchIssuerIFS.
         /// </summary>
         [DocumentAttribute(Comment = "ratingFitchIssuerIFS.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2006, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -117,7 +117,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingMoodysIssuerLongTerm.
         /// </summary>
         [DocumentAttribute(Comment = "ratingMoodysIssuerLongTerm.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2007, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -130,7 +130,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingMoodysIssuerShortTerm.
         /// </summary>
         [DocumentAttribute(Comment = "ratingMoodysIssuerShortTerm.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2008, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -143,7 +143,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingMoodysIssuerBFS.
         /// </summary>
         [DocumentAttribute(Comment = "ratingMoodysIssuerBFS.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2009, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -156,7 +156,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingStandardAndPoorsIssuerLongTerm.
         /// </summary>
         [DocumentAttribute(Comment = "ratingStandardAndPoorsIssuerLongTerm.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2010, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -169,7 +169,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingStandardAndPoorsIssuerLongTermRegulatoryId.
         /// </summary>
         [DocumentAttribute(Comment = "ratingStandardAndPoorsIssuerLongTermRegulatoryId.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2011, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -184,7 +184,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// ratingStandardAndPoorsIssuerShortTerm.
         /// </summary>
         [DocumentAttribute(Comment = "ratingStandardAndPoorsIssuerShortTerm.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2012, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]

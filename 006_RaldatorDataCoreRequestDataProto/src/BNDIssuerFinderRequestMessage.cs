@@ -19,7 +19,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(2001, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "country ISOs, separated with @.")]
         public string countryIso { get; set; }
@@ -29,7 +29,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(2002, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "currency ISOs, separated with @.")]
         public string currencyIso { get; set; }
@@ -39,7 +39,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(2003, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "issuer names, separated with @.")]
         public string issuername { get; set; }
@@ -49,7 +49,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(2004, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "the source that provides issuer rating data.")]
         public string source { get; set; }
@@ -59,7 +59,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(2005, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "with detailed symbol.")]
         public bool? withDetailedSymbol { get; set; }
@@ -123,8 +123,8 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     /// Standard and Poor's covers long term in tags 24 to 26, a long term regulatory id in tag 27,
     /// and short term in tags 28 to 30. New fields must take tags above 30 so the existing numbers
     /// keep their meaning. The dates are nullable longs, and this class shows no unit or epoch for
-    /// them. Every field is Required.Always for JSON, so each row must carry all 30 properties with
-    /// non-null values to be read back by Newtonsoft.
+    /// them. Every field is Required.Default for JSON, so a row may leave out any of the 30
+    /// properties.
     /// </summary>
     [ProtoContract]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
@@ -137,7 +137,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(1, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "source.")]
         public string source { get; set; }
@@ -147,7 +147,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(2, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "issuername.")]
         public string issuername { get; set; }
@@ -157,7 +157,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(3, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "vwdcode.")]
         public string vwdcode { get; set; }
@@ -167,7 +167,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(4, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "countryIso.")]
         public string countryIso { get; set; }
@@ -177,7 +177,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(5, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "currencyIso.")]
         public string currencyIso { get; set; }
@@ -187,7 +187,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(6, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerLongTerm.")]
         public string ratingFitchIssuerLongTerm { get; set; }
@@ -197,7 +197,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(7, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerLongTermAction.")]
         public string ratingFitchIssuerLongTermAction { get; set; }
@@ -207,7 +207,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(8, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerLongTermDate.")]
         public long? ratingFitchIssuerLongTermDate { get; set; }
@@ -217,7 +217,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(9, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerShortTerm.")]
         public string ratingFitchIssuerShortTerm { get; set; }
@@ -227,7 +227,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(10, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerShortTermAction.")]
         public string ratingFitchIssuerShortTermAction { get; set; }
@@ -237,7 +237,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(11, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerShortTermDate.")]
         public long? ratingFitchIssuerShortTermDate { get; set; }
@@ -247,7 +247,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(12, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerIFS.")]
         public string ratingFitchIssuerIFS { get; set; }
@@ -257,7 +257,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(13, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerIFSAction.")]
         public string ratingFitchIssuerIFSAction { get; set; }
@@ -267,7 +267,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(14, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingFitchIssuerIFSDate.")]
         public long? ratingFitchIssuerIFSDate { get; set; }
@@ -277,7 +277,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(15, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerLongTerm.")]
         public string ratingMoodysIssuerLongTerm { get; set; }
@@ -287,7 +287,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(16, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerLongTermAction.")]
         public string ratingMoodysIssuerLongTermAction { get; set; }
@@ -297,7 +297,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(17, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerLongTermDate.")]
         public long? ratingMoodysIssuerLongTermDate { get; set; }
@@ -307,7 +307,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(18, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerShortTerm.")]
         public string ratingMoodysIssuerShortTerm { get; set; }
@@ -317,7 +317,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(19, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerShortTermAction.")]
         public string ratingMoodysIssuerShortTermAction { get; set; }
@@ -327,7 +327,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(20, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerShortTermDate.")]
         public long? ratingMoodysIssuerShortTermDate { get; set; }
@@ -337,7 +337,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(21, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerBFS.")]
         public string ratingMoodysIssuerBFS { get; set; }
@@ -347,7 +347,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(22, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerBFSAction.")]
         public string ratingMoodysIssuerBFSAction { get; set; }
@@ -357,7 +357,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(23, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingMoodysIssuerBFSDate.")]
         public long? ratingMoodysIssuerBFSDate { get; set; }
@@ -367,7 +367,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(24, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerLongTerm.")]
         public string ratingStandardAndPoorsIssuerLongTerm { get; set; }
@@ -377,7 +377,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(25, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerLongTermAction.")]
         public string ratingStandardAndPoorsIssuerLongTermAction { get; set; }
@@ -387,7 +387,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(26, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerLongTermDate.")]
         public long? ratingStandardAndPoorsIssuerLongTermDate { get; set; }
@@ -397,7 +397,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(27, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerLongTermRegulatoryId.")]
         public string ratingStandardAndPoorsIssuerLongTermRegulatoryId { get; set; }
@@ -407,7 +407,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(28, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerShortTerm.")]
         public string ratingStandardAndPoorsIssuerShortTerm { get; set; }
@@ -417,7 +417,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(29, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerShortTermAction.")]
         public string ratingStandardAndPoorsIssuerShortTermAction { get; set; }
@@ -427,7 +427,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [ProtoMember(30, IsRequired = false)]
         [Generator]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "ratingStandardAndPoorsIssuerShortTermDate.")]
         public long? ratingStandardAndPoorsIssuerShortTermDate { get; set; }

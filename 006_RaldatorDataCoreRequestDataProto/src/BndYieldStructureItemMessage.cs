@@ -21,7 +21,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(1,IsRequired = false, Name="term")]
-        [JsonProperty("term", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("term", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="term.")]
         public string term {get; set;}
@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(2,IsRequired = false, Name="interpolated")]
-        [JsonProperty("interpolated", Required= Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("interpolated", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="interpolated.")]
         public System.Nullable<bool> interpolated {get; set;}
@@ -41,7 +41,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(3,IsRequired = false, Name="date")]
-        [JsonProperty("date", Required= Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("date", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="date.")]
         public System.Nullable<long> date {get; set;}
@@ -51,7 +51,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(4,IsRequired = false, Name="dateDenoted")]
-        [JsonProperty("dateDenoted", Required= Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("dateDenoted", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="dateFieldSpecified.")]
         public System.Nullable<bool> dateDenoted {get; set;}
@@ -61,7 +61,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(5,IsRequired = false, Name="value")]
-        [JsonProperty("value", Required= Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("value", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="value.")]
         public System.Nullable<double> value {get; set;}

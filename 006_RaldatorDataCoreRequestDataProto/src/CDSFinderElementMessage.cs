@@ -40,7 +40,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(3,IsRequired = false, Name="issuername")]
-        [JsonProperty("issuername", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("issuername", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="issuername.")]
         public string issuername {get; set;}
@@ -50,7 +50,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(4,IsRequired = false, Name="maturity")]
-        [JsonProperty("maturity", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("maturity", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="maturity.")]
         public string maturity {get; set;}
@@ -60,7 +60,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(5,IsRequired = false, Name="debtRanking")]
-        [JsonProperty("debtRanking", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("debtRanking", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="debtRanking.")]
         public string debtRanking {get; set;}
@@ -70,7 +70,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(6,IsRequired = false, Name="issuerType")]
-        [JsonProperty("issuerType", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("issuerType", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="issuerType.")]
         public string issuerType {get; set;}
@@ -80,7 +80,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(7,IsRequired = false, Name="restructuringRule")]
-        [JsonProperty("restructuringRule", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("restructuringRule", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="restructuringRule.")]
         public string restructuringRule {get; set;}
@@ -90,7 +90,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(8,IsRequired = false, Name="currency")]
-        [JsonProperty("currency", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("currency", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="currency.")]
         public string currency {get; set;}
@@ -100,7 +100,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(9,IsRequired = false, Name="source")]
-        [JsonProperty("source", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("source", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="source.")]
         public string source {get; set;}
@@ -110,7 +110,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(10,IsRequired = false, Name="date")]
-        [JsonProperty("date", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("date", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="date.")]
         public System.Nullable<long> date {get; set;}
@@ -120,7 +120,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(11,IsRequired = false, Name="price")]
-        [JsonProperty("price", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("price", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="price.")]
         public System.Nullable<double> price {get; set;}
@@ -130,7 +130,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(12,IsRequired = false, Name="volumeTrade")]
-        [JsonProperty("volumeTrade", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("volumeTrade", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="volumeTrade.")]
         public string volumeTrade {get; set;}
@@ -140,7 +140,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(13,IsRequired = false, Name="changeNet")]
-        [JsonProperty("changeNet", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("changeNet", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="changeNet.")]
         public System.Nullable<double> changeNet {get; set;}
@@ -150,7 +150,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(14,IsRequired = false, Name="changePercent")]
-        [JsonProperty("changePercent", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("changePercent", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="changePercent.")]
         public System.Nullable<double> changePercent {get; set;}

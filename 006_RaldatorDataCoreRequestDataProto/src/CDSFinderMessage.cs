@@ -30,7 +30,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(3001,IsRequired = false, Name="elementList")]
-        [JsonProperty("elementList", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("elementList", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="elementList.")]
         public List<CDSFinderElementMessage> elementList {get; set;}
@@ -40,7 +40,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(3002,IsRequired = false, Name="metadataList")]
-        [JsonProperty("metadataList", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("metadataList", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="metadataList.")]
         public List<FinderTypedMetaListMessage> metadataList {get; set;}

@@ -44,7 +44,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator()]
         [ProtoMember(1002,IsRequired = false, Name="providerPreference")]
-        [JsonProperty("providerPreference", Required= Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty("providerPreference", Required= Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="providerPreference.")]
         public System.Nullable<ProviderPreference> providerPreference {get; set;}

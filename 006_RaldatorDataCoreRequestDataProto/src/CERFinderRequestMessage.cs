@@ -26,7 +26,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Generator]
         [Document(Comment = "provider preference.")]
         [ProtoMember(3001, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         public ProviderPreference? providerPreference { get; set; }
     }

@@ -50,11 +50,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		
 		/// <summary>
 		/// Held as a long, so its unit and epoch come from the producer. A null is omitted from
-		/// JSON output but required on JSON input.
+		/// JSON output, and JSON input may leave it out.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2003)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "referencedate." )]
 		public long? referencedate {get;set;}
@@ -65,7 +65,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Generator]
 		[ProtoMember(2004)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "allocationList." )]
 		public List<AllocationTypeMessage> allocationList {get;set;}

@@ -26,22 +26,22 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		
 		/// <summary>
 		/// Nullable so that "not specified" can be told apart from a real enum value. A null is
-		/// dropped from JSON output, yet JSON input must contain the property.
+		/// dropped from JSON output, and JSON input may leave the property out.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2001)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "Specifies data from which provider is preferred. Often there is a restricted set of providers that user can specify." )]
 		public ProviderPreference? providerPreference {get;set;}
 		
 		/// <summary>
 		/// Three states: null, true and false. XML writes null as a nil element, while JSON skips
-		/// it on output and still requires it on input.
+		/// it on output and does not require it on input.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2002)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "withConsolidatedAllocations." )]
 		public bool? withConsolidatedAllocations {get;set;}

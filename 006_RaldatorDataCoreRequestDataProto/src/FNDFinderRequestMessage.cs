@@ -53,7 +53,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMemberAttribute(1002, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "A query string composed of one term or combination of terms using and or or.")]
         public string query { get; set; }
@@ -64,7 +64,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMemberAttribute(1003, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Whether to sort the result in ascending order. Default is true.")]
         public bool? ascending { get; set; }
@@ -75,7 +75,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMemberAttribute(1004, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "The number of results that should be returned.")]
         public long? count { get; set; }
@@ -86,7 +86,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMemberAttribute(1005, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Specifies the index of the first result that will be returned.")]
         public long? offset { get; set; }
@@ -97,7 +97,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
         [global::ProtoBuf.ProtoMemberAttribute(1006, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Specifies how the result should be sorted.")]
         public string sortBy { get; set; }

@@ -60,48 +60,47 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		public List<string> benchmarknameList {get;set;}
 		
 		/// <summary>
-		/// Required.Always combined with NullValueHandling.Ignore means a null list is left out of
-		/// JSON output. JSON input that lacks the property fails to deserialize, so consumers
-		/// expect it to be present.
+		/// NullValueHandling.Ignore means a null list is left out of JSON output. Required.Default
+		/// lets JSON input leave the property out.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2003)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "." )]
 		public List<ValueForPeriodMessage> fundList {get;set;}
 		
 		[Generator]
 		[ProtoMember(2004)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "." )]
 		public List<ValueForPeriodMessage> benchmarkList {get;set;}
 		
 		[Generator]
 		[ProtoMember(2005)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "." )]
 		public List<ValueForPeriodMessage> fundToSectorList {get;set;}
 		
 		[Generator]
 		[ProtoMember(2006)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "." )]
 		public List<ValueForPeriodMessage> sectorBestList {get;set;}
 		
 		[Generator]
 		[ProtoMember(2007)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "." )]
 		public List<ValueForPeriodMessage> sectorWorstList {get;set;}
 		
 		[Generator]
 		[ProtoMember(2008)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "." )]
 		public List<ValueForPeriodMessage> negativeMonthsList {get;set;}

@@ -10,7 +10,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     /// <summary>
     /// Contract for descriptive labels on a security's technical-analysis figures. Every member is
     /// a nullable string, so any label can be absent on the protobuf and XML wire. The JSON
-    /// attributes, however, make every member mandatory when deserializing JSON. Protobuf
+    /// attributes likewise let every member be absent when deserializing JSON. Protobuf
     /// identifies members only by the ProtoMember numbers 1 to 40, so renaming a property keeps
     /// binary compatibility. Changing or reusing a number breaks existing readers. JSON and XML use
     /// the property names, so a rename does change those formats.
@@ -23,14 +23,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// <summary>
         /// The same attribute set repeats on every member below. ProtoMember with IsRequired false
         /// means a null string is simply not written to the protobuf stream. On protobuf input, an
-        /// absent field leaves the property null. Required.Always makes Newtonsoft.Json reject JSON
-        /// input where this property is missing or null, so JSON producers must send all forty
+        /// absent field leaves the property null. Required.Default lets Newtonsoft.Json accept JSON
+        /// input where this property is missing or null, so JSON producers need not send all forty
         /// labels. XmlElement IsNullable writes a null as an element marked xsi:nil instead of
         /// dropping it.
         /// </summary>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "trendBreveMeta.")]
         public string trendBreveMeta
@@ -45,7 +45,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "inAttoDaGiorniTbreveMeta.")]
         public string inAttoDaGiorniTbreveMeta
@@ -56,7 +56,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "trendMedioMeta.")]
         public string trendMedioMeta
@@ -67,7 +67,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "inAttoDaGiorniTmedioMeta.")]
         public string inAttoDaGiorniTmedioMeta
@@ -78,7 +78,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "trendLungoTermineMeta.")]
         public string trendLungoTermineMeta
@@ -89,7 +89,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(6, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "inAttoDaGiorniTlungoMeta.")]
         public string inAttoDaGiorniTlungoMeta
@@ -105,7 +105,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(7, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "resistenzaMeta.")]
         public string resistenzaMeta
@@ -116,7 +116,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(8, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "supportoMeta.")]
         public string supportoMeta
@@ -127,7 +127,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(9, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "resistenza1Meta.")]
         public string resistenza1Meta
@@ -138,7 +138,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(10, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "supporto1Meta.")]
         public string supporto1Meta
@@ -153,7 +153,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(11, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "mm20GiorniMeta.")]
         public string mm20GiorniMeta
@@ -164,7 +164,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(12, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "mm40GiorniMeta.")]
         public string mm40GiorniMeta
@@ -175,7 +175,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(13, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "mm100GiorniMeta.")]
         public string mm100GiorniMeta
@@ -190,7 +190,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(14, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "rsi8SeduteMeta.")]
         public string rsi8SeduteMeta
@@ -201,7 +201,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(15, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "beta3MesiMeta.")]
         public string beta3MesiMeta
@@ -212,7 +212,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(16, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "indiceCorrelazione3MesiMeta.")]
         public string indiceCorrelazione3MesiMeta
@@ -223,7 +223,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(17, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "alfaMensileMeta.")]
         public string alfaMensileMeta
@@ -234,7 +234,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(18, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "volatilitaStoricaBreveMeta.")]
         public string volatilitaStoricaBreveMeta
@@ -245,7 +245,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(19, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "dinaRiskMeta.")]
         public string dinaRiskMeta
@@ -256,7 +256,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(20, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "volatilityRatioMeta.")]
         public string volatilityRatioMeta
@@ -267,7 +267,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(21, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "distPercleMinUltimiMeta.")]
         public string distPercleMinUltimiMeta
@@ -278,7 +278,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(22, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "distPercleMasUltimiMeta.")]
         public string distPercleMasUltimiMeta
@@ -293,7 +293,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(23, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "pivotHMeta.")]
         public string pivotHMeta
@@ -304,7 +304,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(24, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "pivotLMeta.")]
         public string pivotLMeta
@@ -315,7 +315,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(25, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "pivot1HMeta.")]
         public string pivot1HMeta
@@ -326,7 +326,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(26, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "pivot1LMeta.")]
         public string pivot1LMeta
@@ -341,7 +341,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(27, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "segnaleUltimaSedutaMeta.")]
         public string segnaleUltimaSedutaMeta
@@ -352,7 +352,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(28, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "ultimoSegnaleAttivoMeta.")]
         public string ultimoSegnaleAttivoMeta
@@ -363,7 +363,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(29, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "chiusuraSegnaleMeta.")]
         public string chiusuraSegnaleMeta
@@ -374,7 +374,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(30, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "risultPercPosInMeta.")]
         public string risultPercPosInMeta
@@ -385,7 +385,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(31, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "stopLossMeta.")]
         public string stopLossMeta
@@ -396,7 +396,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(32, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "targetMeta.")]
         public string targetMeta
@@ -407,7 +407,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(33, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "duePercMeta.")]
         public string duePercMeta
@@ -418,7 +418,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(34, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "meno2PercMeta.")]
         public string meno2PercMeta
@@ -429,7 +429,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(35, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "quattroPercMeta.")]
         public string quattroPercMeta
@@ -440,7 +440,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(36, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "meno4PercMeta.")]
         public string meno4PercMeta
@@ -455,7 +455,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(37, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "strategiaPortafoglioMeta.")]
         public string strategiaPortafoglioMeta
@@ -466,7 +466,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(38, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "topFlopMeta.")]
         public string topFlopMeta
@@ -477,7 +477,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(39, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "andamentoVolumiMeta.")]
         public string andamentoVolumiMeta
@@ -488,7 +488,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(40, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "forzaRelativaMeta.")]
         public string forzaRelativaMeta

@@ -28,7 +28,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// additional instrument types which should also be searched.
         /// </summary>
         [DocumentAttribute(Comment = "additional instrument types which should also be searched.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2001, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -39,7 +39,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             get; set;
         }
         [DocumentAttribute(Comment = ".")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2002, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -50,7 +50,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             get; set;
         }
         [DocumentAttribute(Comment = "a ratio field whose values are counted.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2003, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -60,7 +60,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             get; set;
         }
         [DocumentAttribute(Comment = "an array of instrument ids.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2004, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -75,7 +75,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// with metadata count.
         /// </summary>
         [DocumentAttribute(Comment = "with metadata count.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2005, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -89,7 +89,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// if set to true intra-day prices of those instrument found will be returned as well.
         /// </summary>
         [DocumentAttribute(Comment = "if set to true intra-day prices of those instrument found will be returned as well.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2006, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -101,7 +101,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// if set to true, instruments having the same underlying will also be returned; default is true.
         /// </summary>
         [DocumentAttribute(Comment = "if set to true, instruments having the same underlying will also be returned; default is true.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(2007, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]

@@ -22,12 +22,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         #region Parameter
         /// <summary>
-        /// With Required.Always, Json.NET rejects input where underlyingType is absent or null.
+        /// With Required.Default, Json.NET accepts input where underlyingType is absent or null.
         /// NullValueHandling.Ignore only affects writing: a null value is left out of the output.
         /// </summary>
         [Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty("underlyingType", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("underlyingType", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "type of instrument which a certificate is based on.")]
         public string underlyingType { get; set; }
@@ -168,23 +168,23 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         #region Parameter
         /// <summary>
         /// Because count is a nullable int, a missing value is not written to protobuf at all,
-        /// which keeps it distinct from an explicit 0. In JSON, however, Required.Always means
-        /// Json.NET refuses input where count is absent or null.
+        /// which keeps it distinct from an explicit 0. In JSON, Required.Default means Json.NET
+        /// accepts input where count is absent or null.
         /// </summary>
         [Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty("count", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("count", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "requested number of similar instruments.")]
         public int? count { get; set; }
 
         /// <summary>
-        /// Like count, issuername must be present and non-null in JSON input. In protobuf and XML
+        /// Like count, issuername may be absent or null in JSON input. In protobuf and XML
         /// it stays optional.
         /// </summary>
         [Generator]
         [ProtoMember(2002, IsRequired = false)]
-        [JsonProperty("issuername", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("issuername", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "Issuer name.")]
         public string issuername { get; set; }
@@ -249,26 +249,26 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         #region List
         /// <summary>
-        /// All four lists are marked Required.Always for JSON, so a JSON reader rejects a payload
+        /// All four lists are marked Required.Default for JSON, so a JSON reader accepts a payload
         /// that omits any of them. In protobuf they remain optional.
         /// </summary>
         [Generator]
         [ProtoMember(3001, IsRequired = false)]
-        [JsonProperty("country", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("country", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "country.")]
         public FinderMetaListMessage country { get; set; }
 
         [Generator]
         [ProtoMember(3002, IsRequired = false)]
-        [JsonProperty("eventCode", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("eventCode", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "eventCode.")]
         public FinderMetaListMessage eventCode { get; set; }
 
         [Generator]
         [ProtoMember(3003, IsRequired = false)]
-        [JsonProperty("frequency", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("frequency", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "frequency.")]
         public FinderMetaListMessage frequency { get; set; }
@@ -279,7 +279,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(3004, IsRequired = false)]
-        [JsonProperty("eventList", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("eventList", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "eventList.")]
         public List<EdEventMessage> eventList { get; set; }
@@ -297,40 +297,40 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     {
         #region List
         /// <summary>
-        /// Every event field is a plain string that is optional in protobuf but Required.Always in
-        /// JSON. A JSON event missing any of the six fields fails to deserialize.
+        /// Every event field is a plain string that is optional in protobuf and Required.Default in
+        /// JSON. A JSON event may leave out any of the six fields.
         /// </summary>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("name", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "name.")]
         public string name { get; set; }
 
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty("country", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("country", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "country.")]
         public string country { get; set; }
 
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty("frequency", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("frequency", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "frequency.")]
         public string frequency { get; set; }
 
         [Generator]
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty("definition", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("definition", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "definition.")]
         public string definition { get; set; }
 
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty("description", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("description", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "description.")]
         public string description { get; set; }
@@ -338,7 +338,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(6, IsRequired = false)]
-        [JsonProperty("code", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("code", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "code.")]
         public string code { get; set; }
@@ -359,33 +359,33 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     {
         #region Parameter
         /// <summary>
-        /// In JSON all four filters must be present and non-null, even when a caller means to leave
-        /// one unset. In protobuf an unset filter is simply not written.
+        /// In JSON any of the four filters may be absent or null when a caller means to leave it
+        /// unset. In protobuf an unset filter is simply not written.
         /// </summary>
         [Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty("from", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("from", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "from.")]
         public string from { get; set; }
 
         [Generator]
         [ProtoMember(2002, IsRequired = false)]
-        [JsonProperty("to", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("to", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "to.")]
         public string to { get; set; }
 
         [Generator]
         [ProtoMember(2003, IsRequired = false)]
-        [JsonProperty("country", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("country", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "country")]
         public string country { get; set; }
 
         [Generator]
         [ProtoMember(2004, IsRequired = false)]
-        [JsonProperty("eventCode", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("eventCode", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "eventCode")]
         public string eventCode { get; set; }
@@ -412,18 +412,18 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         #region Lists
         /// <summary>
         /// releaseList holds the matching releases, and metadataList holds the typed metadata lists
-        /// that go with them. Both are Required.Always for JSON input.
+        /// that go with them. Both are optional in JSON input.
         /// </summary>
         [Generator]
         [ProtoMember(3001, IsRequired = false)]
-        [JsonProperty("releaseList", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("releaseList", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "releaseList.")]
         public List<EdReleaseMessage> releaseList { get; set; }
 
         [Generator]
         [ProtoMember(3002, IsRequired = false)]
-        [JsonProperty("metadataList", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("metadataList", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "metadataList.")]
         public List<FinderTypedMetaListMessage> metadataList { get; set; }

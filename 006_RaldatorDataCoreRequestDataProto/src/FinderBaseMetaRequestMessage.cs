@@ -47,7 +47,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Specifies data from which provider is preferred. Often there is a restricted set of providers that user can specify.
         /// </summary>
         [DocumentAttribute(Comment = "Specifies data from which provider is preferred. Often there is a restricted set of providers that user can specify.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(1002, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]

@@ -62,7 +62,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// A query string composed of one term or combination of terms using and or or.
         /// </summary>
         [DocumentAttribute(Comment = "A query string composed of one term or combination of terms using and or or.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(1002, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -77,7 +77,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Whether to sort the result in ascending order. Default is true.
         /// </summary>
         [DocumentAttribute(Comment = "Whether to sort the result in ascending order. Default is true.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(1003, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -91,7 +91,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// The number of results that should be returned.
         /// </summary>
         [DocumentAttribute(Comment = "The number of results that should be returned.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(1004, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -105,7 +105,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Specifies the index of the first result that will be returned.
         /// </summary>
         [DocumentAttribute(Comment = "Specifies the index of the first result that will be returned.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(1005, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]
@@ -120,7 +120,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Specifies how the result should be sorted.
         /// </summary>
         [DocumentAttribute(Comment = "Specifies how the result should be sorted.")]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(1006, IsRequired = false)]
         [System.Xml.Serialization.XmlElementAttribute(IsNullable = true)]
         [GeneratorAttribute]

@@ -22,12 +22,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 
     /// <summary>
     /// Every optional field here follows the same rule. A null value is left out of protobuf and
-    /// JSON output. Because of Required.Always, JSON input that lacks the property throws on read,
-    /// so a request written with a null here cannot be read back from JSON.
+    /// JSON output, and JSON input may leave the property out.
     /// </summary>
     [ProtoMember(2001, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "primaryField.")]
     public string primaryField { get; set; }
@@ -38,7 +37,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(2002, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "type.")]
     public FinderInstrumentTypes? type { get; set; }
@@ -48,60 +47,59 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(2003, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "numResults.")]
     public int? numResults { get; set; }
 
     /// <summary>
-    /// The list and its items are both nullable. A null list is omitted from JSON and fails the
-    /// Required.Always check when the JSON is read back.
+    /// The list and its items are both nullable. A null list is omitted from JSON output.
     /// </summary>
     [ProtoMember(2004, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "additionalType.")]
     public List<FinderInstrumentTypes?> additionalTypeList { get; set; }
 
     [ProtoMember(2005, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "dataRecordStrategy.")]
     public FinderDataRecordStrategy? dataRecordStrategy { get; set; }
 
     [ProtoMember(2006, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "maxSortFieldValue.")]
     public string maxSortFieldValue { get; set; }
 
     [ProtoMember(2007, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "primaryFieldOperator.")]
     public string primaryFieldOperator { get; set; }
 
     [ProtoMember(2008, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "secondaryField.")]
     public string secondaryField { get; set; }
 
     [ProtoMember(2009, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "secondaryFieldOperator.")]
     public string secondaryFieldOperator { get; set; }
 
     [ProtoMember(2010, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "sortField.")]
     public string sortField { get; set; }
@@ -111,7 +109,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(2011, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "disablePaging.")]
     public bool? disablePaging { get; set; }
@@ -142,7 +140,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(3001, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "column.")]
     public List<string> column { get; set; }
@@ -152,14 +150,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(3002, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "row.")]
     public List<FinderGroupRowMessage> row { get; set; }
 
     [ProtoMember(3003, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "underlying.")]
     public List<IdentifierDataMessage> underlying { get; set; }
@@ -174,7 +172,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
   public class FinderGroupRowMessage {
 
     /// <summary>
-    /// Unlike key, this uses Required.Default, so JSON without cells is accepted.
+    /// Like key, this uses Required.Default, so JSON without cells is accepted.
     /// </summary>
     [ProtoMember(1, IsRequired = false)]
     [Generator]
@@ -184,12 +182,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     public List<FinderGroupCellMessage> column { get; set; }
 
     /// <summary>
-    /// With Required.Always, JSON input must contain key even though a null key is omitted on
+    /// With Required.Default, JSON input may leave out key, and a null key is omitted on
     /// write.
     /// </summary>
     [ProtoMember(2, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "key.")]
     public string key { get; set; }
@@ -205,21 +203,21 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 
     [ProtoMember(1, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "item.")]
     public List<BestToolElementMessage> item { get; set; }
 
     [ProtoMember(2, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "key.")]
     public string key { get; set; }
   }
 
   /// <summary>
-  /// One entry of a cell. Instrument and quote data may be missing from JSON, but value may not.
+  /// One entry of a cell. Instrument data, quote data and value may all be missing from JSON.
   /// </summary>
   [ProtoContract]
   [Platform(Availability = PlatformAvailability.MobileMiddleware)]
@@ -245,7 +243,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(3, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "value.")]
     public double? value { get; set; }

@@ -27,18 +27,18 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment="Request header."), Generator, ProtoMember(1, IsRequired = true), XmlElement(IsNullable = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.Always)]
 		public RequestHeaderMessage header { get; set; }
 
-		[Document(Comment="List of galsato internal instrument id's."), Generator, ProtoMember(2), XmlElement(IsNullable = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.AllowNull)]
+		[Document(Comment="List of galsato internal instrument id's."), Generator, ProtoMember(2), XmlElement(IsNullable = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.Default)]
 		public PrintableList<int> instrumentIds { get; set; }
 
 		/// <summary>
 		/// Carried in ToString and Fields even though the shown comment says it is not usable yet.
 		/// </summary>
-		[Document(Comment="List of galsato public quotation codes. Not usable at this time."), Generator, ProtoMember(3), XmlElement(IsNullable = true), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.AllowNull)]
+		[Document(Comment="List of galsato public quotation codes. Not usable at this time."), Generator, ProtoMember(3), XmlElement(IsNullable = true), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.Default)]
 		public PrintableList<string> galsatoCodes { get; set; }
 
 		/// <summary>
 		/// Throws if header or either list is null, for example after JSON sets a list to null,
-		/// which AllowNull permits.
+		/// which Required.Default permits.
 		/// </summary>
 		public override string ToString() {
 			return header.ToString() + ";" + instrumentIds.ToString() + ";" + galsatoCodes.ToString();

@@ -24,7 +24,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment="VLRiester switch. See VLRiester enumeration."), Generator, ProtoMember(2, IsRequired = true), XmlElement(IsNullable = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.Default)]
 		public VLRiester vlRiester { get; set; }
 
-		[Document(Comment="Search term."), Generator, ProtoMember(3), XmlElement(IsNullable = true), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.AllowNull)]
+		[Document(Comment="Search term."), Generator, ProtoMember(3), XmlElement(IsNullable = true), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required=Required.Default)]
 		public string searchTerm { get; set; }
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// The requested exchange code.
         /// </summary>
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "The requested exchange code.")]
         public string exchangeCode { get; set; }

@@ -32,7 +32,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// The requested page number.
         /// </summary>
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "The requested page number.")]
         public int? pageNumber { get; set; }
@@ -40,7 +40,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Number of Symbols per page.
         /// </summary>
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "Number of galsato codes per page.")]
         public int? galsatoCodesPerPage { get; set; }
@@ -48,7 +48,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// Exchange code.
         /// </summary>
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "exchange code.")]
         public string exchangeCode { get; set; }

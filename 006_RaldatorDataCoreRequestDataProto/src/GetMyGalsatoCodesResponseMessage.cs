@@ -49,7 +49,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// The requested exchange code.
         /// </summary>
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "The requested exchange code.")]
         public string exchangeCode { get; set; }
@@ -57,7 +57,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// List of galsato codes.
         /// </summary>
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "List of galsato codes.")]
         public List<string> galsatoCodes { get; set; }

@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     public HeaderMessage header {get;set;}
     [Generator]
     [XmlElement(IsNullable = true)]
-    [JsonProperty(Required = Required.AllowNull,NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default,NullValueHandling = NullValueHandling.Ignore)]
     [ProtoMember(2,IsRequired = false)]
     [Document(Comment = "galsato Instrument.")]
     public string instrument {get;set;}
@@ -41,7 +41,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [Generator]
     [XmlElement(IsNullable = true)]
-    [JsonProperty(Required = Required.AllowNull,NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default,NullValueHandling = NullValueHandling.Ignore)]
     [ProtoMember(3,IsRequired = false)]
     [Document(Comment = "List of historical time series entry messages.")]
     public List<HistoricalTimeSeriesEntryMessage> entry {get;set;}

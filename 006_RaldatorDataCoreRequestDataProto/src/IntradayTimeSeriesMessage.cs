@@ -44,7 +44,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Generator]
         [DocumentAttribute(Comment="List of intraday time series entries with trades.")]
 		[ProtoMember(3, IsRequired = false)]
-		 [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		 [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		 [XmlElement(IsNullable = true)]
         public List<IntradayTimeSeriesEntryMessage> trade {get;set;}
         /// <summary>
@@ -53,7 +53,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Generator]
         [DocumentAttribute(Comment="List of intraday time series entries with bids.")]
 		[ProtoMember(4, IsRequired = false)]
-		 [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		 [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		 [XmlElement(IsNullable = true)]
         public List<IntradayTimeSeriesEntryMessage> bid {get;set;}
         /// <summary>
@@ -62,7 +62,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Generator]
         [DocumentAttribute(Comment="List of intraday time series entries with asks.")]
 		[ProtoMember(5, IsRequired = false)]
-		 [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		 [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		 [XmlElement(IsNullable = true)]
         public List<IntradayTimeSeriesEntryMessage> ask {get;set;}
 	

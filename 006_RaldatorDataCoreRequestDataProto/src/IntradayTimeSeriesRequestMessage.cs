@@ -95,7 +95,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [DocumentAttribute(Comment="Aggregation unit of delivered data.")]
 		[ProtoMember(8, IsRequired = false)]
         [DefaultValue(IntradayAggregationParam.Minutes)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull, DefaultValueHandling = DefaultValueHandling.Include)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default, DefaultValueHandling = DefaultValueHandling.Include)]
 		 [XmlElement(IsNullable = false)]
         public IntradayAggregationParam aggregation { get => m_aggregation; set => m_aggregation = value; }
         /// <summary>

@@ -138,13 +138,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		#region FieldIdentifiers
 
 		/// <summary>
-		/// AllowNull lets JSON carry an explicit null here; the null is then dropped again on
-		/// output by NullValueHandling.Ignore.
+		/// Required.Default lets JSON carry an explicit null here; the null is then dropped again
+		/// on output by NullValueHandling.Ignore.
 		/// </summary>
 		[CustomAttributes.Generator]
 		[Document(Comment = "List of galsato field identifiers (see galsato Fieldmap) to fill the result with field (price) values.")]
 		[ProtoMember(4, IsRequired = false)]
-		[JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+		[JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
 		[XmlElement(IsNullable=true)]
 		public PrintableList<string> fieldIdentifiers { get; set; }
 

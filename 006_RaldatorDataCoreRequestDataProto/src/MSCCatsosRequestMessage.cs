@@ -42,7 +42,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [CustomAttributes.Generator]
     [CustomAttributes.Document(Comment = "Symbol List.")]
     [ProtoMember(1002, IsRequired = false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable = true)]      
     public List<string> symbolList { get; set;}
 

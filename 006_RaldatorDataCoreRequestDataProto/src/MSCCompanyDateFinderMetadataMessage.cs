@@ -34,7 +34,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [CustomAttributes.Generator]
     [CustomAttributes.Document(Comment = "Event.")]
     [ProtoMember(2001, IsRequired = false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable = true)]      
     public FinderMetaListMessage eventMetaList { get; set;}
 

@@ -44,7 +44,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [CustomAttributes.Generator]
     [CustomAttributes.Document(Comment = "value.")]
     [ProtoMember(3, IsRequired = false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable = true)]      
     public double? value { get; set;}
 

@@ -22,11 +22,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// <summary>
         /// Each list entry names one period, so several periods can be requested at once. Protobuf
         /// writes one repeated field entry per item, and an empty or null list writes nothing. JSON
-        /// input must still carry the property with a non-null value.
+        /// input may leave the property out or set it to null.
         /// </summary>
         [Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "time span for desired ratio data.")]
         public List<string> period
@@ -37,11 +37,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         /// <summary>
         /// A single interval applies to all requested periods. It is null when omitted on the
-        /// protobuf wire, but JSON input must supply it.
+        /// protobuf wire or in JSON input.
         /// </summary>
         [Generator]
         [ProtoMember(2002, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
         [Document(Comment = "Time span to aggregate price data used for calculating ratio data.")]
         public string aggregation

@@ -30,7 +30,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2001, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="outlierRule, either null or 5-sigma.")]
         public string outlierRule { get; set; }
@@ -43,7 +43,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2002, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment=".")]
         public Nullable<TimeSeriesPriceType> type { get; set; }
@@ -53,7 +53,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2003, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="baseField.")]
         public string baseField { get; set; }
@@ -63,7 +63,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2004, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="blendCorporateActions.")]
         public Nullable<bool> blendCorporateActions { get; set; }
@@ -73,7 +73,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2005, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="blendDividends.")]
         public Nullable<bool> blendDividends { get; set; }
@@ -83,7 +83,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2006, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="currency.")]
         public string currency { get; set; }
@@ -93,7 +93,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2007, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="endAsReferenceDate.")]
         public Nullable<bool> endAsReferenceDate { get; set; }
@@ -103,7 +103,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2008, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="field list.")]
         public List<string> fieldList { get; set; }
@@ -113,7 +113,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2009, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="numTrades.")]
         public Nullable<int> numTrades { get; set; }
@@ -123,7 +123,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2010, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="withIntraday.")]
         public Nullable<bool> withIntraday { get; set; }
@@ -133,7 +133,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2011, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="start date. yyyy-mm-dd")]
         public string start { get; set; }
@@ -143,7 +143,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2012, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="aggregation.")]
         public string aggregation { get; set; }
@@ -153,7 +153,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2013, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="alignStartWithAggregationPeriod.")]
         public Nullable<bool> alignStartWithAggregationPeriod { get; set; }
@@ -163,7 +163,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2014, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="daysOnly.")]
         public Nullable<bool> daysOnly { get; set; }
@@ -173,7 +173,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2015, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="end. yyyy-mm-dd")]
         public string end { get; set; }
@@ -183,7 +183,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2016, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="tick format.")]
         public Nullable<TimeSeriesFormat> format { get; set; }
@@ -193,7 +193,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2017, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="period.")]
         public string period { get; set; }
@@ -203,7 +203,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2018, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="tickIntervals.")]
         public string tickIntervals { get; set; }
@@ -213,7 +213,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2019, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="tickType.")]
         public Nullable<TimeSeriesTickTypeRequest> tickType { get; set; }
@@ -223,7 +223,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2020, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="tickTypeChicago.")]
         public Nullable<TimeSeriesTickTypeChicago> tickTypeChicago { get; set; }
@@ -233,7 +233,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::ProtoBuf.ProtoMemberAttribute(2021, IsRequired=false)]
         [Generator()]
-        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Always)]
+        [JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required=Required.Default)]
         [XmlElement(IsNullable=true)]
         [Document(Comment="withoutAggregation.")]
         public Nullable<bool> withoutAggregation { get; set; }

@@ -44,7 +44,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(1002, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Identifier for an instrument or a quote that will be interpreted according to the specified symbolStrategy.")]
@@ -55,7 +55,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(1003, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "galsato market name used to identify a particular quote (e.g., ETR for symbol 710000 will select the Xetra Quote) if the symbol identifies an instrument rather than a specific quote.")]
@@ -66,7 +66,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(1004, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Market strategy used to select a proper quote if the given symbol identifies an instrument. If not given, a customer specific default market strategy is used.")]
@@ -77,7 +77,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(1005, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Market strategies for individual symbols, format is symbol=marketStrategy")]
@@ -88,7 +88,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(1006, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "Specifies the symbol's key system, default is AUTO.")]

@@ -35,13 +35,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		public GeneralSearchQuoteDataMessage quoteData { get; set; }
 
 		/// <summary>
-		/// Of this class's fields, only itemname is Required.Always in JSON, so JSON input without
-		/// it fails to deserialize. The other fields may be absent.
+		/// Like the other fields of this class, itemname is Required.Default in JSON, so JSON input
+		/// may leave it out.
 		/// </summary>
 		[Document(Comment = @"itemname.")]
 		[Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public string itemname { get; set; }
 

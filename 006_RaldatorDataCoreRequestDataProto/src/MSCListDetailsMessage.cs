@@ -42,7 +42,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "name.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string name
         {
             get;
@@ -57,7 +57,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "rowList.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public List<MSCListDetailElementMessage> detailList
         {
             get;

@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "period.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string period
         {
             get;
@@ -46,7 +46,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "withOptionalMarkets.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public bool? withOptionalMarkets
         {
             get;
@@ -54,15 +54,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         }
 
         /// <summary>
-        /// Json.NET's Required.Always still demands the key in incoming JSON even though the value
-        /// is optional on the protobuf wire, so a JSON request that leaves it out fails
-        /// deserialization.
+        /// Json.NET's Required.Default makes the key optional in incoming JSON, just as the value
+        /// is optional on the protobuf wire, so a JSON request may leave it out.
         /// </summary>
         [ProtoMember(2003, IsRequired = false)]
         [Document(Comment = "listid.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string listid
         {
             get;
@@ -73,7 +72,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "onlyEntitledQuotes.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public bool? onlyEntitledQuotes
         {
             get;
@@ -88,7 +87,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "count.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public int? count
         {
             get;
@@ -103,7 +102,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "offset.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public int? offset
         {
             get;
@@ -118,7 +117,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "disablePaging.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public bool? disablePaging
         {
             get;
@@ -129,7 +128,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "ascending.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public bool? ascending
         {
             get;
@@ -144,7 +143,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "sortBy.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string sortBy
         {
             get;

@@ -24,7 +24,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "investment.")]
@@ -35,7 +35,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2002, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "agio.")]
@@ -46,7 +46,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2003, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "comission.")]
@@ -57,7 +57,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2004, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "depositCharge.")]
@@ -68,7 +68,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2005, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "miscCosts.")]
@@ -79,7 +79,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2006, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "orderCharge.")]
@@ -134,7 +134,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2003, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "PerformanceCalculatorElementMessage.")]
@@ -156,7 +156,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(1, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "start.")]
@@ -167,7 +167,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(2, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "end.")]
@@ -178,7 +178,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(3, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "startInvestment.")]
@@ -189,7 +189,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(4, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "performanceBrutto.")]
@@ -200,7 +200,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(5, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "performanceBruttoAbs.")]
@@ -211,7 +211,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(6, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "costsAbsOnce.")]
@@ -222,7 +222,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(7, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "costsAbsPerYear.")]
@@ -233,7 +233,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(8, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "investmentMinusCosts.")]
@@ -244,7 +244,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(9, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "endInvestment.")]
@@ -255,7 +255,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(10, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "performanceNettoAbs.")]
@@ -266,7 +266,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		///
 		/// </summary>
 		[ProtoMember(11, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Generator()]
 		[Document(Comment = "performanceNetto.")]

@@ -86,12 +86,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             set { _marketStrategy = value; }
         }
         /// <summary>
-        /// Null means AUTO per the document comment. JSON accepts an explicit null here because of
-        /// AllowNull.
+        /// Null means AUTO per the document comment. JSON accepts an explicit null or no value here.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Specifies the symbol's key system, default is AUTO.")]
         public global::Raldator.DataCore.RequestData.ProtoBuf.V2.SymbolStrategy? symbolStrategy
@@ -104,7 +103,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(5, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Disables or enables paging. Defaults to false.")]
         public bool? disablePaging
@@ -118,7 +117,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(6, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "The number of results that should be returned.")]
         public int? count
@@ -131,7 +130,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(7, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Specifies the index of the first result that will be returned.")]
         public int? offset
@@ -145,7 +144,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(8, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Whether to sort the result in ascending order. Default is true.")]
         public bool? ascending
@@ -172,7 +171,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.GeneratorAttribute()]
         [global::ProtoBuf.ProtoMemberAttribute(10, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore, Required = global::Newtonsoft.Json.Required.Default)]
         [XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.DocumentAttribute(Comment = "Return only a subset of all quotes. Valid filters are with_prices, with_vwdsymbol, market_country_de.")]
         public global::Raldator.DataCore.RequestData.ProtoBuf.V2.PriceDatasFilter? filter

@@ -34,25 +34,25 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(1002, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "symbolList.")]
         public List<string> symbolList { get; set; }
 
         [Generator]
         [ProtoMember(1003, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "keysystemList.")]
         public List<string> keysystemList { get; set; }
 
         [Generator]
         [ProtoMember(1004, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "market.")]
         public string market { get; set; }
 
         [Generator]
         [ProtoMember(1005, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "marketStrategy.")]
         public string marketStrategy { get; set; }
 
@@ -61,7 +61,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(1006, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "marketStrategyOverride.")]
         public string marketStrategyOverride { get; set; }
 
@@ -71,7 +71,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         [Generator]
         [ProtoMember(1007, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "symbolStrategy.")]
         public SymbolStrategy? symbolStrategy { get; set; }
     }
@@ -92,13 +92,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
         [Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)][Document(Comment = "elementList.")]
         public List<MSCSymbolMapperElementMessage> elementList { get; set; }
     }
 
     /// <summary>
-    /// The members here use Required.Default, unlike the other messages, which use Required.Always.
+    /// The members here use Required.Default, like the optional members of the other messages.
     /// </summary>
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
     [Document(Comment = "Symbol Mapper element data.", Since = 2, Id = "BED177E4-F247-4497-A655-C98AE0617EE1", Category = CategoryType.Instrument, LastChange = "2014")]

@@ -25,12 +25,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	{
 		
 		/// <summary>
-		/// Entries may be field names or numbers, held as strings. JSON input must include the
+		/// Entries may be field names or numbers, held as strings. JSON input may leave out the
 		/// list, and a null list is dropped from JSON output.
 		/// </summary>
 		[Generator]
 		[ProtoMember(3001)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "Name or number of galsato feed field(s)." )]
 		public List<string> fidList {get;set;}

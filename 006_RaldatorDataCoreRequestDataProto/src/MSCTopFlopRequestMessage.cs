@@ -20,14 +20,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     public class MSCTopFlopRequestMessage : PriceDataRequestMessage 
     {
 		/// <summary>
-		/// JSON marks this Required.Always while protobuf marks it optional and the type is
-		/// nullable. Newtonsoft.Json then rejects JSON input that lacks the property, yet a null
-		/// value is left out on write, so JSON round-trips fail when it is unset.
+		/// JSON marks this Required.Default, protobuf marks it optional, and the type is
+		/// nullable. Newtonsoft.Json then accepts JSON input that lacks the property, and a null
+		/// value is left out on write.
 		/// </summary>
 		[Document(Comment = @"sortfield.")]
 		[Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public SortfieldType? sortfield { get; set; }
 
@@ -38,14 +38,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"countFlop.")]
 		[Generator]
         [ProtoMember(2002, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public int? countFlop { get; set; }
 
 		[Document(Comment = @"countTop.")]
 		[Generator]
         [ProtoMember(2003, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public int? countTop { get; set; }
 
@@ -56,7 +56,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"excludeOld.")]
 		[Generator]
         [ProtoMember(2004, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public bool? excludeOld { get; set; }
 
@@ -67,7 +67,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"listid.")]
 		[Generator]
         [ProtoMember(2005, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public string listid { get; set; }
 
@@ -97,7 +97,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 		/// <summary>
 		/// The counts are strings, not numbers, so clients must parse them. Required.Default lets
-		/// JSON input omit them, unlike the request fields.
+		/// JSON input omit them, as with the request fields.
 		/// </summary>
 		[Document(Comment = @"numUp.")]
 		[Generator]

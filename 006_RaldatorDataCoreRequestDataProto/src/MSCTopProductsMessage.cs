@@ -31,20 +31,20 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		public HeaderMessage header { get; set; }
 
 		/// <summary>
-		/// Required.Always in JSON, though the server may leave it null. A null list is not
-		/// written, and reading that JSON back then fails.
+		/// Required.Default in JSON, and the server may leave it null. A null list is not
+		/// written, and JSON input may leave it out.
 		/// </summary>
 		[Document(Comment = @"columnList.")]
 		[Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public List<string> columnList { get; set; }
 
 		[Document(Comment = @"rowList.")]
 		[Generator]
         [ProtoMember(2002, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public List<TopProductsRowMessage> rowList { get; set; }
 
@@ -54,7 +54,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"underlyingList.")]
 		[Generator]
         [ProtoMember(2003, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public List<MSCListDetailElementMessage> underlyingList { get; set; }
 

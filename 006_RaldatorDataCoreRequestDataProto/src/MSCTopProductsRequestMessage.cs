@@ -21,32 +21,32 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"issuername.")]
 		[Generator]
         [ProtoMember(2001, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public string issuername { get; set; }
 
 		[Document(Comment = @"productType.")]
 		[Generator]
         [ProtoMember(2002, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public TopProductType? productType { get; set; }
 
 		/// <summary>
-		/// Every field here is Required.Always in JSON yet nullable and omitted when null. A JSON
-		/// request that leaves any of them out is rejected on deserialize.
+		/// Every field here is Required.Default in JSON, nullable and omitted when null. A JSON
+		/// request may leave any of them out.
 		/// </summary>
 		[Document(Comment = @"marketStrategyOverrideList.")]
 		[Generator]
         [ProtoMember(2003, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public List<string> marketStrategyOverrideList { get; set; }
 
 		[Document(Comment = @"count.")]
 		[Generator]
         [ProtoMember(2004, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public int? count { get; set; }
 
@@ -57,14 +57,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"offset.")]
 		[Generator]
         [ProtoMember(2005, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public int? offset { get; set; }
 
 		[Document(Comment = @"disablePaging.")]
 		[Generator]
         [ProtoMember(2006, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public bool? disablePaging { get; set; }
 
@@ -74,14 +74,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"ascending.")]
 		[Generator]
         [ProtoMember(2007, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public bool? ascending { get; set; }
 
 		[Document(Comment = @"sortBy.")]
 		[Generator]
         [ProtoMember(2008, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public string sortBy { get; set; }
 

@@ -24,22 +24,22 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	{
 		
 		/// <summary>
-		/// Three states. Null is written as nil in XML, while JSON input must include the property.
+		/// Three states. Null is written as nil in XML, while JSON input may omit the property.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2001)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "currentDayAsEndOfDay." )]
 		public bool? currentDayAsEndOfDay {get;set;}
 		
 		/// <summary>
 		/// Nullable int, so null means "not given" rather than zero. A null is omitted from JSON
-		/// output but required on JSON input.
+		/// output, and JSON input may leave it out.
 		/// </summary>
 		[Generator]
 		[ProtoMember(2002)]
-		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling=NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable=true)]
 		[Document(Comment = "num days." )]
 		public int? numDays {get;set;}

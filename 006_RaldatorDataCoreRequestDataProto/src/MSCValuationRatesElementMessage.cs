@@ -20,7 +20,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     public class MSCValuationRatesElementMessage
     {
         /// <summary>
-        /// Unlike the other members, JSON allows this key to be missing (Required.Default), so an
+        /// Like the other members, JSON allows this key to be missing (Required.Default), so an
         /// element without instrument data still deserializes.
         /// </summary>
         [ProtoMember(1, IsRequired = false)]
@@ -49,14 +49,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         }
 
         /// <summary>
-        /// Required.Always means JSON input must contain this key even though protobuf treats it as
+        /// Required.Default means JSON input may leave out this key, and protobuf treats it as
         /// optional.
         /// </summary>
         [ProtoMember(3, IsRequired = false)]
         [Document(Comment = "valuationprice.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public ValuationPriceMessage valuationprice
         {
             get;

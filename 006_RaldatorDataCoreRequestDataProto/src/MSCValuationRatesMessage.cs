@@ -43,7 +43,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = ".")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public List<MSCValuationRatesElementMessage> elementList
         {
             get;

@@ -60,7 +60,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "symbolList.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public List<string> symbolList
         {
             get;
@@ -71,7 +71,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "market.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string market
         {
             get;
@@ -86,7 +86,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "marketStrategy.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string marketStrategy
         {
             get;
@@ -97,7 +97,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "marketStrategyOverride.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public string marketStrategyOverride
         {
             get;
@@ -112,7 +112,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = "symbolStrategy.")]
         [Generator()]
         [System.Xml.Serialization.XmlElement(IsNullable = true)]
-        [Newtonsoft.Json.JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [Newtonsoft.Json.JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         public SymbolStrategy? symbolStrategy
         {
             get;

@@ -19,11 +19,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 public class BidAskTradeTimeseriesMessage : Raldator.DataCore.RequestData.ProtoBuf.V2.TimeSeriesMessage 
 {
   /// <summary>
-  /// Only price is Required.Always for JSON: deserializing input without price, or with price null,
-  /// fails. The remaining fields of this type use Required.Default and may be absent.
+  /// Like the remaining fields of this type, price uses Required.Default for JSON and may be
+  /// absent.
   /// </summary>
   [Generator]
-  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"price.")]
   public double? price { get; set; }
@@ -87,8 +87,7 @@ public class BidAskTradeTimeseriesMessage : Raldator.DataCore.RequestData.ProtoB
 }
 
 /// <summary>
-/// Every member is Required.Always, so JSON input must supply all six totals, even when their value
-/// is null.
+/// Every member is Required.Default, so JSON input may leave out any of the six totals.
 /// </summary>
 [ProtoContract]
 [Platform(Availability = PlatformAvailability.DataManagerConnect)]
@@ -99,37 +98,37 @@ public class VolumeAggregationTimeseriesMessage : Raldator.DataCore.RequestData.
   /// Totals are double, not long, so they can hold fractional values.
   /// </summary>
   [Generator]
-  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"totalVolumeCall.")]
   public double? totalVolumeCall { get; set; }
 
   [Generator]
-  [ProtoMember(2002, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2002, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"totalVolumePut.")]
   public double? totalVolumePut { get; set; }
 
   [Generator]
-  [ProtoMember(2003, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2003, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"totalBlockTradeVolumeCall.")]
   public double? totalBlockTradeVolumeCall { get; set; }
 
   [Generator]
-  [ProtoMember(2004, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2004, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"totalBlockTradeVolumePut.")]
   public double? totalBlockTradeVolumePut { get; set; }
 
   [Generator]
-  [ProtoMember(2005, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2005, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"totalVolumeFutures.")]
   public double? totalVolumeFutures { get; set; }
 
   [Generator]
-  [ProtoMember(2006, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2006, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"totalBlockTradeVolumeFutures.")]
   public double? totalBlockTradeVolumeFutures { get; set; }
@@ -149,19 +148,19 @@ public class TicksTimeseriesMessage : Raldator.DataCore.RequestData.ProtoBuf.V2.
   /// empty element.
   /// </summary>
   [Generator]
-  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"trade.")]
   public Raldator.DataCore.RequestData.ProtoBuf.V2.TicksPriceElementMessage trade { get; set; }
 
   [Generator]
-  [ProtoMember(2002, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2002, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"bid.")]
   public Raldator.DataCore.RequestData.ProtoBuf.V2.TicksPriceElementMessage bid { get; set; }
 
   [Generator]
-  [ProtoMember(2003, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2003, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"ask.")]
   public Raldator.DataCore.RequestData.ProtoBuf.V2.TicksPriceElementMessage ask { get; set; }
@@ -171,7 +170,7 @@ public class TicksTimeseriesMessage : Raldator.DataCore.RequestData.ProtoBuf.V2.
   /// writes no entries and comes back as null.
   /// </summary>
   [Generator]
-  [ProtoMember(2004, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2004, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"TicksPriceItems.")]
   public List<Raldator.DataCore.RequestData.ProtoBuf.V2.DataObjectMessage> TicksPriceItems { get; set; }
@@ -187,13 +186,13 @@ public class TicksTimeseriesMessage : Raldator.DataCore.RequestData.ProtoBuf.V2.
 public class TicksPriceElementMessage 
 {
   [Generator]
-  [ProtoMember(1, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(1, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"price.")]
   public double? price { get; set; }
 
   [Generator]
-  [ProtoMember(2, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"volume.")]
   public long? volume { get; set; }
@@ -203,25 +202,25 @@ public class TicksPriceElementMessage
   /// presence flag for volume, and writes it as an ordinary element of its own.
   /// </summary>
   [Generator]
-  [ProtoMember(3, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(3, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"volumeSpecified.")]
   public bool? volumeSpec { get; set; }
 
   [Generator]
-  [ProtoMember(4, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(4, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"supplement.")]
   public string supplement { get; set; }
 
   [Generator]
-  [ProtoMember(5, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(5, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"tradeIdentifier.")]
   public string tradeIdentifier { get; set; }
 
   [Generator]
-  [ProtoMember(6, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(6, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"priceModifier.")]
   public string priceModifier { get; set; }
@@ -231,7 +230,7 @@ public class TicksPriceElementMessage
   /// priceModifier is written.
   /// </summary>
   [Generator]
-  [ProtoMember(7, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(7, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"priceModifierSpecified.")]
   public bool? priceModifierSpec { get; set; }
@@ -247,35 +246,35 @@ public class TicksPriceElementMessage
 public class BidAskTimeseriesMessage : Raldator.DataCore.RequestData.ProtoBuf.V2.TimeSeriesMessage 
 {
   /// <summary>
-  /// All fields are Required.Always, unlike the matching fields of BidAskTradeTimeseriesMessage,
+  /// All fields are Required.Default, like the matching fields of BidAskTradeTimeseriesMessage,
   /// which are optional in JSON.
   /// </summary>
   [Generator]
-  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2001, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"type.")]
   public string type { get; set; }
 
   [Generator]
-  [ProtoMember(2002, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2002, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"bidPrice.")]
   public double? bidPrice { get; set; }
 
   [Generator]
-  [ProtoMember(2003, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2003, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"bidVolume.")]
   public long? bidVolume { get; set; }
 
   [Generator]
-  [ProtoMember(2004, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2004, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"askPrice.")]
   public double? askPrice { get; set; }
 
   [Generator]
-  [ProtoMember(2005, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+  [ProtoMember(2005, IsRequired = false), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
   [System.Xml.Serialization.XmlElement(IsNullable = true)]
   [Document(Comment = @"askVolume.")]
   public long? askVolume { get; set; }

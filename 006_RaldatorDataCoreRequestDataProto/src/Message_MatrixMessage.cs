@@ -52,12 +52,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 		#region IsRequired attribute "elementList
 		/// <summary>
-		/// JSON needs this key (Required.Always), yet its value may be null. Required.Always
-		/// rejects a JSON null, so an empty list, not null, is the value that passes JSON
-		/// deserialization. Protobuf and XML do not enforce the field.
+		/// JSON may leave this key out (Required.Default), and its value may be null. Protobuf and
+		/// XML do not enforce the field.
 		/// </summary>
 		[Generator]
-		[ProtoMember(2003), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(2003), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="MatrixElement.")]
 		[XmlElement(IsNullable = true)]
 		public List<MatrixElementMessage> elementList { get;set; }
@@ -68,9 +67,9 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	#endregion
  #region  class MatrixElementMessage Element
 	/// <summary>
-	/// One cell of the matrix. Every field is Required.Always for JSON only: a missing key or a
-	/// null value fails JSON deserialization. Protobuf and XML still accept the field being absent,
-	/// so readers there must handle nulls.
+	/// One cell of the matrix. Every field is Required.Default for JSON: a missing key or a null
+	/// value is accepted. Protobuf and XML also accept the field being absent, so readers must
+	/// handle nulls.
 	/// </summary>
 	[ProtoContract]
 	[Platform(Availability=PlatformAvailability.MobileMiddleware)]
@@ -86,7 +85,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// makes older payloads read into the wrong member.
 		/// </summary>
 		[Generator]
-		[ProtoMember(1), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(1), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="instrumentData.")]
 		[XmlElement(IsNullable = true)]
 		public GeneralSearchInstrumentDataMessage instrumentData { get;set; }
@@ -98,7 +97,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// as a list here.
 		/// </summary>
 		[Generator]
-		[ProtoMember(2), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(2), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="quoteDataList.")]
 		[XmlElement(IsNullable = true)]
 		public List<GeneralSearchQuoteDataMessage> quoteDataList { get;set; }
@@ -107,10 +106,10 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		#region IsRequired attribute "expirationDate
 		/// <summary>
 		/// Sent as a long number, not a date type, so every client must read it in the same unit.
-		/// Null only when a non-JSON serializer leaves it out.
+		/// Null when a serializer leaves it out.
 		/// </summary>
 		[Generator]
-		[ProtoMember(3), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(3), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="expirationDate.")]
 		[XmlElement(IsNullable = true)]
 		public long? expirationDate { get;set; }
@@ -121,7 +120,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// Sent as free text; the format is not checked here.
 		/// </summary>
 		[Generator]
-		[ProtoMember(4), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(4), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="tradingMonth.")]
 		[XmlElement(IsNullable = true)]
 		public string tradingMonth { get;set; }
@@ -129,7 +128,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 		#region IsRequired attribute "optionType
 		[Generator]
-		[ProtoMember(5), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(5), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="optionType.")]
 		[XmlElement(IsNullable = true)]
 		public string optionType { get;set; }
@@ -137,11 +136,10 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 		#region IsRequired attribute "strike
 		/// <summary>
-		/// Nullable double. JSON still fails on a null here, so protobuf and XML readers must guard
-		/// against null.
+		/// Nullable double. JSON, protobuf and XML readers must guard against null.
 		/// </summary>
 		[Generator]
-		[ProtoMember(6), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(6), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="strike.")]
 		[XmlElement(IsNullable = true)]
 		public double? strike { get;set; }
@@ -149,7 +147,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 		#region IsRequired attribute "optionCategory
 		[Generator]
-		[ProtoMember(7), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(7), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="optionCategory.")]
 		[XmlElement(IsNullable = true)]
 		public string optionCategory { get;set; }
@@ -157,7 +155,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 		#region IsRequired attribute "exerciseType
 		[Generator]
-		[ProtoMember(8), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[ProtoMember(8), JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[Document(Comment="exerciseType.")]
 		[XmlElement(IsNullable = true)]
 		public string exerciseType { get;set; }

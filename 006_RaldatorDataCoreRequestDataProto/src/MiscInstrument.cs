@@ -22,19 +22,19 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
   public class MSCAlternativeInstrumentsRequestMessage : FinderBaseRequestMessage {
 
     /// <summary>
-    /// As with every optional field here, a null is dropped on write, but Required.Always rejects
+    /// As with every optional field here, a null is dropped on write, and Required.Default accepts
     /// JSON input that lacks it.
     /// </summary>
     [ProtoMember(2001, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "symbol.")]
     public string symbol { get; set; }
 
     [ProtoMember(2002, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "userid.")]
     public string userid { get; set; }
@@ -44,14 +44,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(2003, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "companyid.")]
     public long? companyid { get; set; }
 
     [ProtoMember(2004, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "disablePaging.")]
     public bool? disablePaging { get; set; }
@@ -75,11 +75,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 
     /// <summary>
     /// The documented comment names another type, but the items are AlternativeInstrumentMessage.
-    /// JSON input must contain the list.
+    /// JSON input may leave the list out.
     /// </summary>
     [ProtoMember(3001, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "TopProductsMetadataElementMessage.")]
     public List<AlternativeInstrumentMessage> elementList { get; set; }
@@ -106,7 +106,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(2, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "weight.")]
     public float? weight = null;
@@ -122,19 +122,18 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
   public class DataObjectMessage {
 
     /// <summary>
-    /// JSON input must contain id. A null id is omitted on write, so it cannot be read back from
-    /// JSON.
+    /// JSON input may leave out id. A null id is omitted on write.
     /// </summary>
     [ProtoMember(1, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "id.")]
     public string id { get; set; }
 
     [ProtoMember(2, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "booleanList.")]
     public bool? booleanField { get; set; }
@@ -145,14 +144,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(3, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "dateList.")]
     public long? dateField { get; set; }
 
     [ProtoMember(4, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "decimalList.")]
     public double? decimalField { get; set; }
@@ -162,14 +161,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(5, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "numberList.")]
     public string numberField { get; set; }
 
     [ProtoMember(6, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "stringList.")]
     public string stringField { get; set; }
@@ -179,7 +178,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
     /// </summary>
     [ProtoMember(7, IsRequired = false)]
     [Generator]
-    [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+    [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
     [XmlElement(IsNullable = true)]
     [Document(Comment = "timeList.")]
     public long? timeField { get; set; }

@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         public global::Raldator.DataCore.RequestData.ProtoBuf.V2.HeaderMessage header { get; set; }
 
         /// <summary>
-        /// AllowNull means JSON must contain the property but it may be null.
+        /// Required.Default means JSON may leave the property out or set it to null.
         /// NullValueHandling.Ignore leaves nulls out on write.
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator()]
@@ -39,7 +39,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// The requested exchange code.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"The requested exchange code.")]
         public string exchangeCode { get; set; }
@@ -52,7 +52,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// List of expired galsato codes.
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"List of expired galsato codes.")]
         public global::System.Collections.Generic.List<string> expiredGalsatoCodes { get; set; }
@@ -95,7 +95,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// The requested exchange code.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"exchange code.")]
         public string exchangeCode { get; set; }
@@ -145,7 +145,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// The requested exchange code.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"The requested exchange code.")]
         public string exchangeCode { get; set; }
@@ -159,7 +159,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// List of new galsato codes.
         /// </summary>
         [global::ProtoBuf.ProtoMember(4, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"List of new galsato codes.")]
         public global::System.Collections.Generic.List<string> newGalsatoCodes { get; set; }
@@ -394,7 +394,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// galsato Instrument.
         /// </summary>
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"galsato Instrument.")]
         public string instrument { get; set; }
@@ -407,7 +407,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// List of historical quote data entry messages.
         /// </summary>
         [global::ProtoBuf.ProtoMember(3, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @"List of historical quote data entry messages.")]
         public global::System.Collections.Generic.List<Raldator.DataCore.RequestData.ProtoBuf.V2.HistoricalFundQuoteDataEntry> entry { get; set; }
@@ -506,7 +506,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator()]
         [global::ProtoBuf.ProtoMember(1, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @".")]
         public string period { get; set; }
@@ -516,7 +516,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
         /// </summary>
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator()]
         [global::ProtoBuf.ProtoMember(2, IsRequired = false)]
-        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.AllowNull)]
+        [global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
         [global::System.Xml.Serialization.XmlElement(IsNullable = true)]
         [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = @".")]
         public double? value { get; set; }

@@ -38,7 +38,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = @"Number of expected result, max. 3000")]
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = false)]
         public uint count { get; set; }
 
@@ -49,24 +49,24 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Document(Comment = @"offset")]
         [Generator]
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = false)]
         public uint offset { get; set; }
 
         /// <summary>
-        /// Required.Always means this property must appear in JSON input.
+        /// Required.Default means JSON input may leave this property out.
         /// </summary>
         [Document(Comment = @"List of count types")]
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         public List<string> countTypeList { get; set; }
 
         [Document(Comment = @"Filter types")]
         [Generator]
         [ProtoMember(6, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         public List<string> filterTypeList { get; set; }
 

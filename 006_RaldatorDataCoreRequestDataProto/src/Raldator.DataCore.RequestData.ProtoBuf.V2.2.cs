@@ -236,13 +236,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             public global::Raldator.DataCore.RequestData.ProtoBuf.V2.HeaderMessage header { get; set; }
 
             /// <summary>
-            /// Required.AllowNull means incoming JSON must contain the entries property, but its
-            /// value may be null. When writing, NullValueHandling.Ignore drops the property if the
-            /// list is null. On the binary wire the list is optional and an empty list writes
+            /// Incoming JSON may leave the entries property out or set it to null. When writing,
+            /// NullValueHandling.Ignore drops the property if the list is null. On the binary wire the list is optional and an empty list writes
             /// nothing.
             /// </summary>
             [global::ProtoBuf.ProtoMember(2, IsRequired=false)]
-            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
             [global::System.Xml.Serialization.XmlElement(IsNullable=true)]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Entry List.")]
@@ -259,12 +258,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     public partial class SymbolAdditionalInformationPairMessage
         {
             /// <summary>
-            /// Key and value both use Required.AllowNull, so incoming JSON must name each property,
-            /// though either may be null. Nothing here enforces unique keys, so one entry may hold
+            /// Key and value both use Required.Default, so incoming JSON may omit each property,
+            /// and either may be null. Nothing here enforces unique keys, so one entry may hold
             /// duplicate keys and their order is kept as sent.
             /// </summary>
             [global::ProtoBuf.ProtoMember(1, IsRequired=false)]
-            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
             [global::System.Xml.Serialization.XmlElement(IsNullable=true)]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "key.")]
@@ -275,7 +274,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             /// the reader.
             /// </summary>
             [global::ProtoBuf.ProtoMember(2, IsRequired=false)]
-            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
             [global::System.Xml.Serialization.XmlElement(IsNullable=true)]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "value.")]
@@ -301,11 +300,11 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             }
 
             /// <summary>
-            /// The symbol is optional on the binary wire but must appear in incoming JSON, where it
+            /// The symbol is optional on the binary wire and in incoming JSON, where it
             /// may be null. Nothing here stops two entries from naming the same symbol.
             /// </summary>
             [global::ProtoBuf.ProtoMember(1, IsRequired=false)]
-            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
             [global::System.Xml.Serialization.XmlElement(IsNullable=true)]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "symbol.")]
@@ -316,7 +315,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
             /// separate items.
             /// </summary>
             [global::ProtoBuf.ProtoMember(2, IsRequired=false)]
-            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.AllowNull, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
+            [global::Newtonsoft.Json.JsonProperty(Required = global::Newtonsoft.Json.Required.Default, NullValueHandling = global::Newtonsoft.Json.NullValueHandling.Ignore)]
             [global::System.Xml.Serialization.XmlElement(IsNullable=true)]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
             [global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "key value pair.")]

@@ -24,35 +24,34 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 		/// <summary>
 		/// The request's own tags start at 2001 so they stay apart from whatever the base class
 		/// uses. Tags are the binary wire identity: renumbering breaks existing clients, while
-		/// renaming only changes the JSON and XML names. JSON marks this Required.Always, so
-		/// leaving it null fails JSON serialization even though binary and XML accept a missing
-		/// value.
+		/// renaming only changes the JSON and XML names. JSON marks this Required.Default, so
+		/// like binary and XML it accepts a missing value.
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "filterStrategy, select either FENDAZO-PIB or UNION-PIF.")]
 		public string filterStrategy { get; set; }
         
 		/// <summary>
-		/// Protobuf treats this as optional, but JSON demands it. A null country is written as nil
-		/// in XML and skipped in binary, yet it throws when written to JSON.
+		/// Protobuf and JSON treat this as optional. A null country is written as nil in XML and
+		/// skipped in binary and JSON.
 		/// </summary>
 		[ProtoMember(2002, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "2 character symbol according to ISO 3166-1.")]
 		public string country { get; set; }
         
 		/// <summary>
-		/// Same rule as country: the value must be present for JSON. Nothing here checks the
+		/// Same rule as country: the value is optional for JSON. Nothing here checks the
 		/// two-character form, so any string passes through.
 		/// </summary>
 		[ProtoMember(2003, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "2 character symbol according to ISO 639-1.")]
 		public string language { get; set; }
@@ -63,7 +62,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 		/// </summary>
 		[ProtoMember(2004, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "the user provided margin in percent, or 'default' if the backend provided default margin should be used.")]
 		public string margin { get; set; }

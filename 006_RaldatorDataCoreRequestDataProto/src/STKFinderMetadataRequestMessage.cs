@@ -16,7 +16,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// <summary>
         /// galsato market name used to identify a particular quote (e.g., ETR for symbol 710000 will select the Xetra Quote) if the symbol identifies an instrument rather than a specific quote.
         /// </summary>
-        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2001, IsRequired = false), Generator, Document(Comment = "galsato market name used to identify a particular quote (e.g., ETR for symbol 710000 will select the Xetra Quote) if the symbol identifies an instrument rather than a specific quote.")]
+        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2001, IsRequired = false), Generator, Document(Comment = "galsato market name used to identify a particular quote (e.g., ETR for symbol 710000 will select the Xetra Quote) if the symbol identifies an instrument rather than a specific quote.")]
 
         public string market { get; set; }
 
@@ -30,21 +30,21 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// <summary>
         /// Market strategies for individual symbols, format is symbol=marketStrategy.
         /// </summary>
-        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2003, IsRequired = false), Generator, Document(Comment = "Market strategies for individual symbols, format is symbol=marketStrategy.")]
+        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2003, IsRequired = false), Generator, Document(Comment = "Market strategies for individual symbols, format is symbol=marketStrategy.")]
 
         public List<string> marketStrategyOverrideList { get; set; }
 
 		/// <summary>
         /// Identifiers for instruments or quotes that will be interpreted according to the specified symbolStrategy.
         /// </summary>
-        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2004, IsRequired = false), Generator, Document(Comment = "Identifiers for instruments or quotes that will be interpreted according to the specified symbolStrategy.")]
+        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2004, IsRequired = false), Generator, Document(Comment = "Identifiers for instruments or quotes that will be interpreted according to the specified symbolStrategy.")]
 
         public List<string> symbolList { get; set; }
 
 		/// <summary>
         /// pecifies the symbol's key system, default is AUTO.
         /// </summary>
-        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2005, IsRequired = false), Generator, Document(Comment = "pecifies the symbol's key system, default is AUTO.")]
+        [XmlElement(IsNullable = true), JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore), ProtoMember(2005, IsRequired = false), Generator, Document(Comment = "pecifies the symbol's key system, default is AUTO.")]
 
         public SymbolStrategy? symbolStrategy { get; set; }
 

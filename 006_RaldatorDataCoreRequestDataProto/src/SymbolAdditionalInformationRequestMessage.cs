@@ -39,7 +39,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Generator]
         [Document(Comment = "Symbol List.")]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = false)]
         public List<string> symbols { get; set; }
         
@@ -47,7 +47,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         [Generator]
         [Document(Comment = "Language Shortcut.")]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(Required = Required.AllowNull, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = false)]
         public string language { get; set; }
 

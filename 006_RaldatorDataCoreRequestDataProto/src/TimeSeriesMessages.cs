@@ -109,12 +109,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 	[Platform(Availability=PlatformAvailability.DataManagerConnect)]
 	public class PerformanceTimeseriesMessage : TimeSeriesMessage {
 		/// <summary>
-		/// The value is nullable, but JSON marks it Required.Always. A null value therefore throws
-		/// during JSON serialization, while binary and XML accept it.
+		/// The value is nullable, and JSON marks it Required.Default. JSON, binary and XML all
+		/// accept a null value.
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "Value.")]
 		public Nullable<double> value { get; set; }
@@ -132,12 +132,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 	[Platform(Availability=PlatformAvailability.DataManagerConnect)]
 	public class OHLCVTimeseriesMessage : TimeSeriesMessage {
 		/// <summary>
-		/// Only the first price field, open, carries JSON Required.Always. A bar with open unset
-		/// fails JSON output, but bars missing high, low or close serialize fine.
+		/// Like high, low and close, the first price field, open, carries JSON Required.Default, so
+		/// bars missing any of them serialize fine.
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "open.")]
 		public Nullable<double> open { get; set; }
@@ -206,7 +206,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "open.")]
 		public Nullable<double> open { get; set; }
@@ -252,12 +252,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 	[Platform(Availability=PlatformAvailability.DataManagerConnect)]
 	public class FundTimeseriesMessage : TimeSeriesMessage {
 		/// <summary>
-		/// Issue price is required in JSON, so it must be set even when only a repurchasing price
-		/// is known. Otherwise JSON output throws.
+		/// Issue price is optional in JSON, so it may be left unset when only a repurchasing price
+		/// is known.
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "issuePrice.")]
 		public Nullable<double> issuePrice { get; set; }
@@ -282,12 +282,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2 {
 	[Platform(Availability=PlatformAvailability.DataManagerConnect)]
 	public class CloseTimeseriesMessage : TimeSeriesMessage {
 		/// <summary>
-		/// Close is nullable but required in JSON. A point with no close still has to be given a
-		/// value before it can be written as JSON.
+		/// Close is nullable and optional in JSON. A point with no close can still be written as
+		/// JSON.
 		/// </summary>
 		[ProtoMember(2001, IsRequired = false)]
 		[Generator()]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		[Document(Comment = "close.")]
 		public Nullable<double> close { get; set; }

@@ -112,13 +112,13 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     public bool addQuotes { get; set; }
 
     /// <summary>
-    /// AllowNull lets JSON carry an explicit null, but the Ignore setting means null is never
-    /// written out. Only these identifiers are filled in when addQuotes is true.
+    /// Required.Default lets JSON carry an explicit null, but the Ignore setting means null is
+    /// never written out. Only these identifiers are filled in when addQuotes is true.
     /// </summary>
     [Generator()]
     [Document(Comment = "List of galsato field identifiers (see galsato Fieldmap) to fill the result with field (price) values.")]
     [ProtoMember(5, IsRequired=false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable=true)]
     public PrintableList<string> fieldIdentifiers { get; set; }
 
@@ -128,14 +128,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [Generator()]
     [Document(Comment = "If true, the result contains a top list.")]
     [ProtoMember(6, IsRequired=false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable=true)]
     public Nullable<Boolean> top { get; set; }
 
     [Generator()]
     [Document(Comment = "If true, the result contains a flop list.")]
     [ProtoMember(7, IsRequired=false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable=true)]
     public Nullable<Boolean> flop { get; set; }
 

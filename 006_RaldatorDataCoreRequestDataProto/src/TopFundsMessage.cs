@@ -34,14 +34,14 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     [Generator()]
     [Document(Comment = "galsato Group code")]
     [ProtoMember(2, IsRequired=false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable=true)]
     public String group_code { get; set; }
 
     [Generator()]
     [Document(Comment = "List of funds within the group.")]
     [ProtoMember(3, IsRequired=false)]
-    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+    [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
     [XmlElement(IsNullable=true)]
     public  List<FundMessage> funds { get; set; }
   }

@@ -24,17 +24,17 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"itemList.")]
 		[Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public List<TopProductsElementMessage> itemList { get; set; }
 
 		/// <summary>
-		/// Same JSON rule as the row key: required on read, but dropped on write when null.
+		/// Same JSON rule as the row key: optional on read, and dropped on write when null.
 		/// </summary>
 		[Document(Comment = @"key.")]
 		[Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public string key { get; set; }
 

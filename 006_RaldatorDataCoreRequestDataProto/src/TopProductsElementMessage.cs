@@ -23,18 +23,18 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"topproduct.")]
 		[Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public MSCListDetailElementMessage topproduct { get; set; }
 
 		/// <summary>
 		/// A nullable double, so a missing value differs from 0.0. A null value is left out of
-		/// protobuf and JSON, which then breaks the Required.Always check on read.
+		/// protobuf and JSON.
 		/// </summary>
 		[Document(Comment = @"value.")]
 		[Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public double? value { get; set; }
 

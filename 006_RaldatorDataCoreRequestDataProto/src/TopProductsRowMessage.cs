@@ -24,18 +24,17 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		[Document(Comment = @"columnList.")]
 		[Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public List<TopProductsCellMessage> columnList { get; set; }
 
 		/// <summary>
-		/// Required.Always in JSON while the value may be null. A null key is omitted on write, so
-		/// the JSON cannot be read back.
+		/// Required.Default in JSON, and the value may be null. A null key is omitted on write.
 		/// </summary>
 		[Document(Comment = @"key.")]
 		[Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
 		public string key { get; set; }
 

@@ -24,7 +24,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		public Raldator.DataCore.RequestData.ProtoBuf.V2.HeaderMessage header { get; set; }
 		
 		/// <summary>
-		/// Required.Default, unlike the figures below, lets JSON input omit this block or set it to
+		/// Required.Default, like the figures below, lets JSON input omit this block or set it to
 		/// null.
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
@@ -42,34 +42,33 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		public Raldator.DataCore.RequestData.ProtoBuf.V2.Search.GeneralSearchQuoteDataMessage quoteData { get; set; }
 
 		/// <summary>
-		/// Json.NET's Required.Always rejects input where this key is missing, even though the
-		/// writer omits null values. Round-tripping through JSON therefore only works when every
-		/// figure has a value. Protobuf and XML accept absent values.
+		/// Json.NET's Required.Default accepts input where this key is missing, and the writer
+		/// omits null values. Protobuf and XML accept absent values.
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2003, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "fairprice.")]
 		public double?  fairprice { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2004, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "breakeven.")]
 		public double?  breakeven { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2005, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "delta.")]
 		public double?  delta { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2006, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "leverage.")]
 		public double?  leverage { get; set; }
@@ -80,77 +79,77 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2007, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "contango.")]
 		public double?  contango { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2008, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "contangoPerYear.")]
 		public double?  contangoPerYear { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2009, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "intrinsicValue.")]
 		public double?  intrinsicValue { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2010, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "extrinsicValue.")]
 		public double?  extrinsicValue { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2011, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "parity.")]
 		public double?  parity { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2012, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "omega.")]
 		public double?  omega { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2013, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "impliedVolatility.")]
 		public double?  impliedVolatility { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2014, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "gamma.")]
 		public double?  gamma { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2015, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "vega.")]
 		public double?  vega { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2016, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "rho.")]
 		public double?  rho { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2017, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "moneyness.")]
 		public double?  moneyness { get; set; }
@@ -161,21 +160,21 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2018, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "moneynessRelative.")]
 		public double?  moneynessRelative { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2019, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "theta.")]
 		public double?  theta { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2020, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "thetaRelative.")]
 		public double?  thetaRelative { get; set; }
@@ -187,28 +186,28 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2021, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "theta1w.")]
 		public double?  theta1w { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2022, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "theta1wRelative.")]
 		public double?  theta1wRelative { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2023, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "theta1m.")]
 		public double?  theta1m { get; set; }
 
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2024, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "theta1mRelative.")]
 		public double?  theta1mRelative { get; set; }

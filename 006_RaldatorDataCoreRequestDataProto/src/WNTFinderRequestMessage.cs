@@ -26,12 +26,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
     public class WNTFinderRequestMessage : FinderAdditionalBaseRequestMessage
     {
         /// <summary>
-        /// Json.NET's Required.Always makes this key mandatory in JSON input, even though protobuf
-        /// treats it as optional and the type is nullable.
+        /// Json.NET's Required.Default makes this key optional in JSON input; protobuf also treats
+        /// it as optional, and the type is nullable.
         /// </summary>
         [Generator]
         [ProtoMember(3001, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment="provider preference.")]
         public ProviderPreference? providerPreference { get; set; }

@@ -28,13 +28,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
 			
 		/// <summary>
-		/// Protobuf treats this as optional, but Json.NET's Required.Always makes deserialization
-		/// fail if the key is missing. Null values are still skipped when writing, so a serialized
-		/// request without a market cannot be read back from JSON.
+		/// Protobuf treats this as optional, and Json.NET's Required.Default lets deserialization
+		/// succeed if the key is missing. Null values are skipped when writing.
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2002, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "galsato market name used to identify a particular quote (e.g., ETR for symbol 710000 will select the Xetra Quote) if the symbol identifies an instrument rather than a specific quote.")]
 		public string market { get; set; }
@@ -42,7 +41,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 			
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2003, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Market strategy used to select a proper quote if the given symbol identifies an instrument. If not given, a customer specific default market strategy is used.")]
 		public string marketStrategy { get; set; }
@@ -54,7 +53,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2004, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Specifies the symbol's key system, default is AUTO.")]
 		public SymbolStrategy?  symbolStrategy { get; set; }
@@ -62,7 +61,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 			
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2005, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "provider preference.")]
 		public ProviderPreference?  providerPreference { get; set; }
@@ -70,7 +69,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 			
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2006, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = ".")]
 		public FinderDataRecordStrategy?  dataRecordStrategy { get; set; }
@@ -81,7 +80,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2007, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "if set to true, instruments having the same underlying will also be returned; default is true.")]
 		public bool?  withSiblingsForUnderlying { get; set; }
@@ -93,7 +92,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 		/// </summary>
 		[Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Generator]
 		[global::ProtoBuf.ProtoMemberAttribute(2008, IsRequired = false)]
-		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Always)]
+		[global::Newtonsoft.Json.JsonPropertyAttribute(NullValueHandling=global::Newtonsoft.Json.NullValueHandling.Ignore, Required=global::Newtonsoft.Json.Required.Default)]
 		[global::System.Xml.Serialization.XmlElement(IsNullable=true)]
 		[global::Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Disables or enables paging. Defaults to false.")]
 		public bool?  disablePaging { get; set; }

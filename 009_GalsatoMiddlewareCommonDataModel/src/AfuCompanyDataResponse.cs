@@ -51,11 +51,11 @@ namespace Galsato.Middleware.Common.DataModel.Base
         public bool HasError => Error != null && Error.ErrorCode != 0;
 
         /// <summary>
-        /// JSON reading rejects a missing or null "results", so an empty list must be sent when
-        /// there are no companies.
+        /// JSON reading accepts a missing or null "results", so it may be left out when there are
+        /// no companies.
         /// </summary>
         [Generator]
-        [JsonProperty(PropertyName = "results", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(PropertyName = "results", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [ProtoMember(101)]
         [XmlArray]
         [XmlArrayItem(ElementName = "Company")]

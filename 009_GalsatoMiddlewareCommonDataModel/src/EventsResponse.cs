@@ -59,11 +59,11 @@ namespace Galsato.Middleware.Common.DataModel.Base
 
         #region EventsResponse
         /// <summary>
-        /// In XML each item becomes its own Results element with no wrapper. JSON input without a
-        /// results key fails to deserialize.
+        /// In XML each item becomes its own Results element with no wrapper. JSON input may leave
+        /// out the results key.
         /// </summary>
         [Generator]
-        [JsonProperty("results", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("results", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = false)]
         [ProtoMember(101)]
         public System.Collections.Generic.List<EventListItem> Results { get; set; }

@@ -38,11 +38,11 @@ namespace Galsato.Middleware.Common.DataModel.Base
 
         /// <summary>
         /// XmlSerializer names the items of a List&lt;string&gt; "string", so each symbol appears
-        /// as a string element inside Symbols. JSON input must contain the symbols key.
+        /// as a string element inside Symbols. JSON input may leave out the symbols key.
         /// </summary>
         [ProtoMember(101)]
         [Generator]
-        [JsonProperty("symbols", NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty("symbols", NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlArray("Symbols", IsNullable = false)]
         public List<string> Symbols { get; set; }
 

@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Convensys
 		/// Id
 		/// </summary>
 		[ProtoMember(1, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true), Document(Comment = "Id")]
 		[Generator]
 		public global::System.String Id { get; set; }
@@ -40,7 +40,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Convensys
 		/// Description
 		/// </summary>
 		[ProtoMember(2, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true), Document(Comment = "Description")]
 		[Generator]
 		public global::System.String Desctiption { get; set; }
@@ -49,7 +49,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Convensys
 		/// Type
 		/// </summary>
 		[ProtoMember(3, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true), Document(Comment = "Type")]
 		[Generator]
 		public global::System.String Type { get; set; }

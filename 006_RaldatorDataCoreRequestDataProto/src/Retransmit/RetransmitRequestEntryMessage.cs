@@ -74,7 +74,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Retransmit
         [Document(Comment ="List of filter criteria to be applied")]
         [ProtoMember(6, IsRequired = false)]
         [XmlElement(IsNullable = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public List<RetransmitFilterElement> searchFilter { get; set; }
     }
 }

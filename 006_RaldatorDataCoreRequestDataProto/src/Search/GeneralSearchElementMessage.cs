@@ -21,7 +21,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>number of entry in search result.</value>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "number of entry in search result.")]
         public Int32? resultNumber { get;set; }
@@ -29,7 +29,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>instrument data field.</value>
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "instrument data field.")]
         public GeneralSearchInstrumentDataMessage instrumentData { get;set; }
@@ -37,7 +37,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>quote data field.</value>
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "quote data field.")]
         public GeneralSearchQuoteDataMessage quoteData { get;set; }

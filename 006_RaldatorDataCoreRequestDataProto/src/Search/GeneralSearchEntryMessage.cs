@@ -21,7 +21,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>type name field.</value>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "type name field.")]
         public string typeName { get;set; }
@@ -29,7 +29,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>instrument data field.</value>
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "instrument data field.")]
         public List<GeneralSearchElementMessage> searchElementList { get;set; }

@@ -20,7 +20,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>iid field.</value>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "iid field.")]
         public string iid { get;set; }
@@ -28,7 +28,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>isin field.</value>
         [Generator]
         [ProtoMember(2, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "isin field.")]
         public string isin { get;set; }
@@ -36,7 +36,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>wkn field.</value>
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "wkn field.")]
         public string wkn { get;set; }
@@ -44,7 +44,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>name field.</value>
         [Generator]
         [ProtoMember(4, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "name field.")]
         public string name { get;set; }
@@ -52,7 +52,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search {
         /// <value>type field.</value>
         [Generator]
         [ProtoMember(5, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "type field.")]
         public string type { get;set; }

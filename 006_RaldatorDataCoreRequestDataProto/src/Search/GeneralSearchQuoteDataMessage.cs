@@ -21,7 +21,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(1, IsRequired = false)]
 		[Document(Comment = "qid field.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public string qid { get; set; }
 
@@ -31,7 +31,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(2, IsRequired = false)]
 		[Document(Comment = "galsato code field.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public string galsatoCode { get; set; }
 
@@ -41,7 +41,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(3, IsRequired = false)]
 		[Document(Comment = "mmkn field.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public string mmwkn { get; set; }
 
@@ -51,7 +51,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(4, IsRequired = false)]
 		[Document(Comment = "marketvwd field.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public string marketGalsato { get; set; }
 
@@ -61,7 +61,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(5, IsRequired = false)]
 		[Document(Comment = "marketname field.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public string marketName { get; set; }
 
@@ -71,7 +71,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(6, IsRequired = false)]
 		[Document(Comment = "currencyiso field.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public string currencyIso { get; set; }
 	}

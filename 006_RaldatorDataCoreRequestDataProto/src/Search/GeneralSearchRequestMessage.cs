@@ -56,7 +56,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Document(Comment = "Offset")]
 		[Generator]
 		[ProtoMember(3, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public int? offset { get; set; }
 
@@ -66,7 +66,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Document(Comment = "Count per page")]
 		[Generator]
 		[ProtoMember(4, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public int? count { get; set; }
 
@@ -76,7 +76,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Document(Comment = "List of count types")]
 		[Generator]
 		[ProtoMember(5, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public List<string> countTypeList { get; set; }
 
@@ -86,7 +86,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Document(Comment = "List of search fields")]
 		[Generator]
 		[ProtoMember(6, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public List<string> searchFieldList { get; set; }
 
@@ -96,7 +96,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Document(Comment = "Filter types")]
 		[Generator]
 		[ProtoMember(7, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public List<string> filterTypeList { get; set; }
 

@@ -33,7 +33,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Generator]
 		[ProtoMember(2, IsRequired = false)]
 		[Document(Comment = "Message header.")]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public List<GeneralSearchInstrumentDataMessage> suggestions { get; set; }
 	}

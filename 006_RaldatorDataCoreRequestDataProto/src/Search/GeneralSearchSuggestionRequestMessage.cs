@@ -42,7 +42,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 		[Document(Comment = "Result-Limit")]
 		[Generator]
 		[ProtoMember(3, IsRequired = false)]
-		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.AllowNull)]
+		[JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
 		[XmlElement(IsNullable = true)]
 		public int? limit { get; set; }
         /// <summary>

@@ -110,12 +110,12 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
         public RequestHeaderMessage header { get; set; }
 
         /// <summary>
-        /// Field number 3 follows header 1, so tag 2 stays unused here. Protobuf treats the term as
-        /// optional while JSON requires it.
+        /// Field number 3 follows header 1, so tag 2 stays unused here. Protobuf and JSON treat the
+        /// term as optional.
         /// </summary>
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(Required = Required.Always, NullValueHandling = NullValueHandling.Ignore)]
+        [JsonProperty(Required = Required.Default, NullValueHandling = NullValueHandling.Ignore)]
         [XmlElement(IsNullable = true)]
         [Document(Comment = "Search term")]
         public string searchTerm { get; set; }

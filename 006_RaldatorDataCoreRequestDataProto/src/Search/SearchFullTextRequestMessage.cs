@@ -32,7 +32,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
         [Document(Comment = "Search term")]
         [Generator]
         [ProtoMember(3, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = true)]
         public string searchTerm { get; set; }
 

@@ -38,7 +38,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
         [Generator]
         [ProtoMember(2)]
         [XmlElement(IsNullable = true)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public string User { get; set; }
 
         /// <summary>
@@ -48,7 +48,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
         [Generator]
         [ProtoMember(3)]
         [XmlElement(IsNullable = true)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public string Password { get; set; }
 
         /// <summary>

@@ -37,7 +37,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
         [Generator]
         [ProtoMember(2)]
         [XmlElement(IsNullable = true)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         public string User { get; set; }
 
         /// <summary>

@@ -35,7 +35,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.SessionManagement
         /// </summary>
         [Document(Comment = "User.")]
         [XmlElement(IsNullable = true)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [Generator]
         [ProtoMember(2)]
         public string User { get; set; }

@@ -18,12 +18,12 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
     public class LabelValuePairItem
     {
         /// <summary>
-        /// The JSON reader rejects a missing or null label, but protobuf still treats it as
+        /// The JSON reader accepts a missing or null label, and protobuf also treats it as
         /// optional.
         /// </summary>
         [Generator]
         [ProtoMember(1, IsRequired = false)]
-        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Always)]
+        [JsonProperty(NullValueHandling = NullValueHandling.Ignore, Required = Required.Default)]
         [XmlElement(IsNullable = false)]
         public string Label { get; set; }
 
