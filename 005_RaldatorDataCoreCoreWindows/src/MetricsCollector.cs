@@ -19,7 +19,7 @@ namespace Raldator.DataCore.Core.Windows {
 
 		private PrometheusMetrics prometheus = new PrometheusMetrics();
 
-		internal ConcurrentQueue<(string, double)> mssrValuesQueue = new ConcurrentQueue<(string, double)>();
+		internal ConcurrentQueue<(string, double)> msrrValuesQueue = new ConcurrentQueue<(string, double)>();
 
 		public MetricsCollector() {
 		}
@@ -57,7 +57,7 @@ namespace Raldator.DataCore.Core.Windows {
 		/// </summary>
 		public void ObserveMSRRValues(string functionName, double durationInMilliseconds) {
 			var element =  (functionName, durationInMilliseconds / 1000.0);
-			mssrValuesQueue.Enqueue(element);
+			msrrValuesQueue.Enqueue(element);
 		}
 	}
 }

@@ -58,7 +58,7 @@ namespace Raldator.DataCore.Core.Windows {
 		private static string DOWNSTREAM_SERVICE_MSC = "msc";
 		private static string DOWNSTREAM_SERVICE_MFFG = "mffg";
 		private static string DOWNSTREAM_SERVICE_MSRR = "msrr";
-		private static string DOWNSTREAM_SERVIE_DMXML = "dmxml";
+		private static string DOWNSTREAM_SERVICE_DMXML = "dmxml";
 		private static string DOWNSTREAM_SERVICE_ENTITLEMENT = "ent";
 
 		/// <summary>
@@ -142,11 +142,11 @@ namespace Raldator.DataCore.Core.Windows {
 
 					// Update the fields in an independant thread.
 					Task.Factory.StartNew(() => {
-						int MilisecondsDelay = 1000;
+						int millisecondsDelay = 1000;
 						while (running) {
 							UpdateFields();
 							UpdateHistogramMsrrFunctions();
-							Thread.Sleep(MilisecondsDelay);
+							Thread.Sleep(millisecondsDelay);
 						}
 						log.Warn("PrometheusMetrics: Exited updating thread.");
 					});
@@ -285,7 +285,7 @@ namespace Raldator.DataCore.Core.Windows {
 		/// labelled with its function name.
 		/// </summary>
 		private void UpdateHistogramMsrrFunctions() {
-			ConcurrentQueue<(string, double)> queue = MetricsCollector.Instance.mssrValuesQueue;
+			ConcurrentQueue<(string, double)> queue = MetricsCollector.Instance.msrrValuesQueue;
 
 			while (!queue.IsEmpty) {
 				queue.TryDequeue(out var element);
@@ -352,7 +352,7 @@ namespace Raldator.DataCore.Core.Windows {
 
 				// Check DMXML
 				{
-					var key = new string[] { DOWNSTREAM_SERVIE_DMXML, "N/A" };
+					var key = new string[] { DOWNSTREAM_SERVICE_DMXML, "N/A" };
 					// Fails once more than 10 failed HTTP requests are recorded since the last
 					// five-minute cleanup.
 					if (MetricsStorage.Instance.HttpRequestsFailedCurrent > 10) {

@@ -116,7 +116,7 @@ namespace Raldator.DataCore.Configuration
                 string disableKeepAlive = LoadParameter(setting, KEY_DISABLE_KEEPALIVE);
                 string disableCertificateCheck = LoadParameter(setting, KEY_DISABLE_CERTIFICATE_CHECK);
                 string fingerprintPrimary = LoadParameter(setting, KEY_FINGERPRINT_PRIMARY);
-                string fingerrprintSecondary = LoadParameter(setting, KEY_FINGERPRINT_SECONDARY);
+                string fingerprintSecondary = LoadParameter(setting, KEY_FINGERPRINT_SECONDARY);
 
                 // check mandatory parameters
                 if (!CheckParameter(KEY_USERID, userId, false))
@@ -184,7 +184,7 @@ namespace Raldator.DataCore.Configuration
                 }
 
                 _config.FingerprintPrimary = fingerprintPrimary;
-                _config.FingerprintSecondary = fingerrprintSecondary;
+                _config.FingerprintSecondary = fingerprintSecondary;
 
                 return Initialize(userId, password, primaryUrl, secondaryUrl);
             }

@@ -38,8 +38,8 @@ namespace Raldator.DataCore.Core.IO
 
             if (useAuthentication == true)
             {
-                string ecnodedString = encodeUIDPWD(proxyUser.ToString(), proxyPassword.ToString());
-                s += "Proxy-Authorization:Basic " + ecnodedString + "\n\n";
+                string encodedString = encodeUIDPWD(proxyUser.ToString(), proxyPassword.ToString());
+                s += "Proxy-Authorization:Basic " + encodedString + "\n\n";
             }
             else
             {

@@ -14,7 +14,7 @@ namespace Raldator.DataCore.Core.IO
 
         private String ipAddress;
         private int port;
-        private int m_cummulateSleep;
+        private int m_cumulativeSleep;
         private Socket socket;
         private NetworkStream m_outputStream;
         private Semaphore available;
@@ -84,15 +84,15 @@ namespace Raldator.DataCore.Core.IO
 
                             available.Release();
                         }
-                        else if (m_cummulateSleep >= m_heartBeatInterval)
+                        else if (m_cumulativeSleep >= m_heartBeatInterval)
                         {
                             result = GetHeartbeatMessage();
                             resultLength = result.Length;
                             System.Buffer.BlockCopy(result, 0, ioBuffer, 0, resultLength);
-                            m_cummulateSleep = 0; // start from scratch
+                            m_cumulativeSleep = 0; // start from scratch
                         }
 
-                        m_cummulateSleep += m_sleepTime;
+                        m_cumulativeSleep += m_sleepTime;
 
                         // possible to not have a message + waiting for edge of hearbeat time
                         if (resultLength > 0)

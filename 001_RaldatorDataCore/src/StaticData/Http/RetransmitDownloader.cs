@@ -111,9 +111,9 @@ namespace Raldator.DataCore.StaticData.Http
                 bool insideBlock = false;
                 string currentContentString = string.Empty;
 
-                Queue<UpdateMessage> upates = new Queue<UpdateMessage>();
+                Queue<UpdateMessage> updates = new Queue<UpdateMessage>();
                 Semaphore s1 = new Semaphore(1, 1);
-                HttpMultipartReader httpReader = new HttpMultipartReader(upates, s1);
+                HttpMultipartReader httpReader = new HttpMultipartReader(updates, s1);
 
                 byte[] decompressedData = new byte[1638400]; // hard coded buffer to prevent perf issue
 
@@ -148,17 +148,17 @@ namespace Raldator.DataCore.StaticData.Http
 
 								httpReader.DecodeMessages(buffer);
 
-                                totalReceived += (UInt64)upates.Count;
+                                totalReceived += (UInt64)updates.Count;
                                 try
                                 {
                                     Thread.Sleep(1);
 
                                     Queue<UpdateMessage> list = new Queue<UpdateMessage>();
                                     this.available.WaitOne();
-                                    if (upates.Count > 0)
+                                    if (updates.Count > 0)
                                     {
-                                        list = new Queue<UpdateMessage>(upates);
-                                        upates.Clear();
+                                        list = new Queue<UpdateMessage>(updates);
+                                        updates.Clear();
                                     }
                                     this.available.Release();
 

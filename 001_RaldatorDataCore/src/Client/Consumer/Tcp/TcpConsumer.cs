@@ -257,7 +257,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
 
             if (GetIsAlive() == true)
             {
-                m_executorService.Enqueue(ExceuteSubscribeExchange, exchange);
+                m_executorService.Enqueue(ExecuteSubscribeExchange, exchange);
             }
         }
 
@@ -282,11 +282,11 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
                 var fullElementList = new List<Common.FilterElement>() { filterElement };
                 fullElementList.AddRange(filterElements);
 
-                m_executorService.Enqueue(ExceuteSubscribeFilterElements, fullElementList);
+                m_executorService.Enqueue(ExecuteSubscribeFilterElements, fullElementList);
             }
         }
 
-        private void ExceuteSubscribeFilterElements(Object filterElements)
+        private void ExecuteSubscribeFilterElements(Object filterElements)
         {
             try
             {
@@ -333,7 +333,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             }
         }
 
-        private void ExceuteSubscribeExchange(Object Exchange)
+        private void ExecuteSubscribeExchange(Object Exchange)
         {
             try
             {
