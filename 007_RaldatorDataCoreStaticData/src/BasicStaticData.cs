@@ -40,12 +40,12 @@ namespace Raldator.DataCore.StaticData
         /// </summary>
         protected StaticDataResponse executeRequest(Functions function, byte[] requestData, OutputFormat outputFormat)
         {
-            StaticDataResponse hresult = staticDataStore.CallFunction(function.ToString() + "?OUTPUT_FORMAT=" + outputFormat, requestData);
-            if (hresult.GetErrorCode() < 0)
+            StaticDataResponse result = staticDataStore.CallFunction(function.ToString() + "?OUTPUT_FORMAT=" + outputFormat, requestData);
+            if (result.GetErrorCode() < 0)
             {
-                Logger.Log.Warn(hresult.GetErrorMessage());
+                Logger.Log.Warn(result.GetErrorMessage());
             }
-            return hresult;
+            return result;
         }
 
 

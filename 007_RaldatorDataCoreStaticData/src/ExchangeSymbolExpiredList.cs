@@ -16,7 +16,7 @@ namespace Raldator.DataCore.StaticData
         /// </summary>
         public InstrumentList execute(string exchange)
         {
-            InstrumentList hresult = new InstrumentList();
+            InstrumentList result = new InstrumentList();
 
             ExchangeSymbolListRequestMessage requestMessage = new ExchangeSymbolListRequestMessage();
             RequestHeaderMessage requestHeader = new RequestHeaderMessage();
@@ -53,7 +53,7 @@ namespace Raldator.DataCore.StaticData
                             }
                             else
                             {
-                                hresult.AddRange(responseMessage.symbols);
+                                result.AddRange(responseMessage.symbols);
                             }
                         }
                         else
@@ -67,7 +67,7 @@ namespace Raldator.DataCore.StaticData
                     Logger.Log.Error("", e);
                 }
             }
-            return hresult;
+            return result;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Raldator.DataCore.StaticData
         /// </summary>
         public InstrumentList execute(string exchange)
         {
-            InstrumentList hresult = new InstrumentList();
+            InstrumentList result = new InstrumentList();
 
             ExchangeSymbolListRequestMessage requestMessage = new ExchangeSymbolListRequestMessage();
             RequestHeaderMessage requestHeader = new RequestHeaderMessage();
@@ -51,7 +51,7 @@ namespace Raldator.DataCore.StaticData
                             }
                             else
                             {
-                                hresult.AddRange(responseMessage.symbols);
+                                result.AddRange(responseMessage.symbols);
                             }
                         }
                         else
@@ -65,7 +65,7 @@ namespace Raldator.DataCore.StaticData
                     Logger.Log.Error("", e);
                 }
             }
-            return hresult;
+            return result;
         }
     }
 }

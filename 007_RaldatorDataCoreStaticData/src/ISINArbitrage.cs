@@ -26,9 +26,9 @@ namespace Raldator.DataCore.StaticData
         /// </summary>
         public ISINArbitrageResult Execute(List<string> isinList)
         {
-            ISINArbitrageResult hresult = new ISINArbitrageResult();
-            hresult.ArbitrageList = new List<ArbitrageListMessage>();
-            hresult.NotFoundInstruments = new List<string>();
+            ISINArbitrageResult result = new ISINArbitrageResult();
+            result.ArbitrageList = new List<ArbitrageListMessage>();
+            result.NotFoundInstruments = new List<string>();
 
             ArbitrageRequestMessage isinArbitrageRequestArgs = new ArbitrageRequestMessage();
             RequestHeaderMessage requestHeader = new RequestHeaderMessage();
@@ -65,12 +65,12 @@ namespace Raldator.DataCore.StaticData
                                 // is null-checked before it is copied.
                                 if (isinArbitrageResult.arbitrageLists != null)
                                 {
-                                    hresult.ArbitrageList.AddRange(isinArbitrageResult.arbitrageLists);
+                                    result.ArbitrageList.AddRange(isinArbitrageResult.arbitrageLists);
                                 }
 
                                 if (isinArbitrageResult.notFoundInstruments != null)
                                 {
-                                    hresult.NotFoundInstruments.AddRange(isinArbitrageResult.notFoundInstruments);
+                                    result.NotFoundInstruments.AddRange(isinArbitrageResult.notFoundInstruments);
                                 }
                             }
                         }
@@ -85,7 +85,7 @@ namespace Raldator.DataCore.StaticData
                     Logger.Log.Error("", e);
                 }
             }
-            return hresult;
+            return result;
         }
     }
 }

@@ -16,7 +16,7 @@ namespace Raldator.DataCore.StaticData
         /// </summary>
         public STK_EstimatesMessage Execute(string galsatoCode)
         {
-            STK_EstimatesMessage hresult = new STK_EstimatesMessage();
+            STK_EstimatesMessage result = new STK_EstimatesMessage();
 
             STK_EstimatesRequestMessage requestMessage = new STK_EstimatesRequestMessage();
 
@@ -43,14 +43,14 @@ namespace Raldator.DataCore.StaticData
                     byte[] dataResult = responseResult.GetData();
                     if (dataResult != null && dataResult.Length > 0)
                     {
-                        hresult = Serializer.Deserialize<STK_EstimatesMessage>(InputFormat.PROTO, dataResult);
+                        result = Serializer.Deserialize<STK_EstimatesMessage>(InputFormat.PROTO, dataResult);
                         // An error status in the header is only logged; the message is still
                         // returned to the caller.
-                        if (hresult.header != null)
+                        if (result.header != null)
                         {
-                            if (hresult.header.error_code != ErrorCodes.Ok)
+                            if (result.header.error_code != ErrorCodes.Ok)
                             {
-                                Logger.Log.Warn("Error: " + hresult.header.error_message);
+                                Logger.Log.Warn("Error: " + result.header.error_message);
                             }
                         }
                         else
@@ -64,7 +64,7 @@ namespace Raldator.DataCore.StaticData
                     Logger.Log.Error("", e);
                 }
             }
-            return hresult;
+            return result;
         }
     }
 }

@@ -154,14 +154,14 @@ namespace Raldator.DataCore.Configuration
                         else
                         {
                             Logger.Log.Debug("Load proxy settings ...");
-                            GetWebProxySettings(enabled, host, port, authType, proxyUser, proxyPwd);
+                            ApplyWebProxySettings(enabled, host, port, authType, proxyUser, proxyPwd);
                         }
                     }
                 }
                 // Without an enabled proxy, one an earlier Initialize set is switched off.
                 if (!proxyEnabled)
                 {
-                    GetWebProxySettings(bool.FalseString, null, null, null, null, null);
+                    ApplyWebProxySettings(bool.FalseString, null, null, null, null, null);
                 }
 
                 bool disableKeepAlive_b = false;
@@ -511,7 +511,7 @@ namespace Raldator.DataCore.Configuration
             get { return _requestReadTimeout; }
         }
 
-        private static void GetWebProxySettings(string enabled, string host, string port, string authType, string user, string password)
+        private static void ApplyWebProxySettings(string enabled, string host, string port, string authType, string user, string password)
         {
             var cfg = new Configuration.ProxyConfiguration
             {

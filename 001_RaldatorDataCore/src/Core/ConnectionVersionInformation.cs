@@ -19,7 +19,7 @@ namespace Raldator.DataCore.Core
 
         public ConnectionVersionInformation()
         {
-            this.GetVersionInformation();
+            this.LoadVersionInformation();
         }
 
         public override string ToString()
@@ -27,16 +27,16 @@ namespace Raldator.DataCore.Core
             return "Client=.NET;Version=" + this.Version + ";Build=" + this.BuildTime + ";Runtime=" + this.Runtime;
         }
 
-        private void GetVersionInformation()
+        private void LoadVersionInformation()
         {
             // Any failure leaves Version and BuildTime at their initial values.
             try
             {
-                var version = Assembly.GetAssembly(typeof(ConnectionVersionInformation));
+                var assembly = Assembly.GetAssembly(typeof(ConnectionVersionInformation));
 
-                DateTime buildTime = RetrieveLinkerTimestamp(version.Location);
+                DateTime buildTime = RetrieveLinkerTimestamp(assembly.Location);
 
-                this.Version = version.GetName().Version.ToString();
+                this.Version = assembly.GetName().Version.ToString();
                 this.BuildTime = buildTime.ToShortDateString() + " " + buildTime.ToShortTimeString();
             }
             catch (Exception)

@@ -33,7 +33,7 @@ namespace Raldator.DataCore.Core
 			throw new NotImplementedException("Not supported yet.");
 		}
 
-        public virtual void          RequestRecaps( InstrumentList instrument )
+        public virtual void          RequestRecaps( InstrumentList instruments )
         {
 			throw new NotImplementedException("Not supported yet.");
 		}

@@ -83,7 +83,7 @@ namespace Raldator.DataCore.Tools.Cache
 
         #region ConstructorAndConfiguration
         /// <summary>
-        /// Fields 20001–20008 are written by CheckLastFields and never come from the feed.
+        /// Fields 20001–20008 are written by FillLastFields and never come from the feed.
         /// </summary>
         private Dictionary<string, Dictionary<UpdateCallback, UpdateCallback>> m_updateCallbacks = new Dictionary<string, Dictionary<UpdateCallback, UpdateCallback>>();
         private ConcurrentDictionary<string, List<string>> m_runningRequests;
@@ -265,11 +265,11 @@ namespace Raldator.DataCore.Tools.Cache
                     // exchange lookup read this message's values rather than older ones.
                     foreach (BaseField field in msg.FieldDict.Values)
                     {
-                        CheckLastFields(msg.GetInstrument(),field.FieldId);
-                        // Field 97 holds the exchange code that CheckExchangeName looks up.
+                        FillLastFields(msg.GetInstrument(),field.FieldId);
+                        // Field 97 holds the exchange code that FillExchangeName looks up.
                         if (field.FieldId == 97)
                         {
-                            CheckExchangeName(msg.GetInstrument(), field.FieldId);
+                            FillExchangeName(msg.GetInstrument(), field.FieldId);
                         }
                     }
                         
@@ -385,7 +385,7 @@ namespace Raldator.DataCore.Tools.Cache
         /// Writes the exchange name for the cached code in field 97 into field 21001. It does
         /// nothing when no exchange list was built.
         /// </summary>
-        private void CheckExchangeName(string instrument, short fieldId)
+        private void FillExchangeName(string instrument, short fieldId)
         {
             if (m_exchangeList != null)
             {
@@ -406,7 +406,7 @@ namespace Raldator.DataCore.Tools.Cache
         /// once for each field of a message, after all of that message's fields are stored, so it
         /// sees the complete message.
         /// </summary>
-        private void CheckLastFields(string instrument, short fieldId)
+        private void FillLastFields(string instrument, short fieldId)
         {
             FieldData field=null;
 
@@ -913,9 +913,9 @@ namespace Raldator.DataCore.Tools.Cache
             {
                 m_consumer.RemoveInstrument(instrument);
             }
-            Dictionary<short,FieldData> removeInstrument=null;
+            Dictionary<short,FieldData> removedFields=null;
             
-            m_cache.TryRemove(instrument,out removeInstrument);
+            m_cache.TryRemove(instrument,out removedFields);
             DateTime lease;
             m_cacheLifeTimeInstruments.TryRemove(instrument, out lease);
             string notAvailable;

@@ -66,18 +66,18 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
             if (!dt.HasValue)
                 return null;
 
-            ulong bb = 0;
+            ulong packed = 0;
             // Year fits its 13 bits because DateTime years never pass 9999. The other fields also
             // fit their widths.
-            bb |= (ulong)dt.Value.Year;
-            bb |= (ulong)dt.Value.Month << 13;
-            bb |= (ulong)dt.Value.Day << 17;
-            bb |= (ulong)dt.Value.Hour << 22;
-            bb |= (ulong)dt.Value.Minute << 27;
-            bb |= (ulong)dt.Value.Second << 33;
-            bb |= (ulong)dt.Value.Millisecond << 39;
+            packed |= (ulong)dt.Value.Year;
+            packed |= (ulong)dt.Value.Month << 13;
+            packed |= (ulong)dt.Value.Day << 17;
+            packed |= (ulong)dt.Value.Hour << 22;
+            packed |= (ulong)dt.Value.Minute << 27;
+            packed |= (ulong)dt.Value.Second << 33;
+            packed |= (ulong)dt.Value.Millisecond << 39;
 
-            Timestamp ts = new Timestamp() { timestamp = (UInt64)bb };
+            Timestamp ts = new Timestamp() { timestamp = (UInt64)packed };
             return ts;
         }
 

@@ -13,7 +13,7 @@ namespace Raldator.DataCore.Core.IO
 	///</remarks>
 	public class ByteDataWriter
 	{
-		private byte[] zlibCompressedDataBuffer;
+		private byte[] compressedDataBuffer;
         private Stopwatch _stopwatch;
         private long _tcpWriteTime;
 
@@ -26,7 +26,7 @@ namespace Raldator.DataCore.Core.IO
 		{
 			// 10 MiB initial size; grown before use when compressed output may not fit for
 			// method 1 or method 2.
-			this.zlibCompressedDataBuffer = new byte[ 10485760 ];
+			this.compressedDataBuffer = new byte[ 10485760 ];
             this._stopwatch = new Stopwatch();
 		}
 
@@ -57,14 +57,14 @@ namespace Raldator.DataCore.Core.IO
 					byte[] compressedBuffer = NativeQuickLZ.Compress( inputSubset );
                     compressedDataLength = compressedBuffer.Length;
 					EnsureCompressedBufferCapacity( compressedDataLength );
-					System.Buffer.BlockCopy(compressedBuffer, 0, this.zlibCompressedDataBuffer, 0, compressedDataLength);
+					System.Buffer.BlockCopy(compressedBuffer, 0, this.compressedDataBuffer, 0, compressedDataLength);
 				}
 
                 if (compressionMethod == 2)
 				{
                     long zlibBound = (long)dataLength + ( dataLength >> 12 ) + ( dataLength >> 14 ) + ( dataLength >> 25 ) + 13;
                     EnsureCompressedBufferCapacity( zlibBound );
-                    ZLib.Compress_Zlib(dataToWrite, (uint)dataLength, this.zlibCompressedDataBuffer, out compressedDataLength);
+                    ZLib.Compress_Zlib(dataToWrite, (uint)dataLength, this.compressedDataBuffer, out compressedDataLength);
 				}
 
 				// Write header
@@ -73,13 +73,13 @@ namespace Raldator.DataCore.Core.IO
 				byte[] lengthBuffer = System.BitConverter.GetBytes( compressedDataLength );
 				bufferedStream.Write( lengthBuffer, 0, lengthBuffer.Length );
 
-				byte[] uncompressedLength = System.BitConverter.GetBytes( uncompressedDataLength );
+				byte[] uncompressedLengthBuffer = System.BitConverter.GetBytes( uncompressedDataLength );
                 // Timing covers only the remaining writes and the flush, not compression.
                 this._stopwatch.Restart();
-				bufferedStream.Write( uncompressedLength, 0, uncompressedLength.Length );
+				bufferedStream.Write( uncompressedLengthBuffer, 0, uncompressedLengthBuffer.Length );
 				if( compressionMethod != 0 )
 				{
-					bufferedStream.Write( this.zlibCompressedDataBuffer, 0, compressedDataLength );
+					bufferedStream.Write( this.compressedDataBuffer, 0, compressedDataLength );
 				}
 				else
 				{
@@ -109,9 +109,9 @@ namespace Raldator.DataCore.Core.IO
 
 		private void EnsureCompressedBufferCapacity( long requiredLength )
 		{
-			if( this.zlibCompressedDataBuffer.Length < requiredLength )
+			if( this.compressedDataBuffer.Length < requiredLength )
 			{
-				this.zlibCompressedDataBuffer = new byte[ requiredLength ];
+				this.compressedDataBuffer = new byte[ requiredLength ];
 			}
 		}
 

@@ -112,8 +112,8 @@ namespace Raldator.DataCore.StaticData.Http
                 string currentContentString = string.Empty;
 
                 Queue<UpdateMessage> updates = new Queue<UpdateMessage>();
-                Semaphore s1 = new Semaphore(1, 1);
-                HttpMultipartReader httpReader = new HttpMultipartReader(updates, s1);
+                Semaphore readerAvailable = new Semaphore(1, 1);
+                HttpMultipartReader httpReader = new HttpMultipartReader(updates, readerAvailable);
 
                 byte[] decompressedData = new byte[1638400]; // hard coded buffer to prevent perf issue
 

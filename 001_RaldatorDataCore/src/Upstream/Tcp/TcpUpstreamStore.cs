@@ -53,7 +53,7 @@ namespace Raldator.DataCore.Upstream.Tcp
 
             // Captured before any restart so the flush below runs only when the store goes from no
             // live publisher to one.
-            TcpPublisher wasActive = activePublisher; 
+            TcpPublisher previousActivePublisher = activePublisher; 
             
             // check if primary is alive
             if (!oldPrimaryIsAlive)
@@ -110,7 +110,7 @@ namespace Raldator.DataCore.Upstream.Tcp
             }
 
             // write out pending updates
-            if (GetActivePublisher() != null && wasActive == null)
+            if (GetActivePublisher() != null && previousActivePublisher == null)
             {
                 WriteOutStandingUpdates();
             }

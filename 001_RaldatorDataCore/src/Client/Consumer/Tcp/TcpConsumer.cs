@@ -30,7 +30,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
         private Queue<UpdateMessage> updateQueue;
         private string name;
         private string wsdlUrl;
-        private SocketReader socketClientThread;
+        private SocketReader socketReader;
         private TcpConsumerManager manager;
         private bool isBackup;
         private bool isAlive;
@@ -333,11 +333,11 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             }
         }
 
-        private void ExecuteSubscribeExchange(Object Exchange)
+        private void ExecuteSubscribeExchange(Object exchange)
         {
             try
             {
-                bool result = httpService.AddExchange(Session.GetSessionId(service.Endpoint.Address.Uri.ToString()), name, Exchange.ToString());
+                bool result = httpService.AddExchange(Session.GetSessionId(service.Endpoint.Address.Uri.ToString()), name, exchange.ToString());
             }
             catch (System.Exception exc)
             {
@@ -360,12 +360,12 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             }
         }
 
-        private void ExecuteRemoveExchange(Object Exchange)
+        private void ExecuteRemoveExchange(Object exchange)
         {
             try
             {
                 String sid = Session.GetSessionId(service.Endpoint.Address.Uri.ToString());
-                bool result = httpService.RemoveExchange(sid, name, Exchange.ToString());
+                bool result = httpService.RemoveExchange(sid, name, exchange.ToString());
             }
             catch (System.Exception exc)
             {
@@ -477,24 +477,24 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
                     Logger.Log.Info("Connection parameters: ");
                     Logger.Log.Info(connectionCreateResult.Parameters);
                     Logger.Log.Info("SessionId: " + (String.IsNullOrEmpty(sid) ? "<none>" : "<hidden>"));
-                    socketClientThread = new SocketReader(this, connectionCreateResult.IpAddress, connectionCreateResult.Port, updateQueue, available, connectionCreateResult.Parameters);
-                    bool thread_success = false;
+                    socketReader = new SocketReader(this, connectionCreateResult.IpAddress, connectionCreateResult.Port, updateQueue, available, connectionCreateResult.Parameters);
+                    bool connected = false;
                     if (m_hasProxy == true)
                     {
-                        thread_success = socketClientThread.TryConnectViaProxy(m_proxy);
+                        connected = socketReader.TryConnectViaProxy(m_proxy);
                     }
                     else
                     {
-                        thread_success = socketClientThread.TryConnect();
+                        connected = socketReader.TryConnect();
                     }
 
-                    if (thread_success == true)
+                    if (connected == true)
                     {
                         Logger.Log.Info("TcpConsumer " + GetName() + " Try to start SocketReader thread...");
                         // The reader thread runs SocketReader.Run, which fills updateQueue under
                         // the shared semaphore. It is named from the role and endpoint so primary
                         // and backup can be told apart.
-                        clientThread = new System.Threading.Thread(socketClientThread.Run);
+                        clientThread = new System.Threading.Thread(socketReader.Run);
                         clientThread.Name = GetClientThreadName();
                         clientThread.Start();
                         Logger.Log.Info("TcpConsumer " + GetName() + " started...");
@@ -610,9 +610,9 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             m_stop = true;
             isAlive = false;
 
-            if (socketClientThread != null)
+            if (socketReader != null)
             {
-                socketClientThread.Stop();
+                socketReader.Stop();
             }
 
             if (m_executorService != null)
@@ -746,7 +746,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
                 try
                 {
                     Thread.Sleep(5);
-                    System.Collections.Generic.Queue<UpdateMessage> messQueue = new System.Collections.Generic.Queue<UpdateMessage>();
+                    System.Collections.Generic.Queue<UpdateMessage> pendingUpdates = new System.Collections.Generic.Queue<UpdateMessage>();
                     // The semaphore allows one holder at a time and is shared with the
                     // SocketReader, so the copy and Clear below happen as one step. Without it,
                     // messages added between the copy and the Clear would be lost.
@@ -756,19 +756,19 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
                         // Copy the pending messages and clear the shared queue while still holding
                         // the semaphore. Example: 120 queued updates are moved here and
                         // updateQueue drops to 0 before the reader can add more.
-                        messQueue = new Queue<UpdateMessage>(updateQueue);
+                        pendingUpdates = new Queue<UpdateMessage>(updateQueue);
                         updateQueue.Clear();
                     }
                     // Release before calling the push client so a slow consumer does not block the
                     // socket reader from queuing new data.
                     available.Release();
-                    if (messQueue.Count > 0)
+                    if (pendingUpdates.Count > 0)
                     {
-                        foreach (UpdateMessage message in messQueue)
+                        foreach (UpdateMessage message in pendingUpdates)
                         {
                             Statistics.InstrumentStatisticsStore.GetInstance().IncrementUpdateCount(message.GetInstrument());
                         }
-                        this.pushClient.AddNewData(messQueue.ToList());
+                        this.pushClient.AddNewData(pendingUpdates.ToList());
                     }
                 }
                 catch (Exception e) {
