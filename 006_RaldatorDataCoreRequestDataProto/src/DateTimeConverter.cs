@@ -40,8 +40,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         {
             long millisTicks = millis * TimeSpan.TicksPerMillisecond;
             long utcTicks = millisTicks + m_javaBaseTicks;
-            DateTime localTime = new DateTime(utcTicks);
-            return localTime;
+            return new DateTime(utcTicks);
         }
 
 

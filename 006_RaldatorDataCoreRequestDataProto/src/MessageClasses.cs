@@ -218,9 +218,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 
     public string SerializeToJSONString<T>(T input)
     {
-      string json = null;
-      json = JsonConvert.SerializeObject(input, Newtonsoft.Json.Formatting.Indented);
-      return json;
+      return JsonConvert.SerializeObject(input, Newtonsoft.Json.Formatting.Indented);
     }
   } // class MessageSerializer
 

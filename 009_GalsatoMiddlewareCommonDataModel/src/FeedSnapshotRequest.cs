@@ -81,8 +81,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
             get
             {
             
-                string retVal = "Header: " + Header?.Fields + ";"  + "Culture;"  + "QuotationSymbolList;"  + "QuotationSymbolList";  
-                return retVal;
+                return "Header: " + Header?.Fields + ";"  + "Culture;"  + "QuotationSymbolList;"  + "QuotationSymbolList";
             }
         }
       }

@@ -260,8 +260,7 @@ namespace Raldator.DataCore.Configuration
 
         private static bool IsUntouched(string value)
         {
-            bool result = (value != null) && (value.Contains("please insert"));
-            return result;
+            return (value != null) && (value.Contains("please insert"));
         }
 
         /// <summary>

@@ -109,7 +109,7 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 
 			Buffer.SetByte(m_data, 0, (byte)plattform);
 			Buffer.SetByte(m_data, 1, (byte)messageType);
-			Buffer.SetByte(m_data, 2, (byte)version);
+			Buffer.SetByte(m_data, 2, version);
 
 			// Bytes 3 to 6 are left free for the body length that EndMessage writes.
 			m_position += 7; //position for field length

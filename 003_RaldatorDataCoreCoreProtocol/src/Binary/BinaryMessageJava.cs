@@ -103,12 +103,10 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 		{
 			// The result carries DateTimeKind.Unspecified even though it is measured from UTC
 			// midnight; 1000 decodes to 1970-01-01 00:00:01.
-			long millis = DecodeLong() * (long)TimeSpan.TicksPerMillisecond;
+			long millis = DecodeLong() * TimeSpan.TicksPerMillisecond;
 			long totalTicks = millis + m_javaBaseTicks;
 
-			DateTime dt = new DateTime(totalTicks);
-
-			return dt;
+			return new DateTime(totalTicks);
 		}
 
 		#endregion

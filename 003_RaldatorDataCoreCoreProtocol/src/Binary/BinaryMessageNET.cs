@@ -112,9 +112,7 @@ namespace Raldator.DataCore.Core.Protocol.Binary
 
 			m_position += 8;
 
-			DateTime dt = new DateTime(temp);
-
-			return dt;
+			return new DateTime(temp);
 		}
 
 		#endregion

@@ -39,9 +39,7 @@ namespace Raldator.DataCore.Core.Utils.Extensions
             DateTime dt = new DateTime(1970, 1, 1, 0, 0, 0, DateTimeKind.Utc);
             dt = dt.AddSeconds(j);
 
-            dt = dt.ToLocalTime();
-
-            return dt;
+            return dt.ToLocalTime();
         }
     }
 }

@@ -87,9 +87,7 @@ namespace Raldator.DataCore.Core.Utils.Extensions
                 return null;
             }
 
-            byte[] result = decompressedStream.ToArray();
-
-            return result;
+            return decompressedStream.ToArray();
         }
     }
 }

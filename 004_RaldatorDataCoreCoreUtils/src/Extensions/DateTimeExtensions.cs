@@ -53,9 +53,7 @@ namespace Raldator.DataCore.Core.Utils.Extensions
             long dotNetDateTimeTicks = unixTimeStampInTicks + unixEpochTicks;
 
             // The result has Unspecified kind even though the value is UTC.
-            DateTime dtDateTime = new DateTime(dotNetDateTimeTicks);
-
-            return dtDateTime;
+            return new DateTime(dotNetDateTimeTicks);
         }
 
         /// <summary>

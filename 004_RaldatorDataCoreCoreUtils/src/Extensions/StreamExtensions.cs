@@ -44,9 +44,7 @@ namespace Raldator.DataCore.Core.Utils.Extensions
             using (MemoryStream ms = new MemoryStream())
             {
                 inputStream.CopyTo(ms);
-                byte[] data = ms.ToArray();
-
-                return data;
+                return ms.ToArray();
             }
         }
     }

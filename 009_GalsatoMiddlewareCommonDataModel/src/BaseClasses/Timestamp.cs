@@ -47,8 +47,7 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
                 // The result is always marked UTC, whatever kind the packed DateTime had. Bits
                 // that form no valid date make this constructor throw, and the catch below then
                 // yields null.
-                DateTime dt = new DateTime((int)year, (int)month, (int)day, (int)hour, (int)minute, (int)second, (int)millisecond, DateTimeKind.Utc);
-                return dt;
+                return new DateTime((int)year, (int)month, (int)day, (int)hour, (int)minute, (int)second, (int)millisecond, DateTimeKind.Utc);
             }
             catch (Exception ex)
             {
@@ -77,8 +76,7 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
             packed |= (ulong)dt.Value.Second << 33;
             packed |= (ulong)dt.Value.Millisecond << 39;
 
-            Timestamp ts = new Timestamp() { timestamp = (UInt64)packed };
-            return ts;
+            return new Timestamp() { timestamp = packed };
         }
 
         public static Timestamp ConvertToTimestamp(string data)
