@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 using Newtonsoft.Json;
-using PCLProtoBuf = ProtoBuf;
 
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {

@@ -2,7 +2,6 @@ using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 
-using PCLProtoBuf = ProtoBuf;
 
 namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 {

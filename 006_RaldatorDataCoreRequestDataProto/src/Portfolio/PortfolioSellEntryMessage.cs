@@ -5,7 +5,6 @@ using System;
 using System.Linq;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
 using Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes;
-using ProtoDataBase = ProtoBuf;
 using ProtoBuf;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
