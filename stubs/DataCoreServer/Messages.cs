@@ -170,7 +170,7 @@ namespace DataCoreServer
                 byte[] body = new byte[length];
                 Buffer.BlockCopy(payload, position, body, 0, length);
                 position += length;
-                if (platform != 0)
+                if (platform != (byte)BaseBinaryMessage.MessagePlattform.Java)
                     continue;
                 result.Add(new DecodedMessage { Type = (BaseBinaryMessage.MessageType)type, Fields = decoder.DecodeSingleJavaMessage(body) });
             }

@@ -69,7 +69,7 @@ namespace Raldator.DataCore.Core.IO
                         break;
                     }
 
-                    if (messagePlattform == 0)
+                    if (messagePlattform == (byte)BaseBinaryMessage.MessagePlattform.Java)
                     {
                         if (messageType == MESSAGE_TYPE_TICK)
                         {
