@@ -1,5 +1,5 @@
 // A plain stand-in for the third-party XML data-binding runtime that the classes in
-// 001_RaldatorDataCore/src/Configuration/Generated were generated for; no package registry serves
+// src/Raldator.DataCore/Configuration/Generated were generated for; no package registry serves
 // it. These are the attributes that describe how each generated class and property maps to XML.
 
 using System;

@@ -1,5 +1,5 @@
 // A plain stand-in for the third-party XML data-binding runtime that the classes in
-// 001_RaldatorDataCore/src/Configuration/Generated were generated for; no package registry serves
+// src/Raldator.DataCore/Configuration/Generated were generated for; no package registry serves
 // it. These are the primitive values, their XML text forms and the limits a schema puts on them.
 
 using System;

@@ -1,5 +1,5 @@
 // A plain stand-in for the third-party XML data-binding runtime that the classes in
-// 001_RaldatorDataCore/src/Configuration/Generated were generated for; no package registry serves
+// src/Raldator.DataCore/Configuration/Generated were generated for; no package registry serves
 // it. It holds only what those classes call. Its licence check stays in force: no licence key is
 // ever accepted, so loading or writing XML is refused with an LtException, while building the
 // classes, setting their properties (with the limits their attributes give) and cloning them work.
