@@ -368,16 +368,16 @@ namespace Raldator.DataCore.Configuration
         {
             try
             {
-                string url1;
-                string url2;
-                url1 = Configuration.PrimaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl";
-                url2 = Configuration.SecondaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl";
+                string primaryWsdlUrl;
+                string secondaryWsdlUrl;
+                primaryWsdlUrl = Configuration.PrimaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl";
+                secondaryWsdlUrl = Configuration.SecondaryUrl + "/Galsato.DataCore.Core.Net.Services/DataCoreService/?wsdl";
 
                 ConsumerStore store = new ConsumerStore(name, pushClient);
                 store.BeginInit();
 
                 // starts a TCP connection to the server
-                if (!store.ConfigureTcp(url1, url2))
+                if (!store.ConfigureTcp(primaryWsdlUrl, secondaryWsdlUrl))
                 {
                     Logger.Log.Error("CreateConsumer(): Failed to initialize. See logfiles for details.");
                     return null;
