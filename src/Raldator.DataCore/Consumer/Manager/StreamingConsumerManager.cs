@@ -22,7 +22,7 @@ namespace Raldator.DataCore.Consumer.Manager
         protected readonly List<FilterElement> filterElements;
         /// <summary>
         /// The pending lists hold what was requested while the consumer was missing or not alive;
-        /// SetOnline sends them and clears each list only when its send succeeded.
+        /// SetOnline sends them and takes what it sent out of each list only when its send succeeded.
         /// </summary>
         protected readonly List<FilterElement> pendingFilterElementsSubscribesForConsumer;
         protected readonly InstrumentList pendingSubscribesForConsumer;
@@ -294,15 +294,21 @@ namespace Raldator.DataCore.Consumer.Manager
 
         /// <summary>
         /// Queues the full current subscription set so SetOnline can resubscribe everything once
-        /// the feed returns. It locks only the instrument queue while writing to all three queues.
+        /// the feed returns.
         /// Calling it twice without SetOnline in between adds every entry twice.
         /// </summary>
         public void SetOffline()
         {
-            lock (pendingSubscribesForConsumer)
+            lock (instruments) lock (pendingSubscribesForConsumer)
             {
                 pendingSubscribesForConsumer.AddRange(instruments);
+            }
+            lock (exchanges) lock (pendingExchangeSubscribesForConsumer)
+            {
                 pendingExchangeSubscribesForConsumer.AddRange(exchanges);
+            }
+            lock (filterElements) lock (pendingFilterElementsSubscribesForConsumer)
+            {
                 pendingFilterElementsSubscribesForConsumer.AddRange(filterElements);
             }
         }
@@ -330,11 +336,10 @@ namespace Raldator.DataCore.Consumer.Manager
                 {
                     if (SubscribePendingInstrumentsForConsumer(consumer, pendingSubscribes))
                     {
-                        // Anything queued between the copy and this Clear is removed without
-                        // having been sent.
+                        // Only what was sent is taken out, so entries queued since the copy stay.
                         lock (pendingSubscribesForConsumer)
                         {
-                            pendingSubscribesForConsumer.Clear();
+                            pendingSubscribesForConsumer.RemoveAll(new HashSet<string>(pendingSubscribes).Contains);
                         }
                     }
                 }
@@ -353,7 +358,7 @@ namespace Raldator.DataCore.Consumer.Manager
                     {
                         lock(pendingRecapsForConsumer)
                         {
-                            pendingRecapsForConsumer.Clear();
+                            pendingRecapsForConsumer.RemoveAll(new HashSet<string>(pendingRecaps).Contains);
                         }
                     }
                 }
@@ -374,7 +379,7 @@ namespace Raldator.DataCore.Consumer.Manager
                     {
                         lock (pendingExchangeSubscribesForConsumer)
                         {
-                            pendingExchangeSubscribesForConsumer.Clear();
+                            pendingExchangeSubscribesForConsumer.RemoveAll(new HashSet<string>(pendingExchanges).Contains);
                         }
                     }
                 }
@@ -393,7 +398,7 @@ namespace Raldator.DataCore.Consumer.Manager
                     {
                         lock (pendingFilterElementsSubscribesForConsumer)
                         {
-                            pendingFilterElementsSubscribesForConsumer.Clear();
+                            pendingFilterElementsSubscribesForConsumer.RemoveAll(new HashSet<FilterElement>(pendingFilterElements, new FilterElementComparer()).Contains);
                         }
                     }
                 }
