@@ -146,11 +146,12 @@ namespace Raldator.DataCore.Upstream.Tcp
         private void WriteOutStandingUpdates()
         {
             available.WaitOne();
-            while (pendingWrites.Count > 0)
+            TcpPublisher publisher;
+            // Re-resolves the publisher per message, so a primary that recovers mid-drain
+            // receives the rest; if none is left, the rest stays queued for the next flush.
+            while (pendingWrites.Count > 0 && (publisher = GetActivePublisher()) != null)
             {
-                // Re-resolves the publisher per message, so a primary that recovers mid-drain
-                // receives the rest.
-                GetActivePublisher().Write(pendingWrites.Dequeue());
+                publisher.Write(pendingWrites.Dequeue());
             }
             available.Release();
         }
@@ -206,15 +207,12 @@ namespace Raldator.DataCore.Upstream.Tcp
             }
         }
 
-        /// <summary>
-        /// Resolves the active publisher twice. If it drops between the calls, the second result
-        /// may be null.
-        /// </summary>
         public void Write(byte[] message)
         {
-            if (GetActivePublisher() != null)
+            TcpPublisher publisher = GetActivePublisher();
+            if (publisher != null)
             {
-                GetActivePublisher().Write(message);
+                publisher.Write(message);
             } 
             else
             {
