@@ -34,5 +34,13 @@ namespace Raldator.DataCore.Tests
         {
             Assert.ThrowsAny<Exception>(() => MessageSerializer.Deserialize<EventsRequest>(DataFormat.PROTO, new byte[] { 0xFF, 0xFF, 0xFF, 0x07 }));
         }
+
+        [Fact]
+        public void AResponseLevelErrorMarksAListResponseAsFailed()
+        {
+            var error = new MarketServerRRError { ErrorCode = Galsato.Middleware.Common.DataModel.Base.Enums.ErrorCodes.NoData };
+            Assert.True(new HistoryResponse { Error = error }.HasError);
+            Assert.True(new CorporateActionsResponse { Error = error }.HasError);
+        }
     }
 }

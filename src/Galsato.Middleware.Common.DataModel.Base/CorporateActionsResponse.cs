@@ -65,7 +65,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
         public List<CorporateActionsInfoItem> ResultList { get; set; }
 
         /// <summary>
-        /// Reflects item errors only. The response-level Error property is not checked here.
+        /// Reflects item errors and the response-level Error.
         /// </summary>
         [XmlIgnore]
         [JsonIgnore]
@@ -73,7 +73,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
         public bool HasError {
             get
             {
-                // A null ResultList means no item errors, so the result is false rather than an
+                // A null ResultList means no item errors, so Error decides rather than an
                 // exception.
                 if (ResultList != null)
                 {
@@ -86,7 +86,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
                         }
                     }
                 }
-                return false;
+                return Error != null && Error.ErrorCode != 0;
                
             }
         }

@@ -39,8 +39,8 @@ namespace Galsato.Middleware.Common.DataModel.Base
         {
             get
             {
-                // A null or empty list means no error. One failing entry marks the whole response,
-                // and the scan stops there.
+                // One failing entry marks the whole response, and the scan stops there; otherwise
+                // the response-level Error decides.
                 if (HistoryPerSymbolDictionary != null)
                 {
                     foreach (HistoryValueList item in HistoryPerSymbolDictionary)
@@ -49,7 +49,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
                             {return true; }
                     }
                 }
-                return false;
+                return base.HasError;
             }
         }
     
