@@ -11,7 +11,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Convensys
 	/// Requests the Convensys Field translations.
 	/// </summary>
 	[ProtoContract]
-	[OutputMessage(OutputMessageType = typeof(ConvensysFieldMapMessage))]
+	[OutputMessage(OutputMessageType = typeof(ConvensysFieldTranslationMessage))]
 	[Document(Comment = "Requests the Convensys Field translations", UrlSuffix = "/StaticData/CONVENSYS_FIELDTRANSLATION.STATIC", Since = 3, Id = "F2F6DA69-7A36-4D44-8884-3DDF5738B66C", Category = CategoryType.NotDefined, LastChange = "18.11.2013")]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
 	[Generator]

@@ -11,7 +11,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Search
 	/// </summary>
 	[Generator]
 	[ProtoContract]
-    [OutputMessage(OutputMessageType = typeof(GeneralSearchResultMessage))]
+    [OutputMessage(OutputMessageType = typeof(GeneralSearchSuggestionMessage))]
     [Document(Comment = "Search request message to search with DmXML.", UrlSuffix = "/StaticData/DMXML_SEARCH_SUGGESTION.STATIC", Since = 3, Id = "4E794379-8E2C-4311-A37C-446C559286D9", LastChange = "09.04.2013", Category = CategoryType.Search)]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
 	public class GeneralSearchSuggestionRequestMessage : IRequestMessage
