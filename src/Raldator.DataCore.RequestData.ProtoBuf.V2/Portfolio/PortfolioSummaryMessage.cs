@@ -73,7 +73,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2.Portfolio
     [CustomAttributes.Generator]
     [ProtoContract]
     [CustomAttributes.OutputMessage(OutputMessageType = typeof(Raldator.DataCore.RequestData.ProtoBuf.V2.Portfolio.PortfolioSummaryMessage))]
-    [CustomAttributes.Document(Comment = "Requests a summary for user portfolio.", UrlSuffix = "/StaticData/PORTFOLIO_CREATE.STATIC", Since = 2, Id = "70BC85E0-DB04-4BDC-A55F-7F4E84CF07DF", LastChange = "15.01.2012", Category = CustomAttributes.CategoryType.Portfolio)]
+    [CustomAttributes.Document(Comment = "Requests a summary for user portfolio.", UrlSuffix = "/StaticData/PORTFOLIO_SUMMARY.STATIC", Since = 2, Id = "70BC85E0-DB04-4BDC-A55F-7F4E84CF07DF", LastChange = "15.01.2012", Category = CustomAttributes.CategoryType.Portfolio)]
     [CustomAttributes.Platform(Availability = CustomAttributes.PlatformAvailability.MobileMiddleware)]
     public class PortfolioSummaryRequestMessage : IRequestMessage
     {
