@@ -31,9 +31,8 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
         /// </summary>
         public string Fields
         {
-            // Throws NullReferenceException when header is null. For example, "a" becomes
-            // "a;searchTerm".
-            get { return header.Fields + ";searchTerm"; }
+            // Throws NullReferenceException when header is null.
+            get { return header.Fields; }
         }
     }
 }
