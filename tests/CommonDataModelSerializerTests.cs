@@ -36,6 +36,13 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
+        public void SubtypesRoundTripThroughTheirBaseInProto()
+        {
+            Response response = MessageSerializer.Deserialize<Response>(DataFormat.PROTO, MessageSerializer.Serialize<Response>(DataFormat.PROTO, new CheckAliveResponse { IsAlive = true }));
+            Assert.True(Assert.IsType<CheckAliveResponse>(response).IsAlive);
+        }
+
+        [Fact]
         public void AResponseLevelErrorMarksAListResponseAsFailed()
         {
             var error = new MarketServerRRError { ErrorCode = Galsato.Middleware.Common.DataModel.Base.Enums.ErrorCodes.NoData };

@@ -19,7 +19,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
     [ProtoInclude(9001, typeof(CorporateActionsResponse))]
     [ProtoInclude(9002, typeof(FeedSnapshotResponse))]
     [ProtoInclude(9003, typeof(EventsResponse))]
-    [ProtoInclude(9004, typeof(CorporateActionsResponse))]
+    [ProtoInclude(9004, typeof(CheckAliveResponse))]
     [ProtoInclude(9005, typeof(HistoryResponse))]
     [JsonObject(Id = "Response", Title = "Response", Description = "Response")]
     public class Response : IResponse
