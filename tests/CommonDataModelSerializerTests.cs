@@ -40,6 +40,8 @@ namespace Raldator.DataCore.Tests
         {
             Response response = MessageSerializer.Deserialize<Response>(DataFormat.PROTO, MessageSerializer.Serialize<Response>(DataFormat.PROTO, new CheckAliveResponse { IsAlive = true }));
             Assert.True(Assert.IsType<CheckAliveResponse>(response).IsAlive);
+            Request request = MessageSerializer.Deserialize<Request>(DataFormat.PROTO, MessageSerializer.Serialize<Request>(DataFormat.PROTO, new TimeoutRequest { SecondsToWait = 3 }));
+            Assert.Equal(3, Assert.IsType<TimeoutRequest>(request).SecondsToWait);
         }
 
         [Fact]

@@ -19,7 +19,7 @@ namespace Galsato.Middleware.Common.DataModel.Base
     [ProtoInclude(9002, typeof(Galsato.Middleware.Common.DataModel.Base.FeedSnapshotRequest))]
     [ProtoInclude(9003, typeof(Galsato.Middleware.Common.DataModel.Base.HistoryRequest))]
     [ProtoInclude(9004, typeof(Galsato.Middleware.Common.DataModel.Base.EventsRequest))]
-    [ProtoInclude(9005, typeof(Galsato.Middleware.Common.DataModel.Base.CorporateActionsRequest))]
+    [ProtoInclude(9005, typeof(Galsato.Middleware.Common.DataModel.Base.BaseClasses.TimeoutRequest))]
     [XmlInclude(typeof(Header))]
     [Platform(Availability = PlatformAvailability.MobileMiddleware)]
     [Platform(Availability = PlatformAvailability.DataManagerConnect)]

@@ -8,6 +8,7 @@ namespace Galsato.Middleware.Common.DataModel.Base.BaseClasses
     /// <summary>
     /// Artificial timeout request to slow down services
     /// </summary>
+    [ProtoContract]
     public class TimeoutRequest
         : Request
     {
