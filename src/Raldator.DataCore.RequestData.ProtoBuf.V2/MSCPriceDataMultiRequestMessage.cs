@@ -12,7 +12,7 @@ namespace Raldator.DataCore.RequestData.ProtoBuf.V2
 	[ProtoContract]
 	[Platform(Availability = PlatformAvailability.DataManagerConnect)]
 	[Platform(Availability = PlatformAvailability.MobileMiddleware)]
-	[OutputMessage(OutputMessageType = typeof(MSCPriceDataMultiRequestMessage))]
+	[OutputMessage(OutputMessageType = typeof(MSCPriceDatasMessage))]
     [Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.Document(Comment = "Request message for price data.", UrlSuffix = "/StaticData/MSC_PRICEDATAMULTI.STATIC", Since = 2, Id = "ECF29BD5-6053-4BFD-A2B7-64F56AE44F2F", Category = Raldator.DataCore.RequestData.ProtoBuf.V2.CustomAttributes.CategoryType.Price, LastChange = "2014")]
     public class  MSCPriceDataMultiRequestMessage : IRequestMessage
     {
