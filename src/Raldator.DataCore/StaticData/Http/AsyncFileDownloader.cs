@@ -98,15 +98,15 @@ namespace Raldator.DataCore.StaticData.Http
             
                 req.ContentLength = (long)0;
 
-                HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
+                using HttpWebResponse resp = (HttpWebResponse)req.GetResponse();
 
                 //setup transfer buffer
                 byte[] transferBuffer = new byte[10240];
-                Stream respStream = resp.GetResponseStream();
+                using Stream respStream = resp.GetResponseStream();
                 int reallyRead = 0;
                 int totalRead = 0;
 
-                FileStream fs = new FileStream(this.m_outputFilename, FileMode.Create, FileAccess.Write, FileShare.Read);
+                using FileStream fs = new FileStream(this.m_outputFilename, FileMode.Create, FileAccess.Write, FileShare.Read);
 
                 while ((reallyRead = respStream.Read(transferBuffer, 0, transferBuffer.Length)) > 0 && !m_stop )
 				{
