@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading;
 using DataCoreServer;
+using Raldator.DataCore.Client.Consumer.Tcp;
 using Raldator.DataCore.Common;
 using Raldator.DataCore.Configuration;
 using Raldator.DataCore.Consumer.Manager;
@@ -210,6 +211,12 @@ namespace Raldator.DataCore.Tests
                 store.Stop();
                 client.Stop();
             }
+        }
+
+        [Fact]
+        public void AManagerBuiltWithoutAConsumerStops()
+        {
+            new TcpConsumerManager("store", null, null, null, "primary", null).Stop();
         }
 
         /// <summary>

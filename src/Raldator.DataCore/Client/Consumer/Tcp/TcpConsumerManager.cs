@@ -169,8 +169,7 @@ namespace Raldator.DataCore.Client.Consumer.Tcp
             lock (consumerCreateTimer)
             {
                 consumerCreateTimer.Enabled = false;
-                // Fails if no consumer was created in the constructor, since consumer is then null.
-                consumer.Stop();
+                consumer?.Stop();
             }
         }
 
