@@ -213,10 +213,32 @@ namespace Raldator.DataCore.Tests
             }
         }
 
+        private class SwitchedConsumer : StreamingConsumer
+        {
+            public bool Alive;
+            public override bool GetIsAlive() { return Alive; }
+        }
+
+        private class Manager : StreamingConsumerManager
+        {
+            public Manager(StreamingConsumer consumer) : base(null, "manager") { this.consumer = consumer; }
+        }
+
         [Fact]
-        public void AManagerBuiltWithoutAConsumerStops()
+        public void AManagerPassesOnEachStateChangeAndStopsWithoutAConsumer()
         {
             new TcpConsumerManager("store", null, null, null, "primary", null).Stop();
+
+            SwitchedConsumer consumer = new SwitchedConsumer();
+            Manager manager = new Manager(consumer);
+            List<bool> states = new List<bool>();
+            manager.OnConsumerStateChanged += (sender, e) => states.Add(e.IsOnline);
+            foreach (bool alive in new[] { true, true, false, true })
+            {
+                consumer.Alive = alive;
+                manager.Update(consumer, new ConsumerStateChangedEventArgs(consumer, alive));
+            }
+            Assert.Equal(new[] { true, false, true }, states);
         }
 
         /// <summary>

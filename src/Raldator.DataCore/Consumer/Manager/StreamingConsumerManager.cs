@@ -71,8 +71,7 @@ namespace Raldator.DataCore.Consumer.Manager
         }
 
         /// <summary>
-        /// Last alive state passed on by Update, so that listeners hear an offline-to-online change
-        /// only once.
+        /// Last alive state passed on by Update, so that listeners hear each change of it only once.
         /// </summary>
         protected bool oldAlive = false;
 
@@ -558,12 +557,12 @@ namespace Raldator.DataCore.Consumer.Manager
 
 
         /// <summary>
-        /// Passes on only the offline-to-online change. oldAlive is never set back to false here,
-        /// so later changes after the first are not passed on.
+        /// Passes on each change of the alive state, online and offline, so a reconnect is heard
+        /// again.
         /// </summary>
         public void Update(IConsumer source, ConsumerStateChangedEventArgs arg)
         {
-            if (GetIsAlive() && !oldAlive)
+            if (GetIsAlive() != oldAlive)
             {
                 oldAlive = GetIsAlive();
                 if (OnConsumerStateChanged != null)
