@@ -44,8 +44,9 @@ namespace Raldator.DataCore.Tests
 
                     // An update with change, percent, date and time fills the other derived fields.
                     DateTime date = new DateTime(2024, 3, 14), time = new DateTime(2024, 3, 15, 9, 5, 7);
-                    server.State.AddUpdate("ALPHA.ETR", new Dictionary<int, object> { { 80, 102.25 }, { 64, 0.75 }, { 164, 0.74 }, { 352, date }, { 281, time } }, DateTime.Now);
+                    server.State.AddUpdate("ALPHA.ETR", new Dictionary<int, object> { { 80, 102.25 }, { 64, 0.75 }, { 164, 0.74 }, { 352, date }, { 281, time }, { 31, 1.5 } }, DateTime.Now);
                     TestBackEnd.WaitFor(() => events.Contains("update ALPHA.ETR"), "OnUpdate");
+                    Assert.False(values["ALPHA.ETR"].ContainsKey(31));   // what was handed out stays as it was
                     Dictionary<short, FieldData> alpha = cache.GetValuesForInstrument("ALPHA.ETR", false, out notAvailable);
                     Assert.Equal(102.25, alpha[PriceCache.FIELDID_LAST_PRICE].DoubleValue);
                     Assert.Equal(0.75, alpha[PriceCache.FIELDID_LAST_CHANGE].DoubleValue);

@@ -232,6 +232,9 @@ namespace Raldator.DataCore.Tools.Cache
         {
             foreach (UpdateMessage msg in updates)
             {
+                // A message is stored whole under the lock, so the copies that the getters hand
+                // out never hold half of it.
+                lock (m_cache)
                 if (msg.MessageType == BaseBinaryMessage.MessageType.Recap ||
                     msg.MessageType == BaseBinaryMessage.MessageType.PartialRecap ||
                     msg.MessageType == BaseBinaryMessage.MessageType.Update)
@@ -692,8 +695,7 @@ namespace Raldator.DataCore.Tools.Cache
             {
                 field = new FieldData();
                 field.FieldId = fieldId;
-                // The instrument dictionary is a plain Dictionary, so the check-then-insert is not
-                // atomic between threads.
+                // Runs under ProcessUpdates' lock, so the getters never copy a dictionary mid-change.
                 m_cache[instrument] = new Dictionary<short, FieldData>();
                 m_cache[instrument].Add(fieldId, field);
             }
@@ -742,7 +744,7 @@ namespace Raldator.DataCore.Tools.Cache
             {
                 if (m_cache.TryGetValue(instrument,out retc))
                 {
-                    
+                    lock (m_cache) retc = new Dictionary<short, FieldData>(retc);
                 }
                 else
                 {
@@ -799,7 +801,7 @@ namespace Raldator.DataCore.Tools.Cache
                 Dictionary<short, FieldData> fieldData = retc[instrument];
                 if (m_cache.TryGetValue(instrument,out fieldData))
                 {
-                    retc[instrument] = fieldData;
+                    lock (m_cache) retc[instrument] = new Dictionary<short, FieldData>(fieldData);
                 }
                 else
                 {
@@ -840,7 +842,7 @@ namespace Raldator.DataCore.Tools.Cache
                                 Dictionary<short,FieldData> fieldData=retc[_tmpInstrument];
                                 if (m_cache.TryGetValue(_tmpInstrument,out fieldData) || m_notAvailableInstruments.ContainsKey(_tmpInstrument))
                                 {
-                                    retc[_tmpInstrument] = fieldData;
+                                    lock (m_cache) retc[_tmpInstrument] = fieldData == null ? null : new Dictionary<short, FieldData>(fieldData);
                                     _foundList.Add(_tmpInstrument);
                                 }
                                 else
