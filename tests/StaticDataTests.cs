@@ -2,6 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Threading.Tasks;
 using DataCoreServer;
 using Raldator.DataCore.Configuration;
 using Raldator.DataCore.RequestData.ProtoBuf.V2;
@@ -107,6 +109,36 @@ namespace Raldator.DataCore.Tests
 
             Assert.False(callback.Success);
             Assert.Equal(7, callback.State);
+        }
+
+        [Fact]
+        public void TheAliveCheckEndsWhenNoAnswerIsOk()
+        {
+            _ = TestBackEnd.Shared;
+            int port = Server.FreePort();
+            HttpListener listener = new HttpListener();
+            listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+            listener.Start();
+            Task.Run(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    context.Response.StatusCode = 204;
+                    context.Response.Close();
+                }
+            });
+            try
+            {
+                RoutingDataConsumer consumer = new RoutingDataConsumer("http://127.0.0.1:" + port);
+                Assert.True(Task.Run(consumer.Start).Wait(TimeSpan.FromSeconds(10)), "The alive check did not end");
+                Assert.False(consumer.GetIsAlive());
+                consumer.Stop();
+            }
+            finally
+            {
+                listener.Close();
+            }
         }
 
         [Fact]

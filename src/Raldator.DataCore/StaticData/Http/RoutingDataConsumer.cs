@@ -87,6 +87,8 @@ namespace Raldator.DataCore.StaticData.Http
                         {
                             Logger.Log.Error("CheckIsAlive(): Connection to " + wsdlUri + " failed with http response code: " + xmlResp.StatusCode + "(" + xmlResp.StatusDescription + ")");
                             this.m_isAlive = false;
+                            if (callCounter > maxCalls)
+                                return;
                         }
                     }
                     catch (WebException wex)
