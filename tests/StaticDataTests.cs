@@ -112,9 +112,16 @@ namespace Raldator.DataCore.Tests
         }
 
         [Fact]
-        public void TheAliveCheckEndsWhenNoAnswerIsOk()
+        public void TheAliveCheckRunsAgainAfterARestartAndEndsWhenNoAnswerIsOk()
         {
-            _ = TestBackEnd.Shared;
+            RoutingDataConsumer restarted = new RoutingDataConsumer(TestBackEnd.Shared.Url);
+            Assert.True(restarted.Initialize());
+            restarted.Start();
+            restarted.Stop();
+            restarted.Start();
+            Assert.True(restarted.GetIsAlive());
+            restarted.Stop();
+
             int port = Server.FreePort();
             HttpListener listener = new HttpListener();
             listener.Prefixes.Add("http://127.0.0.1:" + port + "/");

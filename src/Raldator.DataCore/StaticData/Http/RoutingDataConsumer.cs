@@ -237,6 +237,8 @@ namespace Raldator.DataCore.StaticData.Http
         {
             this.m_stop = true;
             this.m_isAlive = false;
+            // A later Start checks again at once.
+            this._lastCheckAlive = DateTime.MinValue;
 
             this.m_checkAliveTimer.Stop();
             if (this.m_executorService != null)
