@@ -216,10 +216,13 @@ namespace Raldator.DataCore.Upstream.Tcp
             } 
             else
             {
-                // Updates arriving with no live publisher wait here until the timer flush.
+                // Updates arriving with no live publisher wait here until the timer flush, or are
+                // sent now if a publisher came up before they were queued.
                 available.WaitOne();
                 pendingWrites.Enqueue(message);
                 available.Release();
+                if (GetActivePublisher() != null)
+                    WriteOutStandingUpdates();
             }
         }
     }
