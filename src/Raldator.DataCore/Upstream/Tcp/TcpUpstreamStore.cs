@@ -221,8 +221,7 @@ namespace Raldator.DataCore.Upstream.Tcp
                 available.WaitOne();
                 pendingWrites.Enqueue(message);
                 available.Release();
-                if (GetActivePublisher() != null)
-                    WriteOutStandingUpdates();
+                WriteOutStandingUpdates();
             }
         }
     }
