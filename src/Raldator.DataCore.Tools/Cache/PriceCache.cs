@@ -704,6 +704,17 @@ namespace Raldator.DataCore.Tools.Cache
             return found;
         }
 
+        /// <summary>
+        /// Copies an instrument's fields under ProcessUpdates' lock; null stays null.
+        /// </summary>
+        private Dictionary<short, FieldData> CopyOf(Dictionary<short, FieldData> fields)
+        {
+            lock (m_cache)
+            {
+                return fields == null ? null : new Dictionary<short, FieldData>(fields);
+            }
+        }
+
         #endregion
 
         #endregion
@@ -744,7 +755,7 @@ namespace Raldator.DataCore.Tools.Cache
             {
                 if (m_cache.TryGetValue(instrument,out retc))
                 {
-                    lock (m_cache) retc = new Dictionary<short, FieldData>(retc);
+                    retc = CopyOf(retc);
                 }
                 else
                 {
@@ -801,7 +812,7 @@ namespace Raldator.DataCore.Tools.Cache
                 Dictionary<short, FieldData> fieldData = retc[instrument];
                 if (m_cache.TryGetValue(instrument,out fieldData))
                 {
-                    lock (m_cache) retc[instrument] = new Dictionary<short, FieldData>(fieldData);
+                    retc[instrument] = CopyOf(fieldData);
                 }
                 else
                 {
@@ -842,7 +853,7 @@ namespace Raldator.DataCore.Tools.Cache
                                 Dictionary<short,FieldData> fieldData=retc[_tmpInstrument];
                                 if (m_cache.TryGetValue(_tmpInstrument,out fieldData) || m_notAvailableInstruments.ContainsKey(_tmpInstrument))
                                 {
-                                    lock (m_cache) retc[_tmpInstrument] = fieldData == null ? null : new Dictionary<short, FieldData>(fieldData);
+                                    retc[_tmpInstrument] = CopyOf(fieldData);
                                     _foundList.Add(_tmpInstrument);
                                 }
                                 else
